@@ -15,6 +15,7 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList.Nodes.Operations;
 using Galdatix.Dralebex.Backoffice;
+using Galdatix.Dralebex.Common.Enums;
 using Galdatix.Dralebex.Tests.Support;
 using UnityObjects;
 
@@ -35,37 +36,67 @@ namespace Galdatix.Dralebex.Tests.Backoffice
 
         public RunningBackoffice(DeysDatabase db)
         {
-            db.Use();
-            db.RunSql(@"USE PRODEYS
-IF NOT EXISTS (SELECT 1 FROM LG_SETTING) INSERT INTO LG_SETTING(NAME,DATABASE_,COMPANY,PERIOD,YEAR_,ISDEFAULT,ISACTIVE) VALUES('Logo','LOGO','1','1',2024,1,1)");
-
-            // Program.Main's stored settings (none here: their defaults) and culture: the stored
-            // language, else Turkish.
-            ApplicationMethods.ReadStorage();
             culture = CultureInfo.DefaultThreadCurrentCulture;
             uiCulture = CultureInfo.DefaultThreadCurrentUICulture;
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("tr");
-            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("tr");
+            MainForm = Start(db);
+        }
 
-            UnityApplication.SetLicenseValuesForTests(3, 10);
+        /// <summary>
+        /// Program.Start's path, behind the licence: the stored settings (none here: their
+        /// defaults) and the culture (the stored language, else Turkish: Turkish), the test's own Logo
+        /// licence value read by the program's licence read, the login (a default period made when
+        /// there is none), then the main window as ApplicationForm.MainForm, shown.
+        /// </summary>
+        public static MainForm Start(DeysDatabase db, string userName = "admin", string password = "admin")
+        {
+            db.Use();
+            db.RunSql(@"USE PRODEYS
+IF NOT EXISTS (SELECT 1 FROM LG_SETTING WHERE ISDEFAULT=1) INSERT INTO LG_SETTING(NAME,DATABASE_,COMPANY,PERIOD,YEAR_,ISDEFAULT,ISACTIVE) VALUES('Logo','LOGO','1','1',2024,1,1)");
+
+            ApplicationMethods.ReadStorage();
+            var culture = new CultureInfo("tr");
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
+
+            UnityApplication.SetLicenseValuesForTests((int)LicenseTypes.DeysForTigerEnterprise, 10);
             if (!(bool)typeof(Program).GetMethod("readLicense", Private).Invoke(null, null))
                 throw new InvalidOperationException("licence refused");
 
+            if (!Login(userName, password)) throw new InvalidOperationException("login refused");
+
+            var mainForm = new MainForm();
+            ApplicationForm.MainForm = mainForm;
+            mainForm.Show();
+            Application.DoEvents();
+            return mainForm;
+        }
+
+        /// <summary>
+        /// The login form (LoginManager) answered as a person does, once: a refused login leaves the
+        /// form open, and it is then cancelled. True when it let the user in.
+        /// </summary>
+        public static bool Login(string userName, string password)
+        {
             bool loggedIn = false;
+            var typed = new HashSet<Form>();
+            var done = new HashSet<Form>();
             ModalDialogs.Answer(() => loggedIn = new LoginManager().ShowModal(), form =>
             {
                 if (!(form is LoginForm login)) return DialogResult.OK;
-                login.UserName = "admin";
-                login.Password = "admin";
-                ((Button)typeof(LoginForm).GetField("okButton", Private).GetValue(login)).PerformClick();
-                return null;
+                if (typed.Add(login))
+                {
+                    login.BeginInvoke(new Action(() =>
+                    {
+                        login.UserName = userName;
+                        login.Password = password;
+                        ((Button)typeof(LoginForm).GetField("okButton", Private).GetValue(login)).PerformClick();
+                        done.Add(login);
+                    }));
+                    return null;
+                }
+                return done.Contains(login) ? DialogResult.Cancel : (DialogResult?)null;
             });
-            if (!loggedIn) throw new InvalidOperationException("login refused");
-
-            MainForm = new MainForm();
-            ApplicationForm.MainForm = MainForm;
-            MainForm.Show();
-            Application.DoEvents();
+            return loggedIn;
         }
 
         /// <summary>Clicks the menu's link of the named item, as the user does (it must be shown).</summary>

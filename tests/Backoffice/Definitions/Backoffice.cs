@@ -2,18 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using Galdatix.Dralebex.Backoffice;
-using Galdatix.Dralebex.Common;
-using Galdatix.Dralebex.Common.Enums;
 using Galdatix.Dralebex.Entity;
 using Galdatix.Dralebex.Tests.Support;
 using UnityObjects;
@@ -30,60 +26,17 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Definitions
     {
         public Backoffice(DeysDatabase db, string userName = "admin", string password = "admin")
         {
-            db.Use();
-            UnityApplication.SetLicenseValuesForTests((int)LicenseTypes.DeysForTigerEnterprise, 10);
-            if (!(bool)typeof(Program).GetMethod("readLicense", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null))
-                throw new InvalidOperationException("licence refused");
-
-            var culture = new CultureInfo("tr");
-            CultureInfo.DefaultThreadCurrentCulture = culture;
-            CultureInfo.DefaultThreadCurrentUICulture = culture;
-            Thread.CurrentThread.CurrentCulture = culture;
-            Thread.CurrentThread.CurrentUICulture = culture;
-
-            login(userName, password);
-
-            MainForm = new MainForm();
-            ApplicationForm.MainForm = MainForm;
-            MainForm.Show();
+            MainForm = RunningBackoffice.Start(db, userName, password);
+            Period = Read(ctx => ctx.LG_SETTING.First(p => p.ISDEFAULT));
         }
 
         public MainForm MainForm { get; }
 
-        public LG_SETTING Period { get; private set; }
-
-        /// <summary>
-        /// The login as a person does it: the user (admin unless given) with its password in the
-        /// default period (made here when there is none, over the Logo firm 1 of the stand-in).
-        /// </summary>
-        private void login(string userName, string password)
-        {
-            using (var ctx = new EntityModelContainer())
-            {
-                Period = ctx.LG_SETTING.FirstOrDefault(p => p.ISDEFAULT);
-                if (Period == null)
-                {
-                    Period = new LG_SETTING { NAME = "Logo", DATABASE_ = "LOGO", COMPANY = "1", PERIOD = "1", YEAR_ = 2024, ISDEFAULT = true, ISACTIVE = true };
-                    ctx.LG_SETTING.Add(Period);
-                    ctx.SaveChanges();
-                }
-            }
-            if (!Login(userName, password)) throw new InvalidOperationException("login refused");
-        }
+        /// <summary>The default period, in which the user logged in.</summary>
+        public LG_SETTING Period { get; }
 
         /// <summary>The login dialog (LoginManager) answered with a user name and password; true when it let the user in.</summary>
-        public static bool Login(string userName, string password)
-        {
-            bool loggedIn = false;
-            var seen = Dialogs(() => loggedIn = new LoginManager().ShowModal(), form =>
-            {
-                var loginForm = (LoginForm)form;
-                loginForm.UserName = userName;
-                loginForm.Password = password;
-                ((DevExpress.XtraEditors.SimpleButton)field(loginForm, "okButton")).PerformClick();
-            });
-            return loggedIn;
-        }
+        public static bool Login(string userName, string password) => RunningBackoffice.Login(userName, password);
 
         /// <summary>Clicks a menu item of the main window (it must be shown) and returns the list form it opened.</summary>
         public TForm Open<TForm>(string navItem) where TForm : Form

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using Galdatix.Dralebex.Backoffice;
-using Galdatix.Dralebex.Common;
-using Galdatix.Dralebex.Common.Enums;
 using Galdatix.Dralebex.Entity;
 using Galdatix.Dralebex.Tests.Support;
 using UnityObjects;
@@ -21,60 +19,15 @@ using UnityObjects;
 namespace Galdatix.Dralebex.Tests.Backoffice.Reports
 {
     /// <summary>
-    /// The Backoffice as its start leaves it for the report and label screens: behind the licence
-    /// (the test's Logo licence value, read by Program's own licence read), signed in as the
-    /// database's admin on a period the test adds (what LoginManager sets), and the main window
-    /// open. Menu items are clicked through the main window's navigation bar.
+    /// The Backoffice as its start leaves it for the report and label screens (RunningBackoffice.Start:
+    /// behind the licence, signed in as the database's admin, the main window open). Menu items are
+    /// clicked through the main window's navigation bar.
     /// </summary>
     public sealed class ReportsSession : IDisposable
     {
         public ReportsSession(DeysDatabase db)
         {
-            db.Use();
-            // The culture as Program.Main sets it (the stored language, else Turkish).
-            var culture = new CultureInfo(ApplicationVariables.LanguageName ?? "tr");
-            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = culture;
-            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = culture;
-            UnityApplication.SetLicenseValuesForTests((int)LicenseTypes.DeysForTigerEnterprise, 10);
-            if (!(bool)typeof(Program).GetMethod("readLicense", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null))
-                throw new InvalidOperationException("licence refused");
-
-            using (var ctx = new EntityModelContainer())
-            {
-                var period = ctx.LG_SETTING.FirstOrDefault(p => p.ISDEFAULT);
-                if (period == null)
-                {
-                    period = ctx.LG_SETTING.Add(new LG_SETTING { NAME = "Logo", DATABASE_ = "LOGO", COMPANY = "1", PERIOD = "1", YEAR_ = 2024, ISDEFAULT = true, ISACTIVE = true });
-                    ctx.SaveChanges();
-                }
-                var user = ctx.USER.Include("ROLE").Single(u => u.USERNAME == "admin");
-
-                GlobalVariables.LogoUserName = user.LGUSERNAME;
-                GlobalVariables.Userref = user.LOGICALREF;
-                GlobalVariables.Lgsetref = period.LOGICALREF;
-                GlobalVariables.LgSiteId = period.SITEID;
-                GlobalVariables.Year = period.YEAR_;
-                GlobalVariables.Roleref = user.ROLEREF;
-                ApplicationVariables.LgSettingName = period.NAME;
-                ApplicationVariables.DatabaseName = period.DATABASE_;
-                ApplicationVariables.Company = period.COMPANY;
-                ApplicationVariables.Period = period.PERIOD;
-                ApplicationVariables.UserName = user.USERNAME;
-                ApplicationVariables.RoleName = user.ROLE.NAME;
-                var branches = ctx.LG_BRANCH_VIEW(period.LOGICALREF).ToList();
-                var whouses = ctx.LG_WHOUSE_VIEW(period.LOGICALREF).ToList();
-                var roleBranches = ctx.ROLE_BRANCH.Where(b => b.ROLEREF == user.ROLEREF).ToList();
-                var roleWhouses = ctx.ROLE_WHOUSE.Where(w => w.ROLEREF == user.ROLEREF).ToList();
-                ApplicationVariables.BranchList = branches.Where(b => roleBranches.Any(r => r.ISSOURCE && r.BRANCH == b.NR)).ToList();
-                ApplicationVariables.DestBranchList = branches.Where(b => roleBranches.Any(r => r.ISDEST && r.BRANCH == b.NR)).ToList();
-                ApplicationVariables.WhouseList = whouses.Where(w => roleWhouses.Any(r => r.ISSOURCE && r.WHOUSE == w.NR)).ToList();
-                ApplicationVariables.DestWhouseList = whouses.Where(w => roleWhouses.Any(r => r.ISDEST && r.WHOUSE == w.NR)).ToList();
-                ApplicationVariables.RoleModules = ctx.ROLE_MODULE.Where(p => p.ROLEREF == user.ROLEREF).ToList();
-            }
-
-            MainForm = new MainForm();
-            ApplicationForm.MainForm = MainForm;
-            MainForm.Show();
+            MainForm = RunningBackoffice.Start(db);
         }
 
         private readonly CultureInfo previousCulture = Thread.CurrentThread.CurrentCulture;
