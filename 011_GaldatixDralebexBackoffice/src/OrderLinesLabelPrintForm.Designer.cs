@@ -1,6 +1,6 @@
 namespace Galdatix.Dralebex.Backoffice
 {
-    partial class InOrderLabelPrintForm
+    partial class OrderLinesLabelPrintForm<TLine>
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -204,7 +204,7 @@ namespace Galdatix.Dralebex.Backoffice
             // 
             // linesBindingSource
             // 
-            this.linesBindingSource.DataSource = typeof(Galdatix.Dralebex.Entity.PRO_ORDERLINE_LABELPRINT_VIEW);
+            this.linesBindingSource.DataSource = typeof(TLine);
             // 
             // linesGridView
             // 
@@ -416,7 +416,7 @@ namespace Galdatix.Dralebex.Backoffice
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.barDockControlRight.Manager = this.printBarManager;
             // 
-            // InOrderLabelPrintForm
+            // OrderLinesLabelPrintForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -428,11 +428,9 @@ namespace Galdatix.Dralebex.Backoffice
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
             this.Controls.Add(this.barDockControlTop);
-            this.Name = "InOrderLabelPrintForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "Sipariş Etiket Yazdırma";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.InOrderLabelPrintForm_FormClosed);
-            this.Shown += new System.EventHandler(this.InOrderLabelPrintForm_Shown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.OrderLinesLabelPrintForm_FormClosed);
+            this.Shown += new System.EventHandler(this.OrderLinesLabelPrintForm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.printRibbonControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.settingsGroupControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barcodeKindRadioGroup.Properties)).EndInit();
