@@ -143,15 +143,9 @@ namespace Galdatix.Dralebex.LTransfer
             // one argument returns it unchanged, so the name stays relative.
             AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", Path.Combine("DeysConfiguration.config"));
 
-            // Mono keeps the config file in the domain's setup, not in APP_CONFIG_FILE, and the loaded
-            // file in ConfigurationManager.configSystem; the .NET Framework fields below are not there.
-            var monoConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            if (monoConfigSystem != null)
-            {
-                ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain)).ConfigurationFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeysConfiguration.config");
-                monoConfigSystem.SetValue(null, Activator.CreateInstance(monoConfigSystem.GetValue(null).GetType(), true));
+            // Mono, which lacks the .NET Framework fields below, switches the file here.
+            if (DbConnection.SetMonoConfigFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeysConfiguration.config")))
                 return;
-            }
 
             // These reflection writes clear ConfigurationManager's cached state so the next
             // configuration read loads the file set just above. s_initState set to 0 marks the

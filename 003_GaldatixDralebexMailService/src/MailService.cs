@@ -106,14 +106,8 @@ namespace Galdatix.Dralebex.MailService
                 fi3.SetValue(null, null);
             }
 
-            // Mono keeps the config file in the domain's setup, not in APP_CONFIG_FILE, and the loaded
-            // file in ConfigurationManager.configSystem; the .NET Framework fields above are not there.
-            var monoConfigSystem = typeof(ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-            if (monoConfigSystem != null)
-            {
-                ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain)).ConfigurationFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeysConfiguration.config");
-                monoConfigSystem.SetValue(null, Activator.CreateInstance(monoConfigSystem.GetValue(null).GetType(), true));
-            }
+            // Mono, which lacks the .NET Framework fields above, switches the file here.
+            DbConnection.SetMonoConfigFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeysConfiguration.config"));
 
             DbConnection.ReadConnectionString();
 

@@ -1,5 +1,7 @@
+using System;
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using Galdatix.Dralebex.Common.Enums;
 
 namespace Galdatix.Dralebex.Common
@@ -158,6 +160,23 @@ namespace Galdatix.Dralebex.Common
             DatabaseName = databaseName;
             UserName = userName;
             Password = password;
+        }
+
+        /// <summary>
+        /// Under Mono, points the process's configuration at the file and drops the loaded one, so
+        /// the next read loads it: Mono keeps the config file in the domain's setup, not in
+        /// APP_CONFIG_FILE, and the loaded file in ConfigurationManager.configSystem. Returns false
+        /// on the .NET Framework, whose own fields the callers reset.
+        /// </summary>
+        public static bool SetMonoConfigFile(string pPath)
+        {
+            var monoConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            if (monoConfigSystem == null)
+                return false;
+
+            ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain)).ConfigurationFile = pPath;
+            monoConfigSystem.SetValue(null, Activator.CreateInstance(monoConfigSystem.GetValue(null).GetType(), true));
+            return true;
         }
 
         public static bool HasConnectionInfo => 

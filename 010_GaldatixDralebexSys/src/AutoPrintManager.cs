@@ -72,15 +72,9 @@ namespace Galdatix.Dralebex.Sys
             var s = Path.Combine(Application.StartupPath, "DeysConfiguration.config");
             AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", s);
 
-            // Mono keeps the config file in the domain's setup, not in APP_CONFIG_FILE, and the loaded
-            // file in ConfigurationManager.configSystem; the .NET Framework fields below are not there.
-            var monoConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            if (monoConfigSystem != null)
-            {
-                ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain)).ConfigurationFile = s;
-                monoConfigSystem.SetValue(null, Activator.CreateInstance(monoConfigSystem.GetValue(null).GetType(), true));
+            // Mono, which lacks the .NET Framework fields below, switches the file here.
+            if (DbConnection.SetMonoConfigFile(s))
                 return;
-            }
 
             // Clearing these private static fields of ConfigurationManager makes the next
             // configuration read load the file set in APP_CONFIG_FILE instead of the executable's

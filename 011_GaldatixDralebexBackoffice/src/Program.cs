@@ -136,15 +136,9 @@ namespace Galdatix.Dralebex.Backoffice
         {
             AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", Path.Combine(Application.StartupPath, CONFIGFILENAME));
 
-            // Mono keeps the config file in the domain's setup, not in APP_CONFIG_FILE, and the loaded
-            // file in ConfigurationManager.configSystem; the .NET Framework fields below are not there.
-            var monoConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            if (monoConfigSystem != null)
-            {
-                ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain)).ConfigurationFile = Path.Combine(Application.StartupPath, CONFIGFILENAME);
-                monoConfigSystem.SetValue(null, Activator.CreateInstance(monoConfigSystem.GetValue(null).GetType(), true));
+            // Mono, which lacks the .NET Framework fields below, switches the file here.
+            if (DbConnection.SetMonoConfigFile(Path.Combine(Application.StartupPath, CONFIGFILENAME)))
                 return;
-            }
 
             Type configManagerType = typeof(ConfigurationManager);
             configManagerType.GetField("s_initState", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);

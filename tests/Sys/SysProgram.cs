@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -145,13 +144,7 @@ namespace Galdatix.Dralebex.Tests.Sys
         /// Points the process's configuration at a file, as Sys's setConfigFile does under Mono for
         /// DeysConfiguration.config beside the exe.
         /// </summary>
-        public static void UseConfigFile(string path)
-        {
-            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
-            setup.ConfigurationFile = path;
-            var configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            configSystem.SetValue(null, Activator.CreateInstance(configSystem.GetValue(null).GetType(), true));
-        }
+        public static void UseConfigFile(string path) => DbConnection.SetMonoConfigFile(path);
 
         public void Dispose()
         {

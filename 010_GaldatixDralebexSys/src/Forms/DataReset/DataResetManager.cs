@@ -73,15 +73,9 @@ namespace Galdatix.Dralebex.Sys.Forms.DataReset
             // loads that file. This depends on private field and type names inside .NET
             // Framework's System.Configuration (or Mono's).
             AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", Path.Combine(Application.StartupPath, "DeysConfiguration.config"));
-            // Mono keeps the config file in the domain's setup, not in APP_CONFIG_FILE, and the loaded
-            // file in ConfigurationManager.configSystem; the .NET Framework fields below are not there.
-            var monoConfigSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            if (monoConfigSystem != null)
-            {
-                ((AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain)).ConfigurationFile = Path.Combine(Application.StartupPath, "DeysConfiguration.config");
-                monoConfigSystem.SetValue(null, Activator.CreateInstance(monoConfigSystem.GetValue(null).GetType(), true));
+            // Mono, which lacks the .NET Framework fields below, switches the file here.
+            if (DbConnection.SetMonoConfigFile(Path.Combine(Application.StartupPath, "DeysConfiguration.config")))
                 return;
-            }
             typeof(ConfigurationManager).GetField("s_initState", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, 0);
             typeof(ConfigurationManager).GetField("s_configSystem", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             typeof(ConfigurationManager).Assembly.GetTypes().Where(x => x.FullName == "System.Configuration.ClientConfigPaths").First().GetField("s_current", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
