@@ -1,3 +1,4 @@
+using Galdatix.Dralebex.Backoffice.Entity;
 using System.Windows.Forms;
 
 namespace Galdatix.Dralebex.Backoffice {

@@ -13,7 +13,6 @@ using Galdatix.Dralebex.Common;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using Galdatix.Dralebex.Common.Enums;
 
 namespace Galdatix.Dralebex.Backoffice
 {

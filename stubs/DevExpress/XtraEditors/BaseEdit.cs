@@ -22,12 +22,15 @@ namespace DevExpress.XtraEditors
         {
             // The designer binds editors with formatting on (Binding(..., true)), which Mono's
             // Binding drops; the Format event, raised just before the binding shows the data
-            // source's value, marks that showing.
+            // source's value, marks that showing. Mono shows a null source value in a plain
+            // property (Tag) as DBNull and writes that back, which a string property refuses, so
+            // the validation fails and the form refuses to close; .NET writes null there.
             DataBindings.CollectionChanged += (s, e) =>
             {
                 if (e.Action != CollectionChangeAction.Add || !(e.Element is Binding b)) return;
                 b.FormattingEnabled = true;
                 b.Format += (o, a) => showingData = true;
+                b.Parse += (o, a) => { if (a.Value is DBNull) a.Value = null; };
             };
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;

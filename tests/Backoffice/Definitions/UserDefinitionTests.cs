@@ -36,8 +36,14 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Definitions
                     Type(form, "defaultModuleLookUpEdit", (int)Modules.Dara);
                     Type(form, "userPasswordTextEdit", "gizli");
                     Click(form, "saveBarButtonItem");
+                    // Kapat closes it, though the Logo password editor's bindings hold no value.
+                    Click(form, "exitBarButtonItem");
+                    Application.DoEvents();
+                    Assert.False(form.Visible);
                 });
                 var user = Rows<USER>(list).Single(u => u.USERNAME == "ayse");
+                var roles = (DevExpress.XtraGrid.Views.Grid.GridView)field(list, "definitionListGridView");
+                Assert.Equal("Sistem", roles.GetRowCellValue(roles.LocateByValue("USERNAME", "ayse"), "ROLE.NAME"));
                 Assert.Equal(EncDec.Encrypt("gizli"), user.PASSWORD);
                 Assert.Equal((int)Modules.Dara, user.DEFAULTMODULEREF);
                 Assert.Equal("Sistem", user.ROLE.NAME);

@@ -22,6 +22,7 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Systems
         [Fact]
         public void ANewWeighbridgeSettingIsSavedAndListed()
         {
+            Add(new WEIGHT_BRIDGE_SETTING { COMPORT = "COM1" });
             using (var bo = new BackofficeSession(db))
             {
                 var list = bo.Open<Form>("weightConfigurationNavBarItem");
@@ -38,9 +39,11 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Systems
                 });
 
                 Assert.Single(seen);
-                var saved = Read(ctx => ctx.WEIGHT_BRIDGE_SETTING.Single());
+                var saved = Read(ctx => ctx.WEIGHT_BRIDGE_SETTING.Single(w => w.COMPORT != "COM1"));
                 Assert.Equal(new object[] { "COM3", 9600, "None", 8, "One", GlobalVariables.Userref }, new object[] { saved.COMPORT, saved.BOUNDRATE, saved.PARITY, saved.DATABITS, saved.STOPBITS, saved.USERLOGICALREF });
-                Assert.Equal("COM3", Rows<WEIGHT_BRIDGE_SETTING>(list).Single().COMPORT);
+                // The user column reads the related user's name, and nothing for a setting without one.
+                var view = (DevExpress.XtraGrid.Views.Grid.GridView)field(list, "definitionListGridView");
+                Assert.Equal(new object[] { "admin", null }, new[] { "COM3", "COM1" }.Select(port => view.GetRowCellValue(view.LocateByValue("COMPORT", port), "USER.USERNAME")));
             }
         }
 

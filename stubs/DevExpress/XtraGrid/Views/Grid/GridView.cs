@@ -157,7 +157,44 @@ namespace DevExpress.XtraGrid.Views.Grid
             RefreshData();
         }
 
-        internal PropertyDescriptor Property(string fieldName) => string.IsNullOrEmpty(fieldName) ? null : props.Find(fieldName, true);
+        /// <summary>The field's property; a dotted name ("ROLE.NAME") is read through the related rows, as the library does.</summary>
+        internal PropertyDescriptor Property(string fieldName)
+        {
+            if (string.IsNullOrEmpty(fieldName)) return null;
+            var pd = props.Find(fieldName, true);
+            if (pd != null || !fieldName.Contains(".")) return pd;
+            var path = new List<PropertyDescriptor>();
+            var level = props;
+            foreach (var name in fieldName.Split('.'))
+            {
+                var step = level.Find(name, true);
+                if (step == null) return null;
+                path.Add(step);
+                level = TypeDescriptor.GetProperties(step.PropertyType);
+            }
+            return new PathProperty(fieldName, path);
+        }
+
+        /// <summary>The last property of a path, read on the row its earlier properties lead to (null where one of them is).</summary>
+        sealed class PathProperty : PropertyDescriptor
+        {
+            readonly List<PropertyDescriptor> path;
+            internal PathProperty(string name, List<PropertyDescriptor> path) : base(name, null) { this.path = path; }
+            PropertyDescriptor Last => path[path.Count - 1];
+            object Owner(object row)
+            {
+                for (int i = 0; i < path.Count - 1 && row != null; i++) row = path[i].GetValue(row);
+                return row;
+            }
+            public override object GetValue(object component) { var owner = Owner(component); return owner == null ? null : Last.GetValue(owner); }
+            public override void SetValue(object component, object value) { var owner = Owner(component); if (owner != null) Last.SetValue(owner, value); }
+            public override Type PropertyType => Last.PropertyType;
+            public override bool IsReadOnly => Last.IsReadOnly;
+            public override Type ComponentType => path[0].ComponentType;
+            public override bool CanResetValue(object component) => false;
+            public override void ResetValue(object component) { }
+            public override bool ShouldSerializeValue(object component) => false;
+        }
 
         /// <summary>Reads the rows again from the data source, filtering and sorting them.</summary>
         public void RefreshData()
