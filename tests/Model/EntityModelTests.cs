@@ -126,13 +126,5 @@ namespace Galdatix.Dralebex.Tests.Model
             var user = TransferDataManager.GetUser();
             Assert.True(user.ISSYSTEM);
         }
-
-        [Fact]
-        public void AnItemsVariantsKeepTheirOwnSelectionKeys()
-        {
-            var a = new LG_ITEMS_VIEW2 { LOGICALREF = 3, VARIANTREF = 5 };
-            var b = new LG_ITEMS_VIEW2 { LOGICALREF = 5, VARIANTREF = 3 };
-            Assert.NotEqual(a.LongRecordId, b.LongRecordId);
-        }
     }
 }

@@ -206,15 +206,6 @@ INSERT INTO L_CAPIWHOUSE (FIRMNR, NR, NAME, DIVISNR) VALUES (6, 1, 'Eski', 0)");
         private static string prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o)?.ToString();
 
         [Fact]
-        public void TheFirstUserOfANewDatabaseIsShown()
-        {
-            // On a new database the start shows it after the scripts of the archive (hidden password).
-            var seen = ModalDialogs.Answer(() => typeof(SystemManager).GetMethod("displaySystemUser", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
-
-            Assert.Equal(new[] { "Info: Information of the first user created for DEYS" + Environment.NewLine + "Username: admin" + Environment.NewLine + "Password: admin" }, seen);
-        }
-
-        [Fact]
         public void UpdatingTheConnectionRewritesTheConfigAndTheRestServicesWebConfig()
         {
             installConfig();

@@ -60,8 +60,6 @@ namespace DevExpress.XtraEditors
         public object GetColumnValue(string fieldName) => RepositoryItemLookUpEditBase.Field(GetSelectedDataRow(), fieldName);
 
         public object GetSelectedDataRow() => EditValue == null ? null : Properties.GetDataSourceRowByKeyValue(EditValue);
-
-        public int ItemIndex { get => Combo.SelectedIndex; set { if (value >= 0 && value < rows.Count) EditValue = RepositoryItemLookUpEditBase.Field(rows[value], Properties.ValueMember); else EditValue = null; } }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase

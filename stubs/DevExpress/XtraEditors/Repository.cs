@@ -175,12 +175,6 @@ namespace DevExpress.XtraEditors.Repository
 
         public object GetDataSourceRowByKeyValue(object keyValue) => Rows.Cast<object>().FirstOrDefault(r => SameValue(Field(r, ValueMember), keyValue));
 
-        public object GetDisplayValueByKeyValue(object keyValue)
-        {
-            var row = GetDataSourceRowByKeyValue(keyValue);
-            return row == null ? null : Field(row, DisplayMember);
-        }
-
         public override string GetDisplayText(object editValue)
         {
             var row = editValue == null ? null : GetDataSourceRowByKeyValue(editValue);

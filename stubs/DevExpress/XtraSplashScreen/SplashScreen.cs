@@ -47,7 +47,6 @@ namespace DevExpress.XtraWaitForm
         public WaitForm() { FormBorderStyle = FormBorderStyle.FixedToolWindow; ControlBox = false; }
         public virtual void SetCaption(string caption) { Text = caption; }
         public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 
     /// <summary>A caption over a description, as two labels.</summary>
