@@ -31,6 +31,7 @@ namespace DevExpress.XtraEditors
                 b.FormattingEnabled = true;
                 b.Format += (o, a) => showingData = true;
                 b.Parse += (o, a) => { if (a.Value is DBNull) a.Value = null; };
+                if (b.DataSourceNullValue is DBNull) b.DataSourceNullValue = null;
             };
             properties = CreateRepositoryItem();
             properties.OwnerEdit = this;
@@ -45,7 +46,6 @@ namespace DevExpress.XtraEditors
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             properties.Appearance.Bind(Inner);
             Size = DefaultEditSize;
-            DataBindings.CollectionChanged += (s, e) => { if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.DataSourceNullValue is DBNull) b.DataSourceNullValue = null; };
         }
 
         protected virtual Size DefaultEditSize => new Size(100, 20);

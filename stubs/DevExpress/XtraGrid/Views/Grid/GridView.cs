@@ -30,6 +30,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         IList list;
         IBindingList boundList;
         PropertyDescriptorCollection props = PropertyDescriptorCollection.Empty;
+        /// <summary>The properties of dotted field names, found once for the current props.</summary>
+        readonly Dictionary<string, PropertyDescriptor> paths = new Dictionary<string, PropertyDescriptor>();
         List<int> order = new List<int>();
         readonly Dictionary<Tuple<object, GridColumn>, object> unboundValues = new Dictionary<Tuple<object, GridColumn>, object>();
         readonly HashSet<object> expanded = new HashSet<object>();
@@ -125,8 +127,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (list == null && source is IEnumerable e && !(source is string)) list = e.Cast<object>().ToList();
             boundList = list as IBindingList;
             if (boundList != null) boundList.ListChanged += OnListChanged;
-            props = list == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(list);
-            if (props.Count == 0 && list != null && list.Count > 0 && list[0] != null) props = TypeDescriptor.GetProperties(list[0]);
+            ReadProperties();
             expanded.Clear();
             PopulateColumns();
             RefreshData();
@@ -150,11 +151,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (h >= 0) { grid.InvalidateRow(h); return; }
             }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.Reset)
-            {
-                props = ListBindingHelper.GetListItemProperties(list);
-                if (props.Count == 0 && list.Count > 0 && list[0] != null) props = TypeDescriptor.GetProperties(list[0]);
-            }
+                ReadProperties();
             RefreshData();
+        }
+
+        /// <summary>The fields of the source's rows (those of its first row where the list declares none).</summary>
+        void ReadProperties()
+        {
+            props = list == null ? PropertyDescriptorCollection.Empty : ListBindingHelper.GetListItemProperties(list);
+            if (props.Count == 0 && list != null && list.Count > 0 && list[0] != null) props = TypeDescriptor.GetProperties(list[0]);
+            paths.Clear();
         }
 
         /// <summary>The field's property; a dotted name ("ROLE.NAME") is read through the related rows, as the library does.</summary>
@@ -162,17 +168,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (string.IsNullOrEmpty(fieldName)) return null;
             var pd = props.Find(fieldName, true);
-            if (pd != null || !fieldName.Contains(".")) return pd;
+            if (pd != null || !fieldName.Contains(".") || paths.TryGetValue(fieldName, out pd)) return pd;
             var path = new List<PropertyDescriptor>();
             var level = props;
             foreach (var name in fieldName.Split('.'))
             {
                 var step = level.Find(name, true);
-                if (step == null) return null;
+                if (step == null) return paths[fieldName] = null;
                 path.Add(step);
                 level = TypeDescriptor.GetProperties(step.PropertyType);
             }
-            return new PathProperty(fieldName, path);
+            return paths[fieldName] = new PathProperty(fieldName, path);
         }
 
         /// <summary>The last property of a path, read on the row its earlier properties lead to (null where one of them is).</summary>
