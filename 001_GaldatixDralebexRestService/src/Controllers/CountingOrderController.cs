@@ -105,10 +105,10 @@ namespace Galdatix.Dralebex.RestService.Controllers
                         // The other endpoints pass the bound value unchanged.
                         da.SelectCommand.Parameters.Add(new SqlParameter("@BARCODE", SqlDbType.VarChar) { Value = HttpUtility.UrlDecode(barcode) });
                         da.SelectCommand.Parameters.Add(new SqlParameter("@CNTDETAILREF", SqlDbType.Int) { Value = cntdetailref });
-                        // This parameter is always added with the raw locationCode. It is only
-                        // read when the EXEC text contains @LOCATIONCODE, which means the code is
-                        // neither empty nor "NULL".
-                        da.SelectCommand.Parameters.Add(new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar, 8000) { Value = locationCode });
+                        // This parameter is always added with the raw locationCode, or DBNull when
+                        // it is null. It is only read when the EXEC text contains @LOCATIONCODE,
+                        // which means the code is neither empty nor "NULL".
+                        da.SelectCommand.Parameters.Add(new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar, 8000) { Value = (object)locationCode ?? DBNull.Value });
                         da.SelectCommand.Parameters.Add(new SqlParameter("@LABELAMOUNT", SqlDbType.Float) { Value = labelAmount.GetValueOrDefault() });
                         da.SelectCommand.Parameters.Add(new SqlParameter("@TERMINALREF", SqlDbType.Int) { Value = terminalref });
                         // The dates and SPECODE are added only when the text references them. The
