@@ -55,7 +55,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                 new SqlParameter("@EANSPECODE",SqlDbType.VarChar,50){ Value = string.IsNullOrEmpty(eanSpecode) || eanSpecode.ToUpper() == "NULL" ? string.Empty: eanSpecode},
                 new SqlParameter("@PACKETUNLINK",SqlDbType.Bit){ Value = packetunlink},
                 new SqlParameter("@ISLOCATION",SqlDbType.Bit){ Value = isLocation},
-                new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){ Value = locationcode},
+                new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){ Value = (object)locationcode ?? DBNull.Value},
                 new SqlParameter("@SELECTEDITEMREF",SqlDbType.Int){ Value = selectedItemref.GetValueOrDefault()},
                 new SqlParameter("@SELECTEDVARIANTREF",SqlDbType.Int){ Value = selectedVariantref.GetValueOrDefault()}
             }.ToArray());
@@ -307,12 +307,12 @@ namespace Galdatix.Dralebex.RestService.Controllers
             RestResult result = new RestResult(true);
             try
             {
-                // Only the exact lowercase text "null" is sent as SQL NULL. Any other casing is
-                // stored as given.
+                // Only the exact lowercase text "null", or an omitted value, is sent as SQL NULL.
+                // Any other casing is stored as given.
                 string resultvalue = dbcontext.Database.SqlQuery<string>(string.Format("EXEC MOB_ITORDERFICHEDISPATCHNO_UPDATE @LGSETREF,@ITORDERFICHEREF,{0},@TERMINALREF", dispatchno == "null" ? "NULL" : "@DISPATCHNO"),
                     new SqlParameter("@LGSETREF", SqlDbType.Int) { Value = lgsetref},
                     new SqlParameter("@ITORDERFICHEREF", SqlDbType.Int) { Value = itorderficheref},
-                    new SqlParameter("@DISPATCHNO", SqlDbType.VarChar) { Value = dispatchno == "null" ? string.Empty : dispatchno, IsNullable = true },
+                    new SqlParameter("@DISPATCHNO", SqlDbType.VarChar) { Value = dispatchno == "null" ? string.Empty : (object)dispatchno ?? DBNull.Value, IsNullable = true },
                     new SqlParameter("@TERMINALREF", SqlDbType.Int) { Value = terminalref}).FirstOrDefault();
 
                 result.Data = resultvalue;
