@@ -430,7 +430,7 @@ namespace Galdatix.Dralebex.PrintService
                     if (printData != null)
                     {
                         xtraReport.DataSource = printData;
-                        xtraReport.PrinterName = xtraReport.Report.Name = xtraReport.PaperName = xtraReport.Name = xtraReport.Name = "FormPrint";
+                        xtraReport.Report.Name = xtraReport.Name = "FormPrint";
 
                         ReportPrintTool reportPrintTool1 = new ReportPrintTool(xtraReport);
                         xtraReport.ShowPrintMarginsWarning = false;
