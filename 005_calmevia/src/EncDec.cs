@@ -69,7 +69,7 @@ namespace calmevia
             FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
             //Sonuç için hedef dosya oluştur
             FileStream fsOut =
-                new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+                new FileStream(fileOut, FileMode.Create, FileAccess.Write);
 
             //Parola oluştur
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(pPassword,
@@ -149,7 +149,7 @@ namespace calmevia
             //Okuma için şifreli dosyayı aç
             FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
             //Çözülmüş verilerin kaydı için dosya
-            FileStream fsOut = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
 
             //parola oluşturma
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(pPassword,
