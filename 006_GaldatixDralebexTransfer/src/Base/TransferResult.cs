@@ -108,7 +108,7 @@ namespace Galdatix.Dralebex.Transfer.Base
         
         public static TransferResult Exception(string errorMessage)
         {
-            return new TransferResult(false, errorMessage);
+            return new TransferResult(true, errorMessage);
         }
 
         public bool IsCreated
