@@ -176,7 +176,7 @@ namespace Galdatix.Dralebex.Transfer.Logo
                         pSlipLine[pSlipLine.Count - 1].FieldByName("PR_RATE").Value = Math.Round(pReferenceList[i].PRRATE.Value, 6);
                     }
 
-                    if (pReferenceList[i].VATINC == 1 && pStfiche.TRCODE == 1)
+                    if ((pReferenceList[i].VATINC == 1 && pStfiche.TRCODE == 1) || ("2".Contains(ttype) && pReferenceList[i].VATINC == 1 && pStfiche.TRCODE == 8))
                     {
                         pSlipLine[pSlipLine.Count - 1].FieldByName("PR_RATE").Value = Math.Round(pReferenceList[i].PRRATE.Value - pReferenceList[i].VATAMNT, 6);
                     }
@@ -198,7 +198,7 @@ namespace Galdatix.Dralebex.Transfer.Logo
                         pSlipLine[pSlipLine.Count - 1].FieldByName("PC_PRICE").Value = Math.Round(pReferenceList[i].PRPRICE.Value, 6);
                     }
 
-                    if (pReferenceList[i].VATINC == 1 && pStfiche.TRCODE == 1)
+                    if ((pReferenceList[i].VATINC == 1 && pStfiche.TRCODE == 1) || ("2".Contains(ttype) && pReferenceList[i].VATINC == 1 && pStfiche.TRCODE == 8))
                     {
                         pSlipLine[pSlipLine.Count - 1].FieldByName("PC_PRICE").Value = Math.Round(pReferenceList[i].PRPRICE.Value - pReferenceList[i].VATAMNT, 6);
                     }
@@ -224,7 +224,8 @@ namespace Galdatix.Dralebex.Transfer.Logo
                     pSlipLine[pSlipLine.Count - 1].FieldByName("EDT_PRICE").Value = pReferenceList[i].PRPRICE * fc;
                 }
 
-                pSlipLine[pSlipLine.Count - 1].FieldByName("PC_PRICE").Value = Math.Round(pReferenceList[i].PRPRICE.Value, 6);
+                if (pReferenceList[i].PRPRICE is not null && pReferenceList[i].VATINC != 1)
+                    pSlipLine[pSlipLine.Count - 1].FieldByName("PC_PRICE").Value = Math.Round(pReferenceList[i].PRPRICE.Value, 6);
 
                 if (price is not null)
                 {
