@@ -137,6 +137,23 @@ namespace Galdatix.Dralebex.Tests.Transfer
         }
 
         [Fact]
+        public void AnOfferLineInForeignCurrencyGetsItsCurrencyPriceWithoutOrderInfos()
+        {
+            int order = slip(8);
+            Procedures(db,
+                Procedure("TRANS_STLINE_VIEW", new { ITEMCODE = "ITEM-1", UNITCODE = "ADET", AMOUNT = 5.0, CONVFACT1 = 1.0, CONVFACT2 = 1.0, SOURCEINDEX = (short)2, ITEMREF = 7, SIRANO = 1, LGOFFTRANSREF = 55 }),
+                Procedure("TRANS_LGOFFERLN_INFOBYREF", new { LOGICALREF = 55, AMOUNT = 5.0, TRCURR = (short)1, TRRATE = 30.0, PRICE = 300.0, PRICEX = 10.0 }),
+                Procedure("TRANS_LGOFFERLN_DISCOUNT"));
+
+            var result = Assert.Single(TransferManager.OrderTransfer(order));
+
+            Assert.False(result.IsError, result.ErrorMessage);
+            var dispatch = Posted(DataObjectType.doSalesDispatch, result.Internalref);
+            Assert.Equal(new object[] { 10.0 }, dispatch.Lines("EDT_PRICE"));
+            Assert.Equal(new object[] { 300.0 }, dispatch.Lines("PRICE"));
+        }
+
+        [Fact]
         public void AnInvoicedSlipIsLinkedToTheInvoicesSlipOnceTheInvoiceIsMarkedChecked()
         {
             int order = slip(1, out int stfiche);

@@ -51,12 +51,12 @@ namespace Galdatix.Dralebex.Transfer.Logo {
                             exrate = pDbcontext.LG_DAILY_EXCHANGE(Lgsetref, DateTime.Parse(pStfiche.DATE_.ToShortDateString()), pReferenceList[i].TRCURR).FirstOrDefault() ?? 0;
                     }
                 }
-                // In the PRICEX branch both prices start from the same product. For example,
-                // PRICEX 10 at rate 30 gives 300 each, and only eprice is later scaled by
-                // pAmountRate.
-                if (pReferenceList[i].TRCURR is not null and not 0 && exrate > 0 && pOrficheInfoList.FirstOrDefault().UPDLOCALORTRAMNT == "1") {
+                // In the PRICEX branch eprice keeps the currency price and nprice is its local
+                // amount. For example, PRICEX 10 at rate 30 gives eprice 10 and nprice 300, and
+                // only eprice is later scaled by pAmountRate.
+                if (pReferenceList[i].TRCURR is not null and not 0 && exrate > 0 && pOrficheInfoList.FirstOrDefault()?.UPDLOCALORTRAMNT == "1") {
                     nprice = pReferenceList[i].PRICEX * exrate;
-                    eprice = pReferenceList[i].PRICEX * exrate;
+                    eprice = pReferenceList[i].PRICEX;
                 }
                 else {
                     // With a zero rate eprice stays 0, which avoids dividing by zero. For example,
