@@ -40,7 +40,7 @@ namespace Galdatix.Dralebex.Common
         public static void Encrypt(string fileIn, string fileOut, string pPassword)
         {
             FileStream fsvar = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fsw = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream fsw = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(pPassword, new byte[13]);
             Rijndael alg = Rijndael.Create();
             alg.Key = pdb.GetBytes(32);
@@ -90,7 +90,7 @@ namespace Galdatix.Dralebex.Common
         public static void Decrypt(string fileIn, string fileOut, string pPassword)
         {
             FileStream fsvar = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fsw = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream fsw = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(pPassword, new byte[13]);
             Rijndael alg = Rijndael.Create();
             alg.Key = pdb.GetBytes(32);
