@@ -249,9 +249,9 @@ namespace Galdatix.Dralebex.Common.OrderParameters
         ProductionOrderTransferDate = 80,
         [OrderParameterInfo(OrderParameterGroup.QuickProduction, OrderParameterValueGroup.OrderTransferDateValue, "the_transferring_date_of_quick_production_order", ApplicationTypes.Backoffice | ApplicationTypes.Terminal)]
         QuickProductionOrderTransferDate = 82,
-        [OrderParameterInfo(OrderParameterGroup.Waste, OrderParameterValueGroup.OrderTransferDateValue, "the_transferring_date_of_consume_order", ApplicationTypes.Backoffice | ApplicationTypes.Terminal)]
+        [OrderParameterInfo(OrderParameterGroup.Waste, OrderParameterValueGroup.OrderTransferDateValue, "the_transferring_date_of_waste_order", ApplicationTypes.Backoffice | ApplicationTypes.Terminal)]
         WasteOrderTransferDate = 83,
-        [OrderParameterInfo(OrderParameterGroup.Consume, OrderParameterValueGroup.OrderTransferDateValue, "the_transferring_date_of_waste_order", ApplicationTypes.Backoffice | ApplicationTypes.Terminal)]
+        [OrderParameterInfo(OrderParameterGroup.Consume, OrderParameterValueGroup.OrderTransferDateValue, "the_transferring_date_of_consume_order", ApplicationTypes.Backoffice | ApplicationTypes.Terminal)]
         ConsumeOrderTransferDate = 84,
         [OrderParameterInfo(OrderParameterGroup.WhouseTransfer, OrderParameterValueGroup.OrderTransferDateValue, "the_transferring_date_of_depot_transfer_order")]
         WhouseTransferOrderTransferDate = 85,
