@@ -364,14 +364,14 @@ namespace Galdatix.Dralebex.Entity {
         }
 
         /// <summary>
-        /// The command timeout is fixed at 18000 seconds, which is five hours, and applies to every
+        /// The command timeout is set from the timeOuot argument, in seconds, and applies to every
         /// procedure run through this context. No base constructor is named, so this chains to
         /// DbContext's parameterless constructor, and Entity Framework finds the connection by its
         /// naming convention for this context type.
         /// </summary>
         public EntityModelContainer(int timeOuot)
         {
-            ((IObjectContextAdapter)this).ObjectContext.CommandTimeout = 18000;
+            ((IObjectContextAdapter)this).ObjectContext.CommandTimeout = timeOuot;
         }
     }
 }
