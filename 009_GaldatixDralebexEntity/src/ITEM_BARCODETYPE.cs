@@ -19,10 +19,10 @@ namespace Galdatix.Dralebex.Entity
         {
             get
             {
-                // Replaces Context with this container, which is disposed when the getter returns.
-                using (Context = new EntityModelContainer())
+                // Uses its own container, which is disposed when the getter returns.
+                using (var itemContext = new EntityModelContainer())
                 {
-                    var itemInfo = Context.LG_ITEM_INFO(GlobalVariables.Lgsetref, ITEMREF).FirstOrDefault();
+                    var itemInfo = itemContext.LG_ITEM_INFO(GlobalVariables.Lgsetref, ITEMREF).FirstOrDefault();
                     return itemInfo != null ? itemInfo.ITEMCODE : string.Empty;
                 }
             }
