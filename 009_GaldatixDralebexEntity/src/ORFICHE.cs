@@ -60,7 +60,7 @@ namespace Galdatix.Dralebex.Entity
 
         /// <summary>
         /// STATUS and TRCODE are nullable. If either is null the comparison is false, no row
-        /// matches, and reading DEFINITION throws NullReferenceException.
+        /// matches, and the description carries no definition.
         /// </summary>
         public IEnumerable<PropertyLog> LoggableProperties
         {
@@ -72,7 +72,7 @@ namespace Galdatix.Dralebex.Entity
                     {
                         Name = nameof(STATUS),
                         Description =
-                            $"Durumu : {Context.ORFICHE_STATUS.FirstOrDefault(p => (int)p.STATUS == STATUS && (int)p.TRCODE == TRCODE).DEFINITION}"
+                            $"Durumu : {Context.ORFICHE_STATUS.FirstOrDefault(p => (int)p.STATUS == STATUS && (int)p.TRCODE == TRCODE)?.DEFINITION}"
                     }
                 };
             }
