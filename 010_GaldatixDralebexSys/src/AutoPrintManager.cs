@@ -180,12 +180,17 @@ namespace Galdatix.Dralebex.Sys
             // The service starts only when this machine's record has a LOGICALREF above zero. A
             // record that getData has just created has none set, so the settings must be saved
             // first. Otherwise this click does nothing.
-            if (serviceController.Status == ServiceControllerStatus.Stopped && currService.LOGICALREF > 0)
+            if (serviceController.Status == ServiceControllerStatus.Stopped && currService != null && currService.LOGICALREF > 0)
             {
                 serviceController.Start();
-                // WaitForStatus has no timeout here, so the dialog blocks until the service
-                // reports Running.
-                serviceController.WaitForStatus(ServiceControllerStatus.Running);
+                // The dialog blocks while the service reports StartPending, and stops waiting once
+                // it reports Running or has fallen back to Stopped.
+                serviceController.Refresh();
+                while (serviceController.Status == ServiceControllerStatus.StartPending)
+                {
+                    System.Threading.Thread.Sleep(250);
+                    serviceController.Refresh();
+                }
                 form.SetServiceStatus(GetServiceStatus());
             }
         }
