@@ -159,12 +159,16 @@ namespace Galdatix.Dralebex.Sys
             }
 
             // Start only acts from Stopped; paused or pending states do nothing and show no
-            // message. WaitForStatus has no timeout, so it blocks this thread until the service
-            // reports Running.
+            // message. It then blocks this thread while the service reports StartPending.
             if (serviceController.Status == ServiceControllerStatus.Stopped)
             {
                 serviceController.Start();
-                serviceController.WaitForStatus(ServiceControllerStatus.Running);
+                serviceController.Refresh();
+                while (serviceController.Status == ServiceControllerStatus.StartPending)
+                {
+                    System.Threading.Thread.Sleep(250);
+                    serviceController.Refresh();
+                }
                 form.SetServiceStatus(getServiceStatus());
             }
         }
