@@ -271,7 +271,7 @@ namespace Galdatix.Dralebex.Sys
             this.lgsettingMessageLabelControl.Appearance.Options.UseTextOptions = true;
             this.lgsettingMessageLabelControl.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.lgsettingMessageLabelControl.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lgsettingMessageLabelControl.Location = new System.Drawing.Point(8, 429);
+            this.lgsettingMessageLabelControl.Location = new System.Drawing.Point(41, 274);
             this.lgsettingMessageLabelControl.Name = "lgsettingMessageLabelControl";
             this.lgsettingMessageLabelControl.Size = new System.Drawing.Size(416, 23);
             this.lgsettingMessageLabelControl.TabIndex = 26;
