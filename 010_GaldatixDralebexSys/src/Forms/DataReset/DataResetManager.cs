@@ -14,7 +14,7 @@ namespace Galdatix.Dralebex.Sys.Forms.DataReset
     {
         private DataResetForm form;
         /// <summary>
-        /// One context lives as long as the manager, so rows loaded or marked during one Show stay
+        /// One context lives as long as the manager, so rows loaded during one Show stay
         /// tracked in later ones.
         /// </summary>
         private Entity.EntityModelContainer dbcontext;
@@ -136,7 +136,20 @@ namespace Galdatix.Dralebex.Sys.Forms.DataReset
             }
             // Sends all groups' deletions in one SaveChanges call. It is not inside any helper's
             // try block.
-            dbcontext.SaveChanges();
+            try
+            {
+                dbcontext.SaveChanges();
+            }
+            catch (Exception)
+            {
+                // The failed attempt's marks and the change-log rows SaveChanges added for them
+                // are dropped, so a later save sends neither.
+                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted || e.State == System.Data.Entity.EntityState.Added).ToList())
+                {
+                    entry.State = entry.State == System.Data.Entity.EntityState.Added ? System.Data.Entity.EntityState.Detached : System.Data.Entity.EntityState.Unchanged;
+                }
+                ApplicationForm.ShowErrorMessage(Properties.FormResources.save_failed, Properties.FormResources.error);
+            }
         }
 
         /// <summary>
