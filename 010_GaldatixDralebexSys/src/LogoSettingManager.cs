@@ -174,6 +174,7 @@ namespace Galdatix.Dralebex.Sys
                 command.ExecuteNonQuery();
 
                 adapter = new SqlDataAdapter(command);
+                whouseTable.Clear();
                 adapter.Fill(whouseTable);
             }
             catch
@@ -217,6 +218,7 @@ namespace Galdatix.Dralebex.Sys
                 command.ExecuteNonQuery();
 
                 adapter = new SqlDataAdapter(command);
+                branchTable.Clear();
                 adapter.Fill(branchTable);
             }
             catch
