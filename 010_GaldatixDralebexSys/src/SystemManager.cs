@@ -41,10 +41,10 @@ namespace Galdatix.Dralebex.Sys
         private static readonly string CONFIGFILENAME = "DeysConfiguration.config";
         private static readonly string WEBCONFIGFILENAME = "Web.config";
         /// <summary>
-        /// A relative path, resolved against the process's current directory. The config files use
+        /// Resolved against the application's startup folder. The config files use
         /// GlobalVariables.AppPath instead.
         /// </summary>
-        private static readonly string ZIPPEDSCRIPTFILE = @"dbver\dbver.luv";
+        private static readonly string ZIPPEDSCRIPTFILE = Path.Combine(Application.StartupPath, @"dbver\dbver.luv");
         private static readonly string ZIPPWD = "8/KS4GDZrb7ZvvsT4GDTZS+fLhFa49D5cBK03SrTWglulFWOxb8vBGM9C4vTdv8v";
 
         private static readonly string connInfoKey = "connectionString";
@@ -460,9 +460,17 @@ namespace Galdatix.Dralebex.Sys
             {
                 SplashScreenManager.CloseForm(false);
 
-                if (transaction != null)
+                try
                 {
-                    transaction.Rollback();
+                    // An aborted transaction has no Connection, and a failed rollback is ignored
+                    // so the message and exit below still run.
+                    if (transaction != null && transaction.Connection != null)
+                    {
+                        transaction.Rollback();
+                    }
+                }
+                catch
+                {
                 }
 
                 XtraMessageBox.Show(FormResources.deys_system_has_encountered_an_unexpected_error_and_will_be_close, FormResources.error, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -745,9 +753,14 @@ namespace Galdatix.Dralebex.Sys
                     throw new FileNotFoundException();
                 }
 
+                string previousConfig = File.ReadAllText(configFilePath);
                 File.Delete(configFilePath);
 
-                createWebConfigFileIfNotExists(DbConnection.Erp, DbConnection.ServerName, DbConnection.DatabaseName, DbConnection.ErpDatabaseName, DbConnection.UserName, DbConnection.Password, false);
+                if (!createWebConfigFileIfNotExists(DbConnection.Erp, DbConnection.ServerName, DbConnection.DatabaseName, DbConnection.ErpDatabaseName, DbConnection.UserName, DbConnection.Password, false))
+                {
+                    File.WriteAllText(configFilePath, previousConfig);
+                    throw new IOException();
+                }
                 XtraMessageBox.Show(FormResources.the_connection_update_successfully_completed_for_deys_restservice, FormResources.info, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (FileNotFoundException)
