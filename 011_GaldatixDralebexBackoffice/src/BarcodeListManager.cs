@@ -131,8 +131,8 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 return;
             }
-            // Only the first active link row is taken here, whereas allRupture cancels all active
-            // rows of the barcode.
+            // The first active link row supplies the values of the replacement row; on confirmation
+            // every active row of the barcode is cancelled.
             var referencePrevious=dbcontext.LABEL_CARD_LGREFERENCE
                           .FirstOrDefault(p =>p.BARCODEREF==barcodeListForm.SelectedLine.BARCODEREF && p.ISCANCELLED==false);
 			// The replacement row is built before the question but only added on confirmation, so
@@ -150,7 +150,11 @@ namespace Galdatix.Dralebex.Backoffice
 	        };
             if(ApplicationForm.ShowQuestionMessage(string.Format("'{0}' {1}",barcodeListForm.SelectedLine.LGORFICHENO,string.Format(MessageResources.order_links_will_be_broken_0_are_you_sure_you_want_to_break_it,Environment.NewLine))))
 		    { 
-                referencePrevious.ISCANCELLED=true;
+                var barcodeRef=referencePrevious.BARCODEREF;
+                foreach(var i in dbcontext.LABEL_CARD_LGREFERENCE.Where(p => p.BARCODEREF==barcodeRef && p.ISCANCELLED==false).ToList())
+                {
+                    i.ISCANCELLED=true;
+                }
                 dbcontext.LABEL_CARD_LGREFERENCE.Add(LABEL_CARD_LGREFERENCE);
                 dbcontext.SaveChanges();
                 getData();
