@@ -186,13 +186,13 @@ namespace Galdatix.Dralebex.Backoffice
                 dbcontext.SaveChanges();
             }
 
-            catch (Exception)
+            catch (Exception ex)
             {
-
-
+                dbcontext.LABEL_CARD_RESERVED.RemoveRange(dbcontext.LABEL_CARD_RESERVED.Local.Where(p => barcodecardList.Contains(p)).ToList());
+                ApplicationForm.ShowWarningMessage(ex.Message, TitleResources.save);
+                return;
             }
-            // Runs after the save attempt whatever its outcome, clearing the marks and reloading
-            // the list.
+            // Runs after a successful save, clearing the marks and reloading the list.
             refresh();
 
         }
