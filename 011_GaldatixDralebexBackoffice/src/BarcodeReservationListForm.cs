@@ -175,6 +175,7 @@ namespace Galdatix.Dralebex.Backoffice
             // Only a right-click on a data row opens the menu; clicks on headers or the filter row
             // do not.
             if ((ghi.HitTest == GridHitTest.Row || ghi.HitTest == GridHitTest.RowEdge
+                || (ghi.HitTest == GridHitTest.RowCell && ghi.RowHandle != GridControl.AutoFilterRowHandle)
                 || ghi.HitTest == GridHitTest.RowDetail || ghi.HitTest == GridHitTest.RowIndicator)
                 && (e.Button & MouseButtons.Right) != 0)
             {
