@@ -271,6 +271,7 @@ namespace Galdatix.Dralebex.Backoffice
             catch
             {
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
+                dbcontext.Entry(currEntity).State = EntityState.Detached;
             }
         }
 
