@@ -62,8 +62,8 @@ public class BuyingLabelPrintManager
 
         labelPrintForm.WhouseDataSource = ApplicationVariables.WhouseList
             .Where(p =>
-                (GlobalVariables.BranchSourceindexDependency && p.DIVISNR == defaultBranch.BRANCH) ||
-                !GlobalVariables.BranchSourceindexDependency).ToList();
+                (GlobalVariables.BranchSourceindexDependency && defaultBranch != null && p.DIVISNR == defaultBranch.BRANCH) ||
+                !GlobalVariables.BranchSourceindexDependency || defaultBranch == null).ToList();
 
         ROLE_WHOUSE defaultWhouse =
             dbcontext.ROLE_WHOUSE.FirstOrDefault(p =>
@@ -136,9 +136,9 @@ public class BuyingLabelPrintManager
             if (!string.IsNullOrEmpty(currParams.BUYINGFILTER))
             {
                 // BUYINGFILTER holds a DevExpress criteria string. It is turned into MS SQL WHERE
-                // text and appended with AND.
+                // text and appended with AND after any card type filter.
                 string _UdfFilter = CriteriaToWhereClauseHelper.GetMsSqlWhere(new FilterControl { FilterString = currParams.BUYINGFILTER }.FilterCriteria);
-                _Filter += $" AND {_UdfFilter}";
+                _Filter += string.IsNullOrEmpty(_Filter) ? _UdfFilter : $" AND {_UdfFilter}";
             }
         }
 
@@ -161,7 +161,7 @@ public class BuyingLabelPrintManager
             if (!string.IsNullOrEmpty(currParams.BUYINGFILTER))
             {
                 string _UdfFilter = CriteriaToWhereClauseHelper.GetMsSqlWhere(new FilterControl { FilterString = currParams.BUYINGFILTER }.FilterCriteria);
-                _Filter += $" AND {_UdfFilter}";
+                _Filter += string.IsNullOrEmpty(_Filter) ? _UdfFilter : $" AND {_UdfFilter}";
             }
         }
 
@@ -313,13 +313,19 @@ public class BuyingLabelPrintManager
                     LabelTypes.VariantBuying,
                     currParams).ShowDialog(-1, -1, currProdordItem);
 
-                // The variant dialog's result is added without a null check. Any exception in this
+                // A null result from the variant dialog ends here. Any exception in this
                 // block, including from AddRange, shows the variant message.
+                if (_PrintLabelInfos == null)
+                {
+                    return;
+                }
+
                 printLabelInfos.AddRange(_PrintLabelInfos);
             }
             catch
             {
                 ApplicationForm.ShowWarningMessage(MessageResources.the_variant_information_cannot_be_read);
+                return;
             }
         }
         else
@@ -359,7 +365,8 @@ public class BuyingLabelPrintManager
         labelPrintForm.PrintsDataSource = printLabelInfos;
 
         // Recursion for AutoPrintAll. The non-variant branch stops it when its dialog returns
-        // null.
+        // null; the variant dialog leaves LabelPrintOption at Vazgec, and a variant failure
+        // returns above.
         if (GlobalVariables.LabelPrintOption == (int)LabelPrintOptions.HizliYazdir)
         {
             labelPrintForm_AddProdordItem();
@@ -585,6 +592,7 @@ public class BuyingLabelPrintManager
             try
             {
                 bool IsPrintAllDesignSucessfull = false;
+                bool IsAnyDesignCancelled = false;
                 foreach (LABEL_DESIGN design in designList)
                 {
                     // One report per design that has queued labels. Designs with nothing queued
@@ -627,16 +635,19 @@ public class BuyingLabelPrintManager
                             _XtraReport.CreateDocument();
                             _XtraReport.Print();
                             _XtraReport.PrintingSystem.EndPrint -= endPrint;
-                            // Overwritten for each design that is printed, so the last design
-                            // printed decides whether the queue is cleared and saved.
+                            // Overwritten for each design that is printed. A cancelled design is
+                            // also recorded below, so every design must print for the queue to be
+                            // cleared and saved.
                             IsPrintAllDesignSucessfull = !printCanceled;
                         }
+
+                        IsAnyDesignCancelled |= !IsPrintAllDesignSucessfull;
                     }
                 }
                     
                 // The queue is replaced by a new list and rebound before the tracked rows are
                 // saved. The grid then no longer holds the printed labels.
-                if (IsPrintAllDesignSucessfull)
+                if (IsPrintAllDesignSucessfull && !IsAnyDesignCancelled)
                 {
                     printLabelInfos = new();
                     labelPrintForm.PrintsDataSource = printLabelInfos;
@@ -797,9 +808,9 @@ public class BuyingLabelPrintManager
 
         labelPrintForm.PrintsDataSource = printLabelInfos;
 
-        // Same AutoPrintAll loop as for production orders. It repeats the dialog for the current
-        // order line until it is cancelled.
-        if (GlobalVariables.LabelPrintOption == (int)LabelPrintOptions.HizliYazdir)
+        // Same AutoPrintAll loop as for production orders. It repeats the unit dialog for the
+        // current order line until it is cancelled; a variant line does not loop.
+        if (GlobalVariables.LabelPrintOption == (int)LabelPrintOptions.HizliYazdir && currOrderItem.CANCONFIGURE != 1)
         {
             labelPrintForm_AddOrderItem();
         }
@@ -883,9 +894,9 @@ public class BuyingLabelPrintManager
 
         labelPrintForm.PrintsDataSource = printLabelInfos;
 
-        // Same AutoPrintAll loop. It repeats the dialog for the current item until it is
-        // cancelled.
-        if (GlobalVariables.LabelPrintOption == (int)LabelPrintOptions.HizliYazdir)
+        // Same AutoPrintAll loop. It repeats the unit dialog for the current item until it is
+        // cancelled; a variant item does not loop.
+        if (GlobalVariables.LabelPrintOption == (int)LabelPrintOptions.HizliYazdir && currItem.CANCONFIGURE != 1)
         {
             labelPrintForm_AddItem();
         }
