@@ -279,6 +279,7 @@ namespace Galdatix.Dralebex.Backoffice
             currOrderfiche.BRANCH = invoice.BRANCH;
             currOrderfiche.SOURCEINDEX = invoice.SOURCEINDEX;
             currOrderfiche.CLIENTREF = invoice.CLIENTREF;
+            currOrderfiche.LGINVOICEREF = invoice.LOGICALREF;
             // A zero ship info ref from the invoice is stored as null.
             currOrderfiche.SHIPINFOREF = invoice.SHIPINFOREF == 0 ? null : invoice.SHIPINFOREF;
             detailForm.CurrClient = dbcontext.LG_CLIENTS_VIEW(GlobalVariables.Lgsetref, $"CLC.LOGICALREF = {invoice.CLIENTREF}").FirstOrDefault();
