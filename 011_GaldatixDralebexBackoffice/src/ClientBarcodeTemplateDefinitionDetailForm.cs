@@ -265,7 +265,8 @@ namespace Galdatix.Dralebex.Backoffice
         {
             this.Validate();
             // Validate runs first so METHOD on the bound entity already holds the new choice. The
-            // EditValue is then unboxed to int, so the lookup must hold a value when this fires.
+            // event is raised only when the EditValue holds an int; an empty lookup raises nothing.
+            if (!(this.methodLookUpEdit.EditValue is int)) return;
             ApplicationForm.RaiseEvent<int>(CurrMethodChanged, (int)this.methodLookUpEdit.EditValue);
         }
 
