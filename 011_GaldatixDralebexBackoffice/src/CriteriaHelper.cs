@@ -28,15 +28,15 @@ namespace Galdatix.Dralebex.Backoffice
                 where += string.Format("\"{0}\"", Convert.ToString((bin.RightOperand as OperandValue).Value).Replace("\"", "\"\""));
                 where = string.Format("({0})", where);
             } else if (op is FunctionOperator) {
-                // Needs at least two operands. Brackets and single quotes are stripped from their
-                // text form: StartsWith([Name], 'Ab') gives Name.StartsWith("Ab").
+                // Needs at least two operands. Brackets are stripped from the property name and the
+                // value is used as given: StartsWith([Name], 'Ab') gives Name.StartsWith("Ab").
                 var func = op as FunctionOperator;
                 if (func.Operands.Count > 0) {
                     where += func.Operands[0].ToString().Replace("[", "").Replace("]", "");
                     if (func.OperatorType == FunctionOperatorType.StartsWith)
                         where += ".StartsWith(\"{0}\")";
                 }
-                where = string.Format(where, func.Operands[1].ToString().Replace("'", "").Replace("\"", "\"\""));
+                where = string.Format(where, (func.Operands[1] is OperandValue ? Convert.ToString(((OperandValue)func.Operands[1]).Value) : func.Operands[1].ToString().Replace("'", "")).Replace("\"", "\"\""));
             }
             // Any other operator yields an empty string.
             return where;
@@ -67,9 +67,9 @@ namespace Galdatix.Dralebex.Backoffice
                 var func = op as FunctionOperator;
                 if (func.Operands.Count > 0) {
                     property = func.Operands[0].ToString().Replace("[", "").Replace("]", "");
-                    // The value is read from the criteria text, so it is always compared as a
+                    // The value is converted to text, so it is always compared as a
                     // string.
-                    var val = func.Operands[1].ToString().Replace("'", "");
+                    var val = func.Operands[1] is OperandValue ? Convert.ToString(((OperandValue)func.Operands[1]).Value) : func.Operands[1].ToString().Replace("'", "");
                     var leftN = Expression.Property(paramExpression, property);
                     var rightN = Expression.Constant(val, typeof(String));
                     if (func.OperatorType == FunctionOperatorType.StartsWith) {
