@@ -359,7 +359,10 @@ namespace Galdatix.Dralebex.Backoffice
 		/// </summary>
 		private void bindKpis (IList<OperationDashboardKpi> kpis)
 		{
+			var oldCards = kpiTableLayoutPanel.Controls.Cast<Control> ().ToList ();
 			kpiTableLayoutPanel.Controls.Clear ();
+			foreach (var oldCard in oldCards)
+				disposeKpiCard (oldCard);
 
 			var displayKpis = (kpis ?? new List<OperationDashboardKpi> ())
 				.OrderBy (k => k.SortOrder)
@@ -368,6 +371,17 @@ namespace Galdatix.Dralebex.Backoffice
 
 			for (var i = 0; i < displayKpis.Count; i++)
 				kpiTableLayoutPanel.Controls.Add (createKpiCard (displayKpis[i]), i, 0);
+		}
+
+		private static void disposeKpiCard (Control control)
+		{
+			foreach (var child in control.Controls.Cast<Control> ().ToList ())
+				disposeKpiCard (child);
+
+			var label = control as LabelControl;
+			var font = label != null && label.Appearance.Options.UseFont ? label.Appearance.Font : null;
+			control.Dispose ();
+			font?.Dispose ();
 		}
 
 		/// <summary>
