@@ -239,7 +239,7 @@ namespace Galdatix.Dralebex.Backoffice
                     CONVFACT2 = grp.Key.CONVFACT2,
                     DEMANDFICHEREF = grp.Key.DEMANDFICHEREF,
                     FUNGIBLEAMOUNT = grp.Sum(p => p.FUNGIBLEAMOUNT),
-                    List = _dataSource.Where(p => p.CANCONFIGURE == 1
+                    List = grp.Where(p => p.CANCONFIGURE == 1
                             && OtherList.Select(s => s.LGDEMANDLINEREF).Contains(p.LOGICALREF))
                         .ToList()
                 }).ToList());
