@@ -153,6 +153,8 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
+                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted).ToList())
+                    entry.State = System.Data.Entity.EntityState.Unchanged;
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
             }
             finally
@@ -262,7 +264,9 @@ namespace Galdatix.Dralebex.Backoffice
 
         protected virtual bool undo(DEMANDFICHE demandfiche)
         {
+            int demandficheref = demandfiche.LOGICALREF;
             var dispatches = dbcontext.DEMANDFICHE
+                                      .Where(p => p.LOGICALREF == demandficheref)
                                       .ToList();
             // A null LGFICHEREF is passed as -1. A null result is treated as an existing ERP
             // fiche, which blocks the undo.
