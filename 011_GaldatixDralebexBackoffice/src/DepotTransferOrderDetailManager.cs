@@ -655,7 +655,7 @@ namespace Galdatix.Dralebex.Backoffice
             foreach (var element in receiveLineref.Except(existLineRef))
             {
                 LG_DEMANDLINE_VIEW line = demandLines.First(p => p.LOGICALREF == element);
-                var defaultUnit = dbcontext.PRO_LTRANSFER_DEFAULTUNIT(GlobalVariables.Lgsetref, trcode, line.LOGICALREF, line.USREF).FirstOrDefault();
+                var defaultUnit = dbcontext.PRO_LTRANSFER_DEFAULTUNIT(GlobalVariables.Lgsetref, trcode, line.ITEMREF, line.USREF).FirstOrDefault();
                 // DEMLAMOUNT keeps the fungible amount at the time of picking, next to the
                 // editable AMOUNT.
                 pOrderLine.Add(new PRO_ORDERLINE_VIEW()
@@ -813,7 +813,7 @@ namespace Galdatix.Dralebex.Backoffice
             foreach (var element in receiveLineref.Except(existLineRef))
             {
                 LG_DEPOTTRANSFER_LINE_VIEW line = data.First(p => p.LOGICALREF == element);
-                var defaultUnit = dbcontext.PRO_LTRANSFER_DEFAULTUNIT(GlobalVariables.Lgsetref, trcode, line.LOGICALREF, line.USREF).FirstOrDefault();
+                var defaultUnit = dbcontext.PRO_LTRANSFER_DEFAULTUNIT(GlobalVariables.Lgsetref, trcode, line.ITEMREF, line.USREF).FirstOrDefault();
 
                 pOrderLine.Add(new PRO_ORDERLINE_VIEW()
                 {
