@@ -280,7 +280,7 @@ namespace Galdatix.Dralebex.Backoffice
                                                                                 CONVFACT1 = grp.Key.CONVFACT1,
                                                                                 CONVFACT2 = grp.Key.CONVFACT2,
                                                                                 ORDFICHEREF = grp.Key.ORDFICHEREF,
-                                                                                List = _dataSource.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGORFLINEREF).Contains(p.LOGICALREF)).ToList()
+                                                                                List = grp.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGORFLINEREF).Contains(p.LOGICALREF)).ToList()
                                                                             }).ToList());
                 // Rows are ordered by FICHENO and handed over as an array snapshot. Later changes
                 // to the Lines list do not reach the grid.
