@@ -167,6 +167,10 @@ namespace Galdatix.Dralebex.Backoffice
                 gridView.BeginUpdate();
 
                 gridView.Columns.Remove(column);
+
+                gridView.CustomDrawColumnHeader  -= new ColumnHeaderCustomDrawEventHandler(View_CustomDrawColumnHeader);
+                gridView.CustomUnboundColumnData -= new CustomColumnDataEventHandler(View_CustomUnboundColumnData);
+                gridView.RowStyle -= new RowStyleEventHandler(View_RowStyle);
             }
             finally
             {
@@ -479,6 +483,7 @@ namespace Galdatix.Dralebex.Backoffice
                     {
                         ((Galdatix.Dralebex.Entity.ISelectableEntity)target).Readonly = readonlyCompare == null ? false : readonlyCompare(candidate, item);
 
+                        if (!selectionList.Contains(candidate))
                             selectionList.Add(candidate);
                     }
                 }
@@ -528,9 +533,9 @@ namespace Galdatix.Dralebex.Backoffice
         {
             for (int i = 0; i < gridView.RowCount; i++)
             {
-                TEntity item = ((TEntity)gridView.GetRow(gridView.GetVisibleRowHandle(i)));
+                TEntity item = gridView.GetRow(gridView.GetVisibleRowHandle(i)) as TEntity;
 
-                if (selectionList.Contains(item) == false)
+                if (item != null && selectionList.Contains(item) == false)
                 {
                     if (item.CanSelect ?? true)
                         selectionList.Add(item);
