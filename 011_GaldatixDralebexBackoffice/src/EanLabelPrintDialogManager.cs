@@ -90,7 +90,8 @@ namespace Galdatix.Dralebex.Backoffice
                     dialogForm.UseWeightReader = useWeightReader;
                     dialogForm.UseWeightReaderLabelFeature = useWeightLabelFeature;
 
-                    dialogForm.DataSource.LABELDESIGNREF = dialogForm.LabelDesignDataSource.FirstOrDefault(p => p.ISDEFAULT == true).LOGICALREF;
+                    var defaultDesign = dialogForm.LabelDesignDataSource.FirstOrDefault(p => p.ISDEFAULT == true);
+                    dialogForm.DataSource.LABELDESIGNREF = (defaultDesign ?? dialogForm.LabelDesignDataSource.First()).LOGICALREF;
                     dialogForm.UnitListDatasource =  dbcontext.LG_UNITS_VIEW(GlobalVariables.Lgsetref ,itemref ,0, USREF).OrderBy(p => p.LINENR).ToList();
                     
                     if (useWeightReader) dialogForm.UnitWeightReference = dbcontext.WEIGHT_UNIT.FirstOrDefault(p => p.UNITSETREF == USREF)?.UNITLINEREF ;
@@ -103,8 +104,11 @@ namespace Galdatix.Dralebex.Backoffice
                     {
                         var imageInfo =dbcontext.LG_ITEMIMAGE_VIEW(GlobalVariables.Lgsetref , itemref).FirstOrDefault();
                         
-                        dialogForm.DataSource.IMAGE1 = imageInfo.IMAGE1;
-                        dialogForm.DataSource.IMAGE2 = imageInfo.IMAGE2;
+                        if (imageInfo != null)
+                        {
+                            dialogForm.DataSource.IMAGE1 = imageInfo.IMAGE1;
+                            dialogForm.DataSource.IMAGE2 = imageInfo.IMAGE2;
+                        }
                         // A null produced-reader value counts as false.
                         dialogForm.DataSource.PRODUCE = dialogForm.EanProducedReader??false;
                         
@@ -159,6 +163,11 @@ namespace Galdatix.Dralebex.Backoffice
             dialogForm.DataSource = dialogForm.BarcodeListDataSource.Single(p=>p.BARCODE==pBarcode);
             dialogForm.LabelDesignRef = labelDesignRef;
             dialogForm.DataSource.AMOUNT = labelAmount;
+            if (currProdordItem != null)
+            {
+                dialogForm.DataSource.PPRODORDREF = currProdordItem.PPRODORDREF;
+                dialogForm.DataSource.PPRODORDFICHEREF = currProdordItem.PPRODORDFICHEREF;
+            }
         }
 
         void acceptUnitWeight()
