@@ -387,7 +387,7 @@ namespace Galdatix.Dralebex.Backoffice
         private void prodordGridView_DoubleClick(object sender, EventArgs e)
         {
             if (prodordGridView.FocusedRowHandle >= 0)
-                ApplicationForm.RaiseEvent(AddProdordItem);
+                addProdordBarButtonItem_ItemClick(sender, null);
         }
         #endregion
 
