@@ -98,7 +98,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             var whouseref = eanLabelPrintForm.CurrWhouseProdord?.NR;
 
-            eanLabelPrintForm.ProdordDataSource = dbcontext.LABEL_PRODORD_VIEW(GlobalVariables.Lgsetref, whouseref, _param.EANLABELDOAUTOPRODUCEFROMPRODUCTIONLIST).ToList();
+            eanLabelPrintForm.ProdordDataSource = dbcontext.LABEL_PRODORD_VIEW(GlobalVariables.Lgsetref, whouseref, _param?.EANLABELDOAUTOPRODUCEFROMPRODUCTIONLIST).ToList();
         }
 
 
@@ -123,7 +123,7 @@ namespace Galdatix.Dralebex.Backoffice
             // Without any usable design the screen shows a stop message and closes.
             if (designList.Any())
             {
-                if (_param.GETEANBARCODEINLISTOFEANITEMLIST != true)
+                if (_param?.GETEANBARCODEINLISTOFEANITEMLIST != true)
                 {
                     eanLabelPrintForm.UnitBarcodeVisibility = false;
                     eanLabelPrintForm.ItemDataSource = dbcontext.EAN_LABEL_ITEMS_VIEW(GlobalVariables.Lgsetref).ToArray();
@@ -133,9 +133,9 @@ namespace Galdatix.Dralebex.Backoffice
                     eanLabelPrintForm.UnitBarcodeVisibility = true;
                     eanLabelPrintForm.ItemDataSource = dbcontext.EAN_LABEL_ITEMS_VIEW2(GlobalVariables.Lgsetref).ToArray();
                 }
-                // Starts the form with an empty print grid; printLabelInfos itself is not touched
-                // here.
-                eanLabelPrintForm.PrintDataSource = new List<PRINT_LABEL_INFO>();
+                // Shows the current print queue in the print grid; printLabelInfos itself is not
+                // touched here.
+                eanLabelPrintForm.PrintDataSource = printLabelInfos;
             }
             else
             {
@@ -162,7 +162,7 @@ namespace Galdatix.Dralebex.Backoffice
             // Null when no warehouse is selected; passed to the view as is.
             short? whouseprodord = eanLabelPrintForm.CurrWhouseProdord?.NR;
 
-            eanLabelPrintForm.ProdordDataSource = dbcontext.LABEL_PRODORD_VIEW(GlobalVariables.Lgsetref, whouseprodord, _param.EANLABELDOAUTOPRODUCEFROMPRODUCTIONLIST).ToList();
+            eanLabelPrintForm.ProdordDataSource = dbcontext.LABEL_PRODORD_VIEW(GlobalVariables.Lgsetref, whouseprodord, _param?.EANLABELDOAUTOPRODUCEFROMPRODUCTIONLIST).ToList();
         }
         void refresh()
         {
@@ -192,6 +192,7 @@ namespace Galdatix.Dralebex.Backoffice
                     try
                     {
                         bool printed = false;
+                        bool anyCanceled = false;
                         foreach (var design in designList)
                         {
                             // Each design with at least one queued label becomes one report that
@@ -236,13 +237,14 @@ namespace Galdatix.Dralebex.Backoffice
                                     report.PrintingSystem.EndPrint -= handler;
                                     printed = !printCanceled;
                                 }
+                                anyCanceled |= !printed;
                             }
                         }
 
-                        // Post-print work runs only when printed is true. Once it has run, the
+                        // Post-print work runs only when every design printed. Once it has run, the
                         // queue is emptied, so the same labels are never booked twice by a later
                         // print.
-                        if (printed)
+                        if (printed && !anyCanceled)
                         {
                             // Only labels tied to a production order, with PPRODORDREF set, are
                             // booked into production.
@@ -498,6 +500,8 @@ namespace Galdatix.Dralebex.Backoffice
 
             // Reads the selected branch and warehouse directly, so both must be selected before a
             // production-order item is added.
+            if (eanLabelPrintForm.CurrBranchProdord == null || eanLabelPrintForm.CurrWhouseProdord == null)
+                return;
             short branchprodord = eanLabelPrintForm.CurrBranchProdord.NR;
             short whouseprodord = eanLabelPrintForm.CurrWhouseProdord.NR;
 
