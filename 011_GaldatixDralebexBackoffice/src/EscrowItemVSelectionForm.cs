@@ -256,7 +256,7 @@ namespace Galdatix.Dralebex.Backoffice
                         CONVFACT1 = grp.Key.CONVFACT1,
                         CONVFACT2 = grp.Key.CONVFACT2,
                         INVOICEREF = grp.Key.INVOICEREF,
-                        List = _dataSource.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGSTLINEREF).Contains(p.LOGICALREF)).ToList()
+                        List = grp.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGSTLINEREF).Contains(p.LOGICALREF)).ToList()
                     }).ToList()
                 );
 
