@@ -184,7 +184,6 @@ namespace Galdatix.Dralebex.Backoffice
         {
             if (!validate())
             {
-                detailForm.Close();
                 return;
             }
 
