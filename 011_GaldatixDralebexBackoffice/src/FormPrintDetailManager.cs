@@ -267,7 +267,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     MemoryStream stream = new MemoryStream();
                     xtraReport.SaveLayout(stream);
-                    currFormPrintDesign.CONTEXT = stream.GetBuffer();
+                    currFormPrintDesign.CONTEXT = stream.ToArray();
                 }
             }
 
@@ -335,7 +335,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (ribbonForm.DesignPanel.ReportState == ReportState.Saved)
             {
                 ribbonForm.DesignPanel.Report.SaveLayout(stream);
-                currFormPrintDesign.CONTEXT = stream.GetBuffer();
+                currFormPrintDesign.CONTEXT = stream.ToArray();
                 detailForm.HasContext = currFormPrintDesign.CONTEXT != null;
             }
         }
