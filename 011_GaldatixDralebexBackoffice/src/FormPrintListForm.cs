@@ -106,7 +106,16 @@ namespace Galdatix.Dralebex.Backoffice
 
         public IList<FORMPRINT> SelectedItems
         {
-            get { return _markSelection.SelectionList; }
+            get
+            {
+                // With no mark selection, the focused grid row is the selection.
+                if (_markSelection == null)
+                {
+                    FORMPRINT focused = (FORMPRINT)definitionListGridView.GetFocusedRow();
+                    return focused == null ? new List<FORMPRINT>() : new List<FORMPRINT> { focused };
+                }
+                return _markSelection.SelectionList;
+            }
         }
 
         public MarkSelection<FORMPRINT> MarkSelection
