@@ -188,7 +188,7 @@ namespace Galdatix.Dralebex.Backoffice {
         void clearSelection() {
             for(int i = 0; i < this.gridView.RowCount; i++) {
                 PRO_IO_BARCODE_LIST row = (PRO_IO_BARCODE_LIST)this.gridView.GetRow(this.gridView.GetVisibleRowHandle(i));
-                if(this.selectionList.Contains(row)) {
+                if(this.selectionList.Contains(row) && !row.Readonly) {
                     row.INSAMOUNT = 0;
                     this.selectionList.Remove(row);
                 }
@@ -203,7 +203,7 @@ namespace Galdatix.Dralebex.Backoffice {
             for(int i = 0; i < this.gridView.RowCount; i++) {
                 PRO_IO_BARCODE_LIST row = (PRO_IO_BARCODE_LIST)this.gridView.GetRow(this.gridView.GetVisibleRowHandle(i));
 
-                if (!this.selectionList.Contains(row) && (!row.CanSelect.HasValue || row.CanSelect.Value)) {
+                if (row != null && !this.selectionList.Contains(row) && (!row.CanSelect.HasValue || row.CanSelect.Value)) {
                     this.selectionList.Add(row);
                     if (row.AVAMOUNT.HasValue)
                         row.INSAMOUNT = row.AVAMOUNT;
