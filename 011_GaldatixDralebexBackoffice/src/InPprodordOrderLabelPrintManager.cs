@@ -260,27 +260,6 @@ namespace Galdatix.Dralebex.Backoffice
                     });
                 }
 
-                if (this.transferDeysBarcodesToLogo)
-                {
-                    foreach (PRINT_LABEL_INFO info in labelInfoList)
-                    {
-                        // Only track type 1 is copied here, and only when the transfer parameter
-                        // is set.
-                        if (info.ITEMTRACKTYPE == 1)
-                        {
-                            // The function import runs when FirstOrDefault enumerates it, so this
-                            // insert happens now. It does not wait for the print dialog or
-                            // SaveChanges.
-                            dbcontext.LG_BARCODE_INSERT(GlobalVariables.Lgsetref,
-                                info.ITEMREF,
-                                info.VARIANTREF,
-                                info.ITEMTRACKTYPE,
-                                info.BARCODE,
-                                info.NAME).FirstOrDefault();
-                        }
-                    }
-                }
-
                 try
                 {
                     bool isSavedChanges = false;
@@ -306,15 +285,36 @@ namespace Galdatix.Dralebex.Backoffice
                             : VariantPrintItemConverter.ToDataSet(labelInfoList.Where(p => p.LABELDESIGNREF == design.LOGICALREF));
                         reportLayout.DesignerOptions.ShowPrintingWarnings = false;
 
-                        // This is overwritten for each printed design, so only the dialog result
-                        // of the last design printed decides whether the label cards are saved.
-                        isSavedChanges = reportLayout.PrintDialog() == DialogResult.OK;
+                        // Confirming the print dialog of any design decides that the label cards
+                        // are saved.
+                        isSavedChanges |= reportLayout.PrintDialog() == DialogResult.OK;
                     }
 
                     if (isSavedChanges)
                     {
+                        if (this.transferDeysBarcodesToLogo)
+                        {
+                            foreach (PRINT_LABEL_INFO info in labelInfoList)
+                            {
+                                // Only track type 1 is copied here, and only when the transfer parameter
+                                // is set.
+                                if (info.ITEMTRACKTYPE == 1)
+                                {
+                                    // The function import runs when FirstOrDefault enumerates it, so this
+                                    // insert happens now, after printing was confirmed and before
+                                    // SaveChanges.
+                                    dbcontext.LG_BARCODE_INSERT(GlobalVariables.Lgsetref,
+                                        info.ITEMREF,
+                                        info.VARIANTREF,
+                                        info.ITEMTRACKTYPE,
+                                        info.BARCODE,
+                                        info.NAME).FirstOrDefault();
+                                }
+                            }
+                        }
+
                         // Label cards are stored only after the user confirms printing. Cancelling
-                        // the dialog discards the added rows with the local context.
+                        // every dialog discards the added rows with the local context.
                         dbcontext.SaveChanges();
                     }
                 }
@@ -756,10 +756,9 @@ namespace Galdatix.Dralebex.Backoffice
                 labelDesignQuery.Where(p => p.TYPE == currVaryantLabelType)
                     .ToList();
 
-            // A single default design is preselected, otherwise the first one. SingleOrDefault
-            // throws when more than one design in the list is marked default.
-            this.detailForm.SelectedLabelDesign = this.detailForm.LabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) == null ? this.detailForm.LabelDesignDataSource.FirstOrDefault() : this.detailForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT);
-            this.detailForm.SelectedVaryantLabelDesign = this.detailForm.VaryantLabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) == null ? this.detailForm.VaryantLabelDesignDataSource.FirstOrDefault() : this.detailForm.VaryantLabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT);
+            // The first default design is preselected, otherwise the first one.
+            this.detailForm.SelectedLabelDesign = this.detailForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null ? this.detailForm.LabelDesignDataSource.FirstOrDefault() : this.detailForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT);
+            this.detailForm.SelectedVaryantLabelDesign = this.detailForm.VaryantLabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null ? this.detailForm.VaryantLabelDesignDataSource.FirstOrDefault() : this.detailForm.VaryantLabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT);
         } 
 
         private void formClosed()
