@@ -56,12 +56,12 @@ namespace Galdatix.Dralebex.Backoffice
             }
             // A row counts as a duplicate only if it has the same unit set, the same print type
             // (null matches only null) and the same item; the record itself is skipped by
-            // LOGICALREF. A definition with no item never counts as a duplicate. The unit is not
-            // part of this check.
+            // LOGICALREF. A definition with no item matches only other definitions with no item.
+            // The unit is not part of this check.
             if (dbcontext.ITEM_BARCODE_DEFAULT_UNIT.Any(p => p.LOGICALREF != currEntity.LOGICALREF
                                                         && p.USREF == currEntity.USREF
                                                         && (currEntity.BARCODEPRINTTYPE == null ? p.BARCODEPRINTTYPE == null : p.BARCODEPRINTTYPE == currEntity.BARCODEPRINTTYPE)
-                                                        && (currEntity.ITEMREF == null ? false : p.ITEMREF == currEntity.ITEMREF)))
+                                                        && (currEntity.ITEMREF == null ? p.ITEMREF == null : p.ITEMREF == currEntity.ITEMREF)))
             {
                 sb.AppendLine(MessageResources.the_transfer_unit_is_already_registered);
             }
