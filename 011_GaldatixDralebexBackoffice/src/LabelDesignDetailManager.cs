@@ -213,7 +213,7 @@ namespace Galdatix.Dralebex.Backoffice
                         {
                             MemoryStream memoryStream = new MemoryStream();
                             xtraReport.SaveLayout(memoryStream);
-                            currEntity.CONTEXT = memoryStream.GetBuffer();
+                            currEntity.CONTEXT = memoryStream.ToArray();
                             detailForm.HasContext = currEntity.CONTEXT != null;
                         }
                     }
@@ -750,7 +750,7 @@ namespace Galdatix.Dralebex.Backoffice
                 // finally block still disposes the splash.
                 if (xrDesignRibbonFormEx.DesignPanel.ReportState != ReportState.Saved) return;
                 xrDesignRibbonFormEx.DesignPanel.Report.SaveLayout(memoryStream);
-                currEntity.CONTEXT = memoryStream.GetBuffer();
+                currEntity.CONTEXT = memoryStream.ToArray();
                 detailForm.HasContext = currEntity.CONTEXT != null;
             }
             catch

@@ -57,6 +57,7 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Reports
                     var design = ctx.LABEL_DESIGN.Include("LABEL_DESIGN_USER").Single(d => d.NAME == "Pallet");
                     Assert.Equal((int)LabelTypes.Buying, design.TYPE);
                     Assert.Contains("Name=\"Etiket\"", Encoding.UTF8.GetString(design.CONTEXT));
+                    Assert.DoesNotContain((byte)0, design.CONTEXT);
                     Assert.Equal(new[] { 1 }, design.LABEL_DESIGN_USER.Select(u => u.USERREF));
                 }
                 Assert.Contains(list.DataSource, d => d.NAME == "Pallet" && d.LABELTYPENAME == "Buying label");
