@@ -357,7 +357,7 @@ namespace Galdatix.Dralebex.Backoffice
                         for (int i = 0; i < selectionListForm.MarkSelection.GridView.RowCount; i++)
                         {
                             TEntity row = (sender as GridView).GetRow(i) as TEntity;
-                            if (row.HasChild)
+                            if (row != null && row.HasChild)
                             {
                                 row.List = getChildData(row);
                             }
