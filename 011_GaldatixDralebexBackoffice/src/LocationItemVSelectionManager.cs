@@ -39,7 +39,11 @@ namespace Galdatix.Dralebex.Backoffice
             // Only a string value yields a row; any other value, including null, returns null.
             if (pValue is string)
             {
-                data = dbcontext.PRO_LOCATION_ITEM_LIST_VIEW(GlobalVariables.Lgsetref,locRef).FirstOrDefault();
+                var value = (string)pValue;
+                if (pColumn == "ITM.CODE")
+                    data = dbcontext.PRO_LOCATION_ITEM_LIST_VIEW(GlobalVariables.Lgsetref,locRef).FirstOrDefault(p => p.ITEMCODE == value);
+                else if (pColumn == "ITM.NAME")
+                    data = dbcontext.PRO_LOCATION_ITEM_LIST_VIEW(GlobalVariables.Lgsetref,locRef).FirstOrDefault(p => p.ITEMNAME == value);
             }
 
 
