@@ -22,6 +22,8 @@ namespace Galdatix.Dralebex.Backoffice
         const Int32 CHOOSELOC = 41;
         Boolean isModifyCalled;
         String barcode;
+        Int32? selectedItemRef;
+        Int32? selectedVariantRef;
         EntityModelContainer dbcontext;
         LocationModifyForm locationModifyForm;
         LocationModifyNewLocationDialog locationModifyNewLocationDialog;
@@ -131,6 +133,8 @@ namespace Galdatix.Dralebex.Backoffice
                                                                     barcodeInfo.SLREF,
                                                                     selectedItem.ITEMREF,
                                                                     selectedItem.VARIANTREF).OrderBy(p => p.CODE).ToList();
+                    this.selectedItemRef = selectedItem.ITEMREF;
+                    this.selectedVariantRef = selectedItem.VARIANTREF;
                     return;
                 }
             }
@@ -146,6 +150,8 @@ namespace Galdatix.Dralebex.Backoffice
                                                                 barcodeInfo.SLREF,
                                                                 barcodeInfo.ITEMREF,
                                                                 barcodeInfo.VARIANTREF).OrderBy(p => p.CODE).ToList();
+                this.selectedItemRef = null;
+                this.selectedVariantRef = null;
                 return;
             }
 
@@ -215,7 +221,7 @@ namespace Galdatix.Dralebex.Backoffice
             this.locationModifyNewLocationDialog.LocationDataSource = this.dbcontext.PRO_LOCATION_LIST(
                                                                         itemLocation.BRANCH,
                                                                         itemLocation.SOURCEINDEX).ToArray();
-            this.locationModifyNewLocationDialog.UnitsDataSource = this.dbcontext.LG_UNITS_VIEW(GlobalVariables.Lgsetref, info.ITEMREF, info.VARIANTREF, info.UNITSETREF).ToList();
+            this.locationModifyNewLocationDialog.UnitsDataSource = this.dbcontext.LG_UNITS_VIEW(GlobalVariables.Lgsetref, this.selectedItemRef ?? info.ITEMREF, this.selectedVariantRef ?? info.VARIANTREF, info.UNITSETREF).ToList();
         }
 
         /// <summary>
@@ -281,8 +287,8 @@ namespace Galdatix.Dralebex.Backoffice
                 unit.CONVFACT1,
                 unit.CONVFACT2,
                 GlobalVariables.Userref,
-                null,
-                null).FirstOrDefault();
+                this.selectedItemRef,
+                this.selectedVariantRef).FirstOrDefault();
             if (error == 0)
             {
                 // Setting DialogResult on a modal form closes it. OK makes showNewLocationDialog
