@@ -97,6 +97,8 @@ namespace Galdatix.Dralebex.Backoffice
 
                 locationPrintForm.LocationCardsDataSource = dbcontext.LOCATION_CARD.ToList();
 
+                printLocationCards.Clear();
+
                 locationPrintForm.PrintDataSource = new List<PRINT_LOCATION_INFO>();
             }
             else
