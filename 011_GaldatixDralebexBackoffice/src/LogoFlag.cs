@@ -9,13 +9,13 @@ namespace Galdatix.Dralebex.Backoffice
         const string funcName = "L_CfgFlag";
         
         [DllImport("kernel32.dll", EntryPoint = "LoadLibrary")]
-        private static extern int loadLibrary([MarshalAs(UnmanagedType.LPStr)]string lpLibFileName);
+        private static extern IntPtr loadLibrary([MarshalAs(UnmanagedType.LPStr)]string lpLibFileName);
 
         [DllImport("kernel32.dll", EntryPoint = "GetProcAddress")]
-        private static extern IntPtr getProcAddress(int hModule, [MarshalAs(UnmanagedType.LPStr)]string lpProcName);
+        private static extern IntPtr getProcAddress(IntPtr hModule, [MarshalAs(UnmanagedType.LPStr)]string lpProcName);
 
         [DllImport("kernel32.dll", EntryPoint = "FreeLibrary")]
-        private static extern bool freeLibrary(int hModule);
+        private static extern bool freeLibrary(IntPtr hModule);
 
         [UnmanagedFunctionPointer(CallingConvention.StdCall, CharSet = CharSet.Ansi)]
         delegate int GetFlagFunc(int pNum);
@@ -26,9 +26,9 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         public static int GetFlagValue(int pNum)
         {
-            int mod = loadLibrary(dllName);
+            IntPtr mod = loadLibrary(dllName);
 
-            if (mod == 0)
+            if (mod == IntPtr.Zero)
                 throw new Exception(string.Format("Could not load library {0}", dllName));
             try
             {
