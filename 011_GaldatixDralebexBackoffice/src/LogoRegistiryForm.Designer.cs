@@ -126,7 +126,7 @@ namespace Galdatix.Dralebex.Backoffice
             // 
             // logoPathButtonEdit
             // 
-            this.logoPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGDATAPATH", true));
+            this.logoPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGPATH", true));
             this.logoPathButtonEdit.Location = new System.Drawing.Point(110, 100);
             this.logoPathButtonEdit.MenuManager = this.userDetailRibbonControl;
             this.logoPathButtonEdit.Name = "logoPathButtonEdit";
@@ -142,7 +142,7 @@ namespace Galdatix.Dralebex.Backoffice
             // 
             // logoDataPathButtonEdit
             // 
-            this.logoDataPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGPATH", true));
+            this.logoDataPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGDATAPATH", true));
             this.logoDataPathButtonEdit.Location = new System.Drawing.Point(110, 76);
             this.logoDataPathButtonEdit.MenuManager = this.userDetailRibbonControl;
             this.logoDataPathButtonEdit.Name = "logoDataPathButtonEdit";
