@@ -314,7 +314,7 @@ namespace Galdatix.Dralebex.Backoffice
             for (int loopCount = 0; loopCount < gridView.RowCount; loopCount++)
             {
                 TEntity currentTEntity = gridView.GetRow(gridView.GetVisibleRowHandle(loopCount)) as TEntity;
-                if (selectionList.Contains(currentTEntity))
+                if (selectionList.Contains(currentTEntity) && !currentTEntity.Readonly)
                 {
                     selectionList.Remove(currentTEntity);
                 }
@@ -347,7 +347,7 @@ namespace Galdatix.Dralebex.Backoffice
             for (int loopCount = 0; loopCount < gridView.RowCount; loopCount++)
             {
                 TEntity currentTEntity = gridView.GetRow(gridView.GetVisibleRowHandle(loopCount)) as TEntity;
-                if (!selectionList.Contains(currentTEntity))
+                if (currentTEntity != null && !selectionList.Contains(currentTEntity))
                 {
                     // Only CanSelect is checked here, not Readonly; a null CanSelect counts as
                     // selectable.
@@ -482,7 +482,8 @@ namespace Galdatix.Dralebex.Backoffice
                     if (dctData.TryGetValue(srcItem.LongRecordId, out dstItem))
                     {
                         dstItem.Readonly = readonlyCompare != null && readonlyCompare(srcItem, item);
-                        selectionList.Add(srcItem);
+                        if (!selectionList.Contains(srcItem))
+                            selectionList.Add(srcItem);
                     }
                 }
             }
