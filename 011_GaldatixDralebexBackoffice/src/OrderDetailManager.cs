@@ -1110,10 +1110,10 @@ namespace Galdatix.Dralebex.Backoffice
                 selectedLines.Remove(item);
             }
 
-            // Lines with LGORFLINEREF or LGOFFTRANSREF are kept from the current list, and the
-            // picked lines are appended after them.
+            // Lines with LGORFLINEREF are kept from the current list, and the picked lines are
+            // appended after them.
             detailForm.LineDataSource = detailForm.LineDataSource
-                .Where(p => p.LGORFLINEREF.HasValue || p.LGOFFTRANSREF.HasValue)
+                .Where(p => p.LGORFLINEREF.HasValue)
                 .Concat(selectedLines)
                 .ToList();
 
