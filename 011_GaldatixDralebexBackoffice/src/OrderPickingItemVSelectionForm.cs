@@ -231,6 +231,7 @@ namespace Galdatix.Dralebex.Backoffice
                     UNITSETREF = grp.Key.UNITSETREF,
                     CONVFACT1 = grp.Key.CONVFACT1,
                     CONVFACT2 = grp.Key.CONVFACT2,
+                    List = grp.Where(p => OtherList != null && OtherList.Any(s => s.ITEMREF == p.LOGICALREF && s.VARIANTREF == p.VARIANTREF)).ToList(),
                 }).ToList());
 
             // The grid binds to a CODE-sorted copy, so the grid rows are not the objects in
