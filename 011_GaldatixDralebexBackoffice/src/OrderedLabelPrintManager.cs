@@ -884,7 +884,7 @@ namespace Galdatix.Dralebex.Backoffice
 
                     // A packet line is added only when the item's barcode type names a packet type
                     // and the operator has not switched packet selection off for this line.
-                    if (!packetSelectionSuppressed && selectedItemBarcodeType?.PACKETTYPE > 0)
+                    if (!packetSelectionSuppressed && selectedPacketType != null && selectedItemBarcodeType?.PACKETTYPE > 0)
                     {
                         var currentPacket = labelPrintForm.ActivePacketCard;
                         // Throwing here leaves the transaction uncommitted, so disposing it rolls
@@ -1033,7 +1033,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // Items without a packet type, or with packet selection switched off by the operator,
             // skip every packet check.
-            if (selectedItemBarcodeType == null || selectedItemBarcodeType.PACKETTYPE.GetValueOrDefault() <= 0)
+            if (selectedItemBarcodeType == null || selectedPacketType == null || selectedItemBarcodeType.PACKETTYPE.GetValueOrDefault() <= 0)
                 return true;
 
             if (packetSelectionSuppressed)
@@ -1627,7 +1627,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     // Packet lines are matched by the label card reference or the lot reference. A
                     // stock line with neither has no packet lines to remove.
-                    var packetLines = labelCardRef == null && stockLineRef == null ? new System.Collections.Generic.List<PKLINE>() : context.PKLINE.Where(p => (labelCardRef != null && p.BARCODEREF == labelCardRef.Value) || (stockLineRef != null && p.SLREF == stockLineRef.Value)).ToList();
+                    var packetLines = labelCardRef == null && stockLineRef == null ? new System.Collections.Generic.List<PKLINE>() : context.PKLINE.Where(p => (labelCardRef != null && p.BARCODEREF == labelCardRef) || (stockLineRef != null && p.SLREF == stockLineRef)).ToList();
                     // The packet, item and variant triples are collected before the lines are
                     // removed, because the summaries must be recalculated afterwards from the
                     // lines that remain.
