@@ -394,7 +394,7 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 orderlineViewList.Remove(item);
             }
-            detailForm.LineDataSource = detailForm.LineDataSource.Concat(orderlineViewList).ToList();
+            detailForm.LineDataSource = orderlineViewList;
         }
 
         /// <summary>
