@@ -341,7 +341,7 @@ namespace Galdatix.Dralebex.Backoffice
                         // Before select-all, every row with children gets its full child list.
                         // Without this, selected headers would carry only the lines picked
                         // earlier, or none at all.
-                        for (int i = 0; i < selectionListForm.MarkSelection.GridView.RowCount; i++)
+                        for (int i = 0; i < selectionListForm.MarkSelection.GridView.DataRowCount; i++)
                         {
                             var row = (sender as GridView).GetRow(i) as TEntity;
                             if (row.HasChild)
