@@ -157,7 +157,15 @@ namespace Galdatix.Dralebex.Backoffice
                 if (ApplicationForm.ShowQuestionMessage(string.Format(MessageResources.the_record_will_be_deleted_0_Are_you_sure_you_want_to_delete_it, Environment.NewLine)))
                 {
                     this.dbcontext.Entry(orfiche).State = System.Data.Entity.EntityState.Deleted;
-                    this.dbcontext.SaveChanges();
+                    try
+                    {
+                        this.dbcontext.SaveChanges();
+                    }
+                    catch
+                    {
+                        this.dbcontext.Entry(orfiche).State = System.Data.Entity.EntityState.Unchanged;
+                        throw;
+                    }
                     this.listForm_Refresh();
                 }
             }
@@ -279,7 +287,7 @@ namespace Galdatix.Dralebex.Backoffice
 
         protected virtual bool undo(ORFICHE orfiche)
         {
-            List<ORFICHE> orficheList = this.dbcontext.ORFICHE.ToList();
+            List<ORFICHE> orficheList = new List<ORFICHE> { orfiche };
 
             if (orficheList.Any(p => this.dbcontext.LG_EXIST_ORFICHE_FICHE(GlobalVariables.Lgsetref, orfiche.LGFICHEREF ?? -1).First() ?? true))
             {
