@@ -167,6 +167,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     if (printInfos.Any())
                     {
+                        var packetCards = new List<PACKET_CARD>();
                         foreach (var printInfo in printInfos)
                         {
                             var packetCard = new PACKET_CARD
@@ -180,11 +181,13 @@ namespace Galdatix.Dralebex.Backoffice
                                 ISMIXED = printInfo.ISMIXED
                             };
                             db.PACKET_CARD.Add(packetCard);
+                            packetCards.Add(packetCard);
                         }
 
                         try
                         {
                             var hasPrintCommand = false;
+                            var printedDesignRefs = new List<int?>();
                             foreach (var design in designList)
                             {
                                 // Only designs that at least one queued label uses open a print
@@ -199,17 +202,26 @@ namespace Galdatix.Dralebex.Backoffice
                                     labelReport.LoadLayout(memoryStream);
                                     labelReport.DataSource = printInfos.Where(p => p.LABELDESIGNREF == design.LOGICALREF);
                                     labelReport.DesignerOptions.ShowPrintingWarnings = false;
-                                    hasPrintCommand = labelReport.PrintDialog() == DialogResult.OK;
+                                    if (labelReport.PrintDialog() == DialogResult.OK)
+                                    {
+                                        hasPrintCommand = true;
+                                        printedDesignRefs.Add(design.LOGICALREF);
+                                    }
                                 }
                             }
 
-                            // The queue is cleared and the packet cards are saved only after a
-                            // print dialog is confirmed. Otherwise the cards added above are
-                            // dropped with this context, and the queued labels stay listed so they
+                            // Only labels whose print dialog is confirmed are removed from the
+                            // queue and saved as packet cards. The cards of cancelled designs are
+                            // dropped with this context, and their labels stay listed so they
                             // can be printed again.
                             if (hasPrintCommand)
                             {
-                                printInfos = new List<PRINT_PACKET_INFO>();
+                                for (int i = 0; i < printInfos.Count; i++)
+                                {
+                                    if (!printedDesignRefs.Contains(printInfos[i].LABELDESIGNREF))
+                                        db.PACKET_CARD.Remove(packetCards[i]);
+                                }
+                                printInfos = printInfos.Where(p => !printedDesignRefs.Contains(p.LABELDESIGNREF)).ToList();
                                 labelPrintForm.PrintsDataSource = printInfos;
                                 db.SaveChanges();
                             }
