@@ -308,8 +308,8 @@ namespace Galdatix.Dralebex.Backoffice
     }
 
     /// <summary>
-    /// Only visible rows are removed, matched by reference. Selections hidden by the filter
-    /// survive.
+    /// Only visible, non-readonly rows are removed, matched by reference. Selections hidden by the
+    /// filter survive.
     /// </summary>
     void clearSelection()
     {
@@ -317,7 +317,7 @@ namespace Galdatix.Dralebex.Backoffice
       {
         LG_INVOICEPLANNING_VIEW row = gridView.GetRow(gridView.GetVisibleRowHandle(i)) as LG_INVOICEPLANNING_VIEW;
 
-        if (this.selectionList.Contains(row))
+        if (this.selectionList.Contains(row) && !row.Readonly)
         {
           this.selectionList.Remove(row);
         }
