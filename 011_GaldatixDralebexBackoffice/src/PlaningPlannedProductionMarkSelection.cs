@@ -217,6 +217,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
 
                     LG_PPRODORDPLANNING_VIEW row2 = (LG_PPRODORDPLANNING_VIEW)gridView.GetRow(gridView.GetVisibleRowHandle(i));
+                    if (row2 == null) continue;
                     bool isInFicheInScope = !selectionList.Any(p => p.LOGICALREF == row2.LOGICALREF && p.ITEMCODE == row2.ITEMCODE && p.PLNAMOUNT == row2.PLNAMOUNT && p.UNITCODE == row2.UNITCODE);
 
 
@@ -242,6 +243,7 @@ namespace Galdatix.Dralebex.Backoffice
                 for (int i = 0; i < gridView.RowCount; i++)
                 {
                     LG_PPRODORDPLANNING_VIEW row2 = (LG_PPRODORDPLANNING_VIEW)gridView.GetRow(gridView.GetVisibleRowHandle(i));
+                    if (row2 == null) continue;
                     if (selectionList.Any(p => p.LOGICALREF == row2.LOGICALREF && p.ITEMCODE == row2.ITEMCODE && p.PLNAMOUNT == row2.PLNAMOUNT && p.UNITCODE == row2.UNITCODE) && row2.CanSelect.GetValueOrDefault(true) && row.FICHENO == row2.FICHENO)
                     {
                          selectionList.Remove(selectionList.FirstOrDefault(p => p.LOGICALREF == row2.LOGICALREF && p.ITEMCODE == row2.ITEMCODE && p.PLNAMOUNT == row2.PLNAMOUNT && p.UNITCODE == row2.UNITCODE));
@@ -291,15 +293,15 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
         /// <summary>
-        /// Only visible rows are removed, so selections hidden by the current filter stay in the
-        /// list.
+        /// Only visible, non-readonly rows are removed, so selections hidden by the current filter
+        /// stay in the list.
         /// </summary>
         void clearSelection()
         {
             for (int i = 0; i < gridView.RowCount; i++)
             {
                 LG_PPRODORDPLANNING_VIEW row = (LG_PPRODORDPLANNING_VIEW)gridView.GetRow(gridView.GetVisibleRowHandle(i));
-                if (this.selectionList.Contains(row))
+                if (this.selectionList.Contains(row) && !row.Readonly)
                 {
                     this.selectionList.Remove(row);
                    
@@ -318,6 +320,7 @@ namespace Galdatix.Dralebex.Backoffice
             for (int i = 0; i < gridView.RowCount; i++)
             {
                 LG_PPRODORDPLANNING_VIEW row = (LG_PPRODORDPLANNING_VIEW)gridView.GetRow(gridView.GetVisibleRowHandle(i));
+                if (row == null) continue;
                 if (!this.selectionList.Contains(row))
                 {
                     if (row.CanSelect.GetValueOrDefault(true))
