@@ -377,7 +377,7 @@ namespace Galdatix.Dralebex.Backoffice
 
                             var row = ((sender as GridView).GetRow(i) as TEntity);
 
-                            if (row.HasChild)
+                            if (row != null && row.HasChild)
                             {
 
                                 row.List = getChildData(row);
