@@ -282,8 +282,9 @@ namespace Galdatix.Dralebex.Backoffice
         {
             var list = _dataSource.Where(p => p.CANCONFIGURE == 0).ToList();
 
-            // Merged rows copy only the key fields and the two sums. Any other property keeps its
-            // default value.
+            // Merged rows copy only the key fields and the two sums, and keep in List their source
+            // rows whose variant OtherList already holds. Any other property keeps its default
+            // value.
             list.AddRange(_dataSource.Where(p => p.CANCONFIGURE == 1).GroupBy(itm => new { itm.LOGICALREF, itm.CODE, itm.NAME, itm.UNITCODE, itm.CANCONFIGURE, itm.UOMREF, itm.UNITSETREF, itm.CONVFACT1, itm.CONVFACT2 })
                           .Select(grp => new LG_ITEMS_VIEW2
                           {
@@ -297,7 +298,8 @@ namespace Galdatix.Dralebex.Backoffice
                               UOMREF = grp.Key.UOMREF,
                               UNITSETREF = grp.Key.UNITSETREF,
                               CONVFACT1 = grp.Key.CONVFACT1,
-                              CONVFACT2 = grp.Key.CONVFACT2
+                              CONVFACT2 = grp.Key.CONVFACT2,
+                              List = grp.Where(p => OtherList != null && OtherList.Any(s => s.ITEMREF == p.LOGICALREF && (s.VARIANTREF ?? 0) == p.VARIANTREF)).ToList()
                           }).ToList());
 
             this.selectionListBindingSource.DataSource = list.OrderBy(p => p.CODE).ToArray();
