@@ -88,7 +88,7 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 // Single throws if no line, or more than one line, has this item, unit set and
                 // variant.
-                PRO_PPRODLINE_VIEW orderline = pprodlineViewList.Single(p => p.ITEMREF == deletedItem.ITEMREF && p.USREF == deletedItem.USREF && p.VARIANTREF == deletedItem.VARIANTREF);
+                PRO_PPRODLINE_VIEW orderline = pprodlineViewList.Single(p => p.ITEMREF == deletedItem.ITEMREF && p.USREF == deletedItem.USREF && (p.VARIANTREF ?? 0) == deletedItem.VARIANTREF);
                 prodlineViewToRemove.Add(orderline);
             }
 
