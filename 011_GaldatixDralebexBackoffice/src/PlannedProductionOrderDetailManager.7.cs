@@ -351,7 +351,7 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         private void detailForm_GetTemplate()
         {
-            if (currPProdord == null && detailForm.CurrLgProdord == null)
+            if (currPProdord == null)
                 return;
 
             using (var db = new EntityModelContainer())
