@@ -63,6 +63,11 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void deleteBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            PPOCCUPATION occupation = (PPOCCUPATION)occupationsGridView.GetFocusedRow();
+
+            if (occupation != null && occupation.ISTRANSFERED)
+                return;
+
             occupationsGridView.DeleteRow(occupationsGridView.FocusedRowHandle);
         }
 
@@ -148,7 +153,7 @@ namespace Galdatix.Dralebex.Backoffice
 
             if (occupationsGridView.FocusedColumn.FieldName == "ENDDATE")
             {
-                if (occupation.ENDDATE != null && occupation.BEGDATE >= (DateTime)e.Value)
+                if (e.Value != null && occupation.BEGDATE >= (DateTime)e.Value)
                 {
                     e.Valid = false;
                     e.ErrorText = Properties.MessageResources.the_end_date_must_be_greater_than_the_start_date;
