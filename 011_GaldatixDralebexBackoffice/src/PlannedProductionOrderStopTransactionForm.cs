@@ -64,7 +64,7 @@ namespace Galdatix.Dralebex.Backoffice
         private void stopTransactionsGridView_ShowingEditor(object sender, CancelEventArgs e)
         {
             // With no focused row this is null, and the editor is left allowed.
-            PPOCCUPATION ppStopTransaction = (PPOCCUPATION)stopTransactionsGridView.GetFocusedRow();
+            PRO_PPSTOPTRANS_VIEW ppStopTransaction = stopTransactionsGridView.GetFocusedRow() as PRO_PPSTOPTRANS_VIEW;
 
             // A stop that has already been transferred never opens an editor.
             if (ppStopTransaction != null && ppStopTransaction.ISTRANSFERED)
