@@ -369,7 +369,15 @@ namespace Galdatix.Dralebex.Backoffice
                 if (ApplicationForm.ShowQuestionMessage(string.Format(Properties.MessageResources.the_record_will_be_deleted_0_Are_you_sure_you_want_to_delete_it, Environment.NewLine)))
                 {
                     dbcontext.Entry(qprodordDel).State = EntityState.Deleted;
-                    dbcontext.SaveChanges();
+                    try
+                    {
+                        dbcontext.SaveChanges();
+                    }
+                    catch
+                    {
+                        dbcontext.Entry(qprodordDel).State = EntityState.Unchanged;
+                        throw;
+                    }
                     listForm_Refresh();
                 }
             }
