@@ -234,7 +234,7 @@ namespace Galdatix.Dralebex.Backoffice
 
                     // OtherList must be assigned before DataSource whenever configurable lines
                     // exist, because this filter reads it for every candidate line.
-                    q.List = _dataSource.Where(p => (p.CANCONFIGURE == 1
+                    q.List = grp.Where(p => (p.CANCONFIGURE == 1
                         && this.OtherList.Select(s => s.LGOFFTRANSREF).Contains(p.LOGICALREF))).ToList();
 
                     return q;
