@@ -832,7 +832,7 @@ namespace Galdatix.Dralebex.Backoffice
 
             detailForm.LineDataSource = oldOrderlineViewList.Concat(detailForm.LineDataSource.Where(p => p.LGOFFTRANSREF == null)).ToList();
             detailForm.HasOrderline = detailForm.LineDataSource.Any();
-            detailForm.HasOrfline = detailForm.LineDataSource.Any(p => p.LGOFFTRANSREF != null);
+            detailForm.HasOrfline = detailForm.LineDataSource.Any(p => p.LGORFLINEREF != null);
             detailForm.LockByLine();
         }
 
