@@ -187,7 +187,7 @@ namespace Galdatix.Dralebex.Backoffice
                 CONVFACT2 = grp.Key.CONVFACT2,
                 ORDFICHEREF = grp.Key.ORDFICHEREF,
                 LINESPECODE = grp.Key.LINESPECODE,
-                List = _dataSource.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGORFLINEREF).Contains(p.LOGICALREF)).ToList()
+                List = grp.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGORFLINEREF).Contains(p.LOGICALREF)).ToList()
             }).ToList());
 
             // Rows are shown sorted by order number; the grid binds to an array snapshot, so later
