@@ -24,7 +24,7 @@ namespace Galdatix.Dralebex.Backoffice
 
         public void Show()
         {
-            using (new GaldatixSplashScreen<PleaseWaitForm>())
+            using (GaldatixSplashScreen<PleaseWaitForm> splashScreen = new GaldatixSplashScreen<PleaseWaitForm>())
             {
                 using (RecordInfoForm recordInfoForm = ApplicationForm.CreateModalForm<RecordInfoForm>())
                 {
@@ -34,6 +34,7 @@ namespace Galdatix.Dralebex.Backoffice
                     // Applied after the form captured its default layout, so the default-design
                     // button can still undo it.
                     ApplicationForm.ReadUserLayout(recordInfoForm);
+                    splashScreen.Dispose();
                     recordInfoForm.ShowDialog();
                 }
             }
