@@ -337,7 +337,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     MemoryStream ms = new MemoryStream();
                     currReport.SaveLayout(ms);
-                    currReportDesign.CONTEXT = ms.GetBuffer();
+                    currReportDesign.CONTEXT = ms.ToArray();
                 }
             }
 
@@ -417,7 +417,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
 
             f.DesignPanel.Report.SaveLayout(ms);
-            currReportDesign.CONTEXT = ms.GetBuffer();
+            currReportDesign.CONTEXT = ms.ToArray();
             detailForm.HasContext = currReportDesign.CONTEXT != null;
         }
 
@@ -494,7 +494,7 @@ namespace Galdatix.Dralebex.Backoffice
                 ReportGridDesignForm currentForm = sender as ReportGridDesignForm;
                 MemoryStream ms = new MemoryStream();
                 currentForm.GridView.SaveLayoutToStream(ms, DevExpress.Utils.OptionsLayoutBase.FullLayout);
-                currReportDesign.CONTEXT = ms.GetBuffer();
+                currReportDesign.CONTEXT = ms.ToArray();
                 detailForm.HasContext = currReportDesign.CONTEXT != null;
                 currentForm.Close();
             }
@@ -503,7 +503,7 @@ namespace Galdatix.Dralebex.Backoffice
                 ReportPivotGridDesignForm currentForm = sender as ReportPivotGridDesignForm;
                 MemoryStream ms = new MemoryStream();
                 currentForm.PivotGridControl.SaveLayoutToStream(ms, DevExpress.Utils.OptionsLayoutBase.FullLayout);
-                currReportDesign.CONTEXT = ms.GetBuffer();
+                currReportDesign.CONTEXT = ms.ToArray();
                 detailForm.HasContext = currReportDesign.CONTEXT != null;
                 currentForm.Close();
             }
