@@ -166,7 +166,7 @@ namespace Galdatix.Dralebex.Backoffice
                     case 1:
                         // DATATYPE must not be null here. Lower-casing lets "NVarChar" and
                         // "nvarchar" match the same case.
-                        switch (entity.DATATYPE.ToLower())
+                        switch (entity.DATATYPE.ToLowerInvariant())
                         {
                             case "string":
                             case "varchar":
