@@ -73,7 +73,7 @@ namespace Galdatix.Dralebex.Backoffice
                     case 1:  //Yazı
                         // Matching is case-insensitive. The default label sits among the text
                         // cases, so any type not listed below also gets a plain text editor.
-                        switch (rc.DATATYPE.ToLower())
+                        switch (rc.DATATYPE.ToLowerInvariant())
                         {
                             case "string":
                             case "varchar":
