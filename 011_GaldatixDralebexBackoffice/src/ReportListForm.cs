@@ -372,9 +372,10 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // View is raised wherever the double click lands, whatever the visibility of
-            // viewBarButtonItem.
-            ApplicationForm.RaiseEvent(View);
+            // View is raised wherever the double click lands, only while viewBarButtonItem is
+            // visible.
+            if (viewBarButtonItem.Visibility == BarItemVisibility.Always)
+                ApplicationForm.RaiseEvent(View);
         }
 
         /// <summary>
