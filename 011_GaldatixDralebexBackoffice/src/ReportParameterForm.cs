@@ -24,7 +24,10 @@ namespace Galdatix.Dralebex.Backoffice
                     if(control is TextEdit && (control as TextEdit).Tag != null && !String.IsNullOrEmpty((control as TextEdit).Tag.ToString()))
                     {
                         string[] tags = (control as TextEdit).Tag.ToString().Split(':');
-                        parameters.Add(new SqlParameter(tags[0], getDbType(tags[1])){ Value = (control as TextEdit).Text });
+                        SqlDbType dbType = getDbType(tags[1]);
+                        string text = (control as TextEdit).Text;
+                        bool blankNumber = String.IsNullOrEmpty(text) && (dbType == SqlDbType.Int || dbType == SqlDbType.SmallInt);
+                        parameters.Add(new SqlParameter(tags[0], dbType){ Value = blankNumber ? (object)DBNull.Value : text });
                     }
                 }
                 return parameters;
@@ -32,12 +35,13 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
         /// <summary>
-        /// Tags carry SqlDbType names such as "DateTime" or "SmallInt", and ToLower lets them match
-        /// these cases. Any name not listed, including "Float" and "VarChar", maps to VarChar.
+        /// Tags carry SqlDbType names such as "DateTime" or "SmallInt", and ToLowerInvariant lets
+        /// them match these cases. Any name not listed, including "Float" and "VarChar", maps to
+        /// VarChar.
         /// </summary>
         private SqlDbType getDbType(string pType)
         {
-            switch (pType.ToLower())
+            switch (pType.ToLowerInvariant())
             {
                 case "datetime":
                     return SqlDbType.DateTime;
@@ -98,7 +102,7 @@ namespace Galdatix.Dralebex.Backoffice
                 parameterPanelControl.Controls.Add(label);
                 // Any type not listed falls to default and gets a plain text editor tagged
                 // VarChar.
-                switch (parameter.DATATYPE.ToLower())
+                switch (parameter.DATATYPE.ToLowerInvariant())
                 {
                     case "string":
                     case "varchar":
