@@ -56,6 +56,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             var link = new DevExpress.XtraPrinting.PrintableComponentLink(new DevExpress.XtraPrinting.PrintingSystem())
             {
+                Component = depotPivotGridControl,
                 PaperKind = PaperKind.A4
             };
             link.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(linkHeader);
