@@ -71,10 +71,9 @@ namespace Galdatix.Dralebex.Backoffice
             set
             {
                 detailBindingSource.DataSource = value;
-                // This reads _processType, so ProcessType must be set before DataSource for the
-                // system-role lock to apply. Only the module and authority lists are disabled; the
-                // report, branch and warehouse tabs stay editable.
-                if (_processType == ProcessTypes.Delete && DataSource.ISSYSTEM)
+                // A system role is locked whatever the process type. Only the module and authority
+                // lists are disabled; the report, branch and warehouse tabs stay editable.
+                if (DataSource != null && DataSource.ISSYSTEM)
                 {
                     moduleAuthoritiesCheckedListControl.SetEnabled(false);
                     authorityValuesCheckedListControl.SetEnabled(false);
