@@ -435,9 +435,9 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void getDataBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Returns only when Validate succeeds and a date, branch or warehouse is empty. A
+            // Returns when Validate fails or a date, branch or warehouse is empty. A
             // failed parse below leaves DateTime.MinValue or 0.
-            if (Validate() && (startDateEdit.EditValue == null || endDateEdit.EditValue == null || branchLookUpEdit.EditValue == null || sourceindexLookUpEdit.EditValue == null)) return;
+            if (!Validate() || startDateEdit.EditValue == null || endDateEdit.EditValue == null || branchLookUpEdit.EditValue == null || sourceindexLookUpEdit.EditValue == null) return;
             DateTime startDate, endDate;
             DateTime.TryParse(startDateEdit.EditValue.ToString(), out startDate);
             DateTime.TryParse(endDateEdit.EditValue.ToString(), out endDate);
