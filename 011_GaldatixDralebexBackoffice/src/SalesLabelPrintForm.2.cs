@@ -295,6 +295,7 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void printBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            base.Validate();
             ApplicationForm.RaiseEvent(Print);
         }
 
