@@ -146,9 +146,9 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     var cfc = new FilterControl { FilterString = currParams.SALESFILTER };
                     // The stored filter string is converted into an MS SQL WHERE clause and
-                    // appended with " AND ".
+                    // appended with " AND " when an item type condition precedes it.
                     string text = CriteriaToWhereClauseHelper.GetMsSqlWhere(cfc.FilterCriteria);
-                    result += string.Format(" AND {0}", text);
+                    result += string.IsNullOrEmpty(result) ? text : string.Format(" AND {0}", text);
                 }
             }
             return result;
@@ -166,7 +166,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     var cfc = new FilterControl { FilterString = currParams.SALESFILTER };
                     string text = CriteriaToWhereClauseHelper.GetMsSqlWhere(cfc.FilterCriteria);
-                    result += string.Format(" AND {0}", text);
+                    result += string.IsNullOrEmpty(result) ? text : string.Format(" AND {0}", text);
                 }
             }
             return result;
@@ -321,9 +321,9 @@ namespace Galdatix.Dralebex.Backoffice
 
             labelPrintForm.PrintsDataSource = printLabelInfos;
 
-            // With LabelPrintOption 0 the handler calls itself, so the dialog reopens for the same
-            // production row. On the unit path, the loop ends when the dialog returns null.
-            if (GlobalVariables.LabelPrintOption == 0)
+            // With LabelPrintOption 0 the unit path calls the handler again, so the dialog reopens
+            // for the same production row. The loop ends when the dialog returns null.
+            if (GlobalVariables.LabelPrintOption == 0 && prdItem.CANCONFIGURE != 1)
                 labelPrintForm_AddProdordItem();
         }
 
@@ -377,7 +377,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             labelPrintForm.PrintsDataSource = printLabelInfos;
 
-            if (GlobalVariables.LabelPrintOption == 0)
+            if (GlobalVariables.LabelPrintOption == 0 && prdItem.CANCONFIGURE != 1)
                 labelPrintForm_AddQProdordItem();
 
         }
@@ -411,6 +411,7 @@ namespace Galdatix.Dralebex.Backoffice
                 // block, so its label cards, tare lines and stock lines are stored only if
                 // SaveChanges below is reached.
                 using (var dbcontext = new EntityModelContainer())
+                using (var transaction = dbcontext.Database.BeginTransaction())
                 {
                     if (printLabelInfos.Any())
                     {
@@ -538,8 +539,8 @@ namespace Galdatix.Dralebex.Backoffice
                                 else if ((!useLGPerspectiveCompability && printLabelInfo.ITEMTRACKTYPE == (short)ItemTrackTypes.Lot) || printLabelInfo.ITEMTRACKTYPE == (short)ItemTrackTypes.Serial)
                                 {
                                     // Stored procedure calls run as soon as they are enumerated,
-                                    // not at SaveChanges. Barcodes inserted here stay even when
-                                    // printing is cancelled and the local context is discarded.
+                                    // not at SaveChanges. Barcodes inserted here are kept only
+                                    // when the local transaction is committed after saving.
                                     dbcontext.LG_BARCODE_INSERT(GlobalVariables.Lgsetref, printLabelInfo.ITEMREF, printLabelInfo.VARIANTREF, printLabelInfo.ITEMTRACKTYPE, printLabelInfo.BARCODE, printLabelInfo.NAME).FirstOrDefault();
 
                                     foreach (var tarewight in printLabelInfo.TARE_CARD)
@@ -691,7 +692,7 @@ namespace Galdatix.Dralebex.Backoffice
                                     // If any parameter row has SHOWPRINTDIALOG, the user picks the
                                     // printer, and only OK counts as printed.
                                     if (this.dbcontext.LABEL_PARAMETERS.Any(p => p.SHOWPRINTDIALOG == true))
-                                        isPrinted = report.PrintDialog() == DialogResult.OK;
+                                        isPrinted = report.PrintDialog() == DialogResult.OK || isPrinted;
                                     else
                                     {
                                         // In silent mode, cancellation is detected only through
@@ -717,13 +718,13 @@ namespace Galdatix.Dralebex.Backoffice
                                         // The handler is detached after Print so the captured flag
                                         // is not updated by later printing on this report.
                                         report.PrintingSystem.EndPrint -= endPrint;
-                                        isPrinted = !printCanceled;
+                                        isPrinted = !printCanceled || isPrinted;
                                     }
                                 }
                             }
 
-                            // isPrinted is overwritten for each matching design, so saving depends
-                            // on the outcome of the last design printed. When it is false nothing
+                            // isPrinted becomes true once any matching design prints, so saving
+                            // covers every pending label. When it is false nothing
                             // is saved and printLabelInfos is kept, so a later Print rebuilds
                             // every entity from the same list.
                             if (isPrinted)
@@ -732,12 +733,13 @@ namespace Galdatix.Dralebex.Backoffice
                                 // replaced, because the production pass below needs them after the
                                 // grid has been cleared.
                                 var idediden = printLabelInfos.Where(p => p.PPRODORDREF != null).ToList();
-                                printLabelInfos = new List<PRINT_LABEL_INFO>();
-                                labelPrintForm.PrintsDataSource = printLabelInfos;
                                 // Label cards, tare lines and stock lines are committed here,
                                 // after printing and before any barcode is passed on to
                                 // production.
                                 dbcontext.SaveChanges();
+                                transaction.Commit();
+                                printLabelInfos = new List<PRINT_LABEL_INFO>();
+                                labelPrintForm.PrintsDataSource = printLabelInfos;
 
                                 // 128 * 1024 = 131072 selects one authority bit of module 403.
                                 // Production entry also needs
@@ -900,7 +902,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             labelPrintForm.PrintsDataSource = printLabelInfos;
 
-            if (GlobalVariables.LabelPrintOption == 0)
+            if (GlobalVariables.LabelPrintOption == 0 && ordItem.CANCONFIGURE != 1)
                 labelPrintForm_AddOrderItem();
         }
 
@@ -958,7 +960,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             labelPrintForm.PrintsDataSource = printLabelInfos;
 
-            if (GlobalVariables.LabelPrintOption == 0)
+            if (GlobalVariables.LabelPrintOption == 0 && item.CANCONFIGURE != 1)
                 labelPrintForm_AddItem();
         }
 
