@@ -294,7 +294,7 @@ namespace Galdatix.Dralebex.Backoffice
                     CONVFACT1 = grp.Key.CONVFACT1,
                     CONVFACT2 = grp.Key.CONVFACT2,
                     ORDFICHEREF = grp.Key.ORDFICHEREF,
-                    List = _dataSource.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGOFFTRANSREF).Contains(p.LOGICALREF)).ToList()
+                    List = grp.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGOFFTRANSREF).Contains(p.LOGICALREF)).ToList()
                 }).ToList());
 
             // Rows are shown ordered by FICHENO, with grouped and plain rows mixed together.
