@@ -289,7 +289,7 @@ namespace Galdatix.Dralebex.Backoffice
                 CONVFACT1 = grp.Key.CONVFACT1,
                 CONVFACT2 = grp.Key.CONVFACT2,
                 ORDFICHEREF = grp.Key.ORDFICHEREF,
-                List = _dataSource.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGORFLINEREF).Contains(p.LOGICALREF)).ToList()
+                List = grp.Where(p => p.CANCONFIGURE == 1 && OtherList.Select(s => s.LGORFLINEREF).Contains(p.LOGICALREF)).ToList()
             }));
 
             this.selectionListBindingSource.DataSource = data.OrderBy(p => p.FICHENO).ToArray();
