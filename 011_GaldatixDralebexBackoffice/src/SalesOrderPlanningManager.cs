@@ -612,7 +612,7 @@ namespace Galdatix.Dralebex.Backoffice
                     OrderParameter.SalesOrderAmountSurpass).VALUE) == 1,
                 GROUPCODE = !isParameterEnabled(OrderParameter.QuickSalesPlanningGroupCodeCreator)
                     ? dbcontext.ORDERFICHE.Any()
-                    ? dbcontext.ORDERFICHE.OrderByDescending(p => p.LOGICALREF).
+                    ? dbcontext.ORDERFICHE.AsNoTracking().OrderByDescending(p => p.LOGICALREF).
                     FirstOrDefault(p => p.LGSETREF == GlobalVariables.Lgsetref)?.GROUPCODE ?? null
                     : null
                 : dbcontext.PRO_GROUPCODE_VIEW().FirstOrDefault(),
@@ -1345,7 +1345,7 @@ namespace Galdatix.Dralebex.Backoffice
                 STATUS = 0,
                 BRANCH = pPlannedOrder.BRANCH,
                 SOURCEINDEX = pPlannedOrder.SOURCEINDEX,
-                DESTBRANCH = currOrderPlanning.Branch,
+                DESTBRANCH = currOrderPlanning.DestBranch,
                 DESTINDEX = currOrderPlanning.DestSourceindex,
                 CLIENTREF = pPlannedOrder.CLIENTREF,
                 SHIPINFOREF = pPlannedOrder.SHIPINFOREF <= 0 ? null : (int?)pPlannedOrder.SHIPINFOREF,
@@ -1375,7 +1375,7 @@ namespace Galdatix.Dralebex.Backoffice
                 IOCODE = pOrderFiche.IOCODE,
                 BRANCH = pOrderFiche.BRANCH.GetValueOrDefault(),
                 SOURCEINDEX = pOrderFiche.SOURCEINDEX.GetValueOrDefault(),
-                DESTBRANCH = currOrderPlanning.Branch,
+                DESTBRANCH = currOrderPlanning.DestBranch,
                 DESTINDEX = currOrderPlanning.DestSourceindex,
                 ISTRANSFERED = false
             };
@@ -1410,7 +1410,7 @@ namespace Galdatix.Dralebex.Backoffice
                 CONVFACT2 = pPlannedOrderline.CONVFACT2,
                 BRANCH = pOrderFiche.BRANCH.GetValueOrDefault(),
                 SOURCEINDEX = pOrderFiche.SOURCEINDEX.GetValueOrDefault(),
-                DESTBRANCH = currOrderPlanning.Branch,
+                DESTBRANCH = currOrderPlanning.DestBranch,
                 DESTINDEX = currOrderPlanning.DestSourceindex,
                 LGORFICHEREF = pPlannedOrderline.ORDFICHEREF,
                 LGORFLINEREF = pPlannedOrderline.LOGICALREF,
