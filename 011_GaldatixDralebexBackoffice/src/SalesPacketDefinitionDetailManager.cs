@@ -139,7 +139,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     int maxLevel = dbcontext.SALESPACKET_TYPE.Max(p => p.LEVEL_);
 
-                    currEntity.LEVEL_ = (short)(currEntity.PARENTREF.Value + 1);
+                    currEntity.LEVEL_ = (short)(dbcontext.SALESPACKET_TYPE.First(p => p.LOGICALREF == currEntity.PARENTREF).LEVEL_ + 1);
                 }
             }
 
