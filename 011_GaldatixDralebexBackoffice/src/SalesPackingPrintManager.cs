@@ -249,6 +249,11 @@ namespace Galdatix.Dralebex.Backoffice
         private void deletePacket()
         {
             var currentPacket = packingForm.SelectedPacket;
+            if (currentPacket == null)
+            {
+                return;
+            }
+
             // A packet with any SALESPKLINE row counts as moved and cannot be deleted. This is
             // checked before asking the user to confirm.
             if (dbcontext.SALESPKLINE.Any(p => p.SALESPACKETREF == currentPacket.LOGICALREF))
