@@ -226,6 +226,7 @@ namespace Galdatix.Dralebex.Backoffice
             currOrderfiche.CLIENTREF = invoice.CLIENTREF;
             // A zero ship-info reference on the invoice is stored as null.
             currOrderfiche.SHIPINFOREF = invoice.SHIPINFOREF == 0 ? null : invoice.SHIPINFOREF;
+            currOrderfiche.LGINVOICEREF = invoice.LOGICALREF;
 
 
             detailForm.CurrClient = dbcontext.LG_CLIENTS_VIEW(GlobalVariables.Lgsetref, String.Format("CLC.LOGICALREF = {0}", invoice.CLIENTREF)).FirstOrDefault();
