@@ -155,10 +155,13 @@ namespace Galdatix.Dralebex.Backoffice
             get
             {
                 string result = "";
-                foreach (DateTime item in ((List<DateTime>)this.timesBindingSource.DataSource))
+                var parts = new List<string>();
+                foreach (object item in (System.Collections.IEnumerable)this.timesBindingSource.DataSource)
                 {
-                    result += item.ToString(CultureInfo.InvariantCulture); 
+                    parts.Add(item is TIME ? ((TIME)item).Time.ToString(CultureInfo.InvariantCulture) : item is DateTime ? ((DateTime)item).ToString(CultureInfo.InvariantCulture) : Convert.ToString(item, CultureInfo.InvariantCulture));
                 }
+
+                result = string.Join(",", parts);
 
                 return result;
             }
