@@ -38,9 +38,9 @@ namespace Galdatix.Dralebex.Backoffice
         {
             var datasource = detailForm.ReportDataSource;
             
-            // A new dictionary is created on every check, so it holds at most the query for the
-            // report checked last.
-            reportSqlDictionary = new Dictionary<int, string>();
+            // The dictionary is created on the first check and keeps the queries of all checked
+            // reports.
+            reportSqlDictionary = reportSqlDictionary ?? new Dictionary<int, string>();
             
             var reportref = datasource[pIndex].LOGICALREF;
 
@@ -65,7 +65,7 @@ namespace Galdatix.Dralebex.Backoffice
 
                     // The query is stored even when Show returns false, using whatever whereClause
                     // holds at that point.
-                    reportSqlDictionary.Add(selectedReport.LOGICALREF, ReportMethods.CreateQuery(selectedReport, whereClause));
+                    reportSqlDictionary[selectedReport.LOGICALREF] = ReportMethods.CreateQuery(selectedReport, whereClause);
                 }
             }
 

@@ -89,6 +89,31 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Systems
         }
 
         [Fact]
+        public void EachReportCheckedOnANewScheduleIsSavedWithItsQuery()
+        {
+            Add(new REPORT { NAME = "Items", SQL = "SELECT 1 AS X", ISACTIVE = true });
+            Add(new REPORT { NAME = "Clients", SQL = "SELECT 2 AS Y", ISACTIVE = true });
+
+            using (var bo = new BackofficeSession(db))
+            {
+                var list = bo.Open<Form>("sendMailNavBarItem");
+                Dialogs(() => Click(list, "newBarButtonItem"), form =>
+                {
+                    Type(form, "roleNameTextEdit", "Two reports");
+                    Type(form, "typeComboBoxEdit", 1);
+                    Check<REPORT>(form, "reportsCheckedListBoxControl", r => r.NAME == "Items");
+                    Check<REPORT>(form, "reportsCheckedListBoxControl", r => r.NAME == "Clients");
+                    Check<USER>(form, "usersCheckedListBoxControl", u => u.USERNAME == "admin");
+                    ((SendMailSettingForm)form).TimesDataSource.Add(new TIME { Time = DateTime.Today.AddHours(8) });
+                    Click(form, "saveBarButtonItem");
+                });
+            }
+
+            Assert.Equal(new[] { "SELECT * FROM (SELECT 1 AS X) AS QUERY WHERE 1=1", "SELECT * FROM (SELECT 2 AS Y) AS QUERY WHERE 1=1" },
+                Read(ctx => ctx.SENDMAIL_REPORT.Where(r => r.SENDMAIL.NAME == "Two reports").OrderBy(r => r.REPORTREF).Select(r => r.SQL).ToList()));
+        }
+
+        [Fact]
         public void DeletingAScheduleRemovesItWithItsUsersReportsAndLog()
         {
             var report = Add(new REPORT { NAME = "Stock", SQL = "SELECT 1 AS X", ISACTIVE = true });
