@@ -405,7 +405,7 @@ namespace Galdatix.Dralebex.Backoffice
       if (this.orderLineGridView.FocusedRowHandle >= 0 && this.orderLineGridView.FocusedColumn.FieldName == "AMOUNT")
       {
         double amount = 0;
-        if (double.TryParse(e.Value.ToString(), out amount))
+        if (e.Value != null && double.TryParse(e.Value.ToString(), out amount))
         {
           ApplicationForm.RaiseEvent<double>(this.AmountChanging, amount);
           e.Valid = this.IsAmountValid;
@@ -462,7 +462,9 @@ namespace Galdatix.Dralebex.Backoffice
         // the variant rows.
         if (row.CANCONFIGURE == 0)
         {
-          _lineDataSource.FirstOrDefault(ckr => ckr.ITEMREF == row.ITEMREF && ckr.USREF == row.USREF).AMOUNT = row.AMOUNT;
+          PRO_ORDERLINE_VIEW source = _lineDataSource.FirstOrDefault(ckr => ckr.ITEMREF == row.ITEMREF && ckr.USREF == row.USREF && ckr.ORFICHENO == row.ORFICHENO);
+          if (source != null)
+            source.AMOUNT = row.AMOUNT;
         }
       }
       else if (e.Column == this.colUNITCODE)
@@ -541,7 +543,7 @@ namespace Galdatix.Dralebex.Backoffice
       if (((sender as GridView)).FocusedRowHandle >= 0 && ((sender as GridView)).FocusedColumn.FieldName == "AMOUNT")
       {
         double amount = 0;
-        if (double.TryParse(e.Value.ToString(), out amount))
+        if (e.Value != null && double.TryParse(e.Value.ToString(), out amount))
         {
           PRO_ORDERLINE_VIEW row = (PRO_ORDERLINE_VIEW)((sender as GridView)).GetFocusedRow();
           e.Valid = !string.IsNullOrEmpty(row.ORFICHENO)
