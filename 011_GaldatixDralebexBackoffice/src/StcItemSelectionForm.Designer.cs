@@ -166,6 +166,7 @@ namespace Galdatix.Dralebex.Backoffice
             // 
             // ItemSelectionFormProcRibbonPageGroup
             // 
+            this.ItemSelectionFormProcRibbonPageGroup.ItemLinks.Add(this.acceptBarButtonItem);
             this.ItemSelectionFormProcRibbonPageGroup.ItemLinks.Add(this.cancelBarButtonItem);
             this.ItemSelectionFormProcRibbonPageGroup.Name = "ItemSelectionFormProcRibbonPageGroup";
             this.ItemSelectionFormProcRibbonPageGroup.ShowCaptionButton = false;
