@@ -299,8 +299,11 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // A double-click raises View even when the View button is hidden by user rights.
-            ApplicationForm.RaiseEvent(View);
+            // A double-click raises View only when the View button is not hidden by user rights.
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void TareDefinitionListForm_Shown(object sender, EventArgs e)
