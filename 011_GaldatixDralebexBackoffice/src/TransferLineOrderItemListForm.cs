@@ -192,7 +192,7 @@ namespace Galdatix.Dralebex.Backoffice
                 double buffer = 0;
                 // Text that does not parse as a double under the current culture is rejected
                 // without asking the caller.
-                if (double.TryParse(e.Value.ToString(), out buffer))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out buffer))
                 {
                     // The event runs synchronously, and its handler must set InsAmountApproved
                     // before returning, because the next line reads it at once. With no
