@@ -20,11 +20,15 @@ namespace Galdatix.Dralebex.Backoffice
             unitAmountButtonEdit.Properties.ReadOnly = !unitcheckEdit.Checked;
             unitAmountButtonEdit.TabStop = unitcheckEdit.Checked;
 
-            // Only a check is copied to Datasource here; unchecking does not clear Checked in this
+            // The box state is copied to Datasource here; unchecking clears Checked in this
             // handler.
             if (unitcheckEdit.Checked)
             {
                 this.Datasource.Checked = true;
+            }
+            else
+            {
+                this.Datasource.Checked = false;
             }
 
             
