@@ -137,21 +137,18 @@ namespace Galdatix.Dralebex.Backoffice
             this.getData();
             this.search(string.Empty);
 
-            this.printItem = new PRINT_LABEL_INFO
-            {
-                PROCESSDATE = DateTime.Now,
-                ITEMREF = item.LOGICALREF,
-                ITEMCODE = item.ITEMCODE,
-                ITEMNAME = item.ITEMNAME,
-                USREF = item.USREF,
-                SPECODE = item.SPECODE,
-                SPECODE2 = item.SPECODE2,
-                SPECODE3 = item.SPECODE3,
-                SPECODE4 = item.SPECODE4,
-                SPECODE5 = item.SPECODE5,
-                PRODUCTIONDATE = null,
-                EXPIRATIONDATE = item.SHELFLIFE > 0 ? DateTime.Today.AddDays(item.SHELFLIFE) : (DateTime?)null
-            };
+            this.printItem.PROCESSDATE = DateTime.Now;
+            this.printItem.ITEMREF = item.LOGICALREF;
+            this.printItem.ITEMCODE = item.ITEMCODE;
+            this.printItem.ITEMNAME = item.ITEMNAME;
+            this.printItem.USREF = item.USREF;
+            this.printItem.SPECODE = item.SPECODE;
+            this.printItem.SPECODE2 = item.SPECODE2;
+            this.printItem.SPECODE3 = item.SPECODE3;
+            this.printItem.SPECODE4 = item.SPECODE4;
+            this.printItem.SPECODE5 = item.SPECODE5;
+            this.printItem.PRODUCTIONDATE = null;
+            this.printItem.EXPIRATIONDATE = item.SHELFLIFE > 0 ? DateTime.Today.AddDays(item.SHELFLIFE) : (DateTime?)null;
 
             if (this.variantSelectionForm.ShowDialog() == DialogResult.OK)
             {
@@ -212,21 +209,18 @@ namespace Galdatix.Dralebex.Backoffice
             this.getData();
             this.searchProdord(string.Empty);
 
-            this.printItem = new PRINT_LABEL_INFO
-            {
-                PROCESSDATE = DateTime.Now,
-                ITEMREF = item.LOGICALREF,
-                ITEMCODE = item.ITEMCODE,
-                ITEMNAME = item.ITEMNAME,
-                USREF = item.USREF,
-                SPECODE = item.SPECODE,
-                SPECODE2 = item.SPECODE2,
-                SPECODE3 = item.SPECODE3,
-                SPECODE4 = item.SPECODE4,
-                SPECODE5 = item.SPECODE5,
-                PRODUCTIONDATE = null,
-                EXPIRATIONDATE = item.SHELFLIFE > 0 ? DateTime.Today.AddDays(item.SHELFLIFE) : (DateTime?)null
-            };
+            this.printItem.PROCESSDATE = DateTime.Now;
+            this.printItem.ITEMREF = item.LOGICALREF;
+            this.printItem.ITEMCODE = item.ITEMCODE;
+            this.printItem.ITEMNAME = item.ITEMNAME;
+            this.printItem.USREF = item.USREF;
+            this.printItem.SPECODE = item.SPECODE;
+            this.printItem.SPECODE2 = item.SPECODE2;
+            this.printItem.SPECODE3 = item.SPECODE3;
+            this.printItem.SPECODE4 = item.SPECODE4;
+            this.printItem.SPECODE5 = item.SPECODE5;
+            this.printItem.PRODUCTIONDATE = null;
+            this.printItem.EXPIRATIONDATE = item.SHELFLIFE > 0 ? DateTime.Today.AddDays(item.SHELFLIFE) : (DateTime?)null;
 
             if (this.variantSelectionForm.ShowDialog() == DialogResult.OK)
             {
@@ -589,7 +583,10 @@ namespace Galdatix.Dralebex.Backoffice
                 this.printItem.AREA = 0;
                 this.printItem.VOLUME = 0;
                 this.printItem.WEIGHT = 0;
-                this.printItem.LABELDESIGNREF = this.variantSelectionForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null ? this.variantSelectionForm.LabelDesignDataSource.First().LOGICALREF : this.variantSelectionForm.LabelDesignDataSource.First(ld => ld.ISDEFAULT).LOGICALREF;
+                if (this.variantSelectionForm.LabelDesignDataSource != null)
+                {
+                    this.printItem.LABELDESIGNREF = this.variantSelectionForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null ? this.variantSelectionForm.LabelDesignDataSource.First().LOGICALREF : this.variantSelectionForm.LabelDesignDataSource.First(ld => ld.ISDEFAULT).LOGICALREF;
+                }
 
                 return;
             }
