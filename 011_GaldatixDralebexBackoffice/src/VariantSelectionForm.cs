@@ -257,8 +257,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void unitLookUpEdit_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            // NewValue must be a boxed int that appears exactly once in the unit list. Otherwise
-            // the cast or Single throws.
+            // A null NewValue is accepted as is. Otherwise it must be a boxed int that appears
+            // exactly once in the unit list, or the cast or Single throws.
+            if (e.NewValue == null)
+                return;
             LG_UNITS_VIEW unit = UnitListDatasource.Single(u => u.LOGICALREF == (int)e.NewValue);
             // A missing factor counts as 1. A factor of zero, or within Epsilon of it, cancels the
             // change and keeps the previous unit.
