@@ -124,24 +124,21 @@ namespace Galdatix.Dralebex.Backoffice
 
             // The expiry date is today plus SHELFLIFE days when SHELFLIFE is positive, and null
             // otherwise. For example, a SHELFLIFE of 30 gives today + 30.
-            printItem = new PRINT_LABEL_INFO
-            {
-                PROCESSDATE = DateTime.Now,
-                ITEMREF = item.LOGICALREF,
-                ITEMCODE = item.ITEMCODE,
-                ITEMNAME = item.ITEMNAME,
-                ITEMTRACKTYPE = item.ITEMTRACKTYPE,
-                USREF = item.USREF,
-                SPECODE = item.SPECODE,
-                SPECODE2 = item.SPECODE2,
-                SPECODE3 = item.SPECODE3,
-                SPECODE4 = item.SPECODE4,
-                SPECODE5 = item.SPECODE5,
-                PRODUCEBRANCH = produceBranch,
-                PRODUECESOURCEINDEX = produceSourceindex,
-                PRODUCTIONDATE = null,
-                EXPIRATIONDATE = item.SHELFLIFE > 0 ? DateTime.Today.AddDays(item.SHELFLIFE) : (DateTime?)null
-            };
+            printItem.PROCESSDATE = DateTime.Now;
+            printItem.ITEMREF = item.LOGICALREF;
+            printItem.ITEMCODE = item.ITEMCODE;
+            printItem.ITEMNAME = item.ITEMNAME;
+            printItem.ITEMTRACKTYPE = item.ITEMTRACKTYPE;
+            printItem.USREF = item.USREF;
+            printItem.SPECODE = item.SPECODE;
+            printItem.SPECODE2 = item.SPECODE2;
+            printItem.SPECODE3 = item.SPECODE3;
+            printItem.SPECODE4 = item.SPECODE4;
+            printItem.SPECODE5 = item.SPECODE5;
+            printItem.PRODUCEBRANCH = produceBranch;
+            printItem.PRODUECESOURCEINDEX = produceSourceindex;
+            printItem.PRODUCTIONDATE = null;
+            printItem.EXPIRATIONDATE = item.SHELFLIFE > 0 ? DateTime.Today.AddDays(item.SHELFLIFE) : (DateTime?)null;
 
             // Label records are built only when the dialog closes with OK. accept sets OK only
             // after validate passes. Any other result returns an empty list.
@@ -332,6 +329,7 @@ namespace Galdatix.Dralebex.Backoffice
         public IList<PRINT_LABEL_INFO> ShowDialog(int? produceBranch, int? produceSourceindex, LABEL_ORFLINE_VIEW pCurrOrder)
         {
             var returnValue = new List<PRINT_LABEL_INFO>();
+            currItem = null;
             currOrder = pCurrOrder;
             variantSelectionForm = new VariantSelectionForm();
 
@@ -926,6 +924,7 @@ namespace Galdatix.Dralebex.Backoffice
                 WIDTH = 0,
                 WEIGHT = 0,
                 VOLUME = 0,
+                ITEMTRACKTYPE = currItemTrackType,
                 LABELDESIGNREF = variantSelectionForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT && ld.TYPE == (short)currLabelType) == null
                     ? variantSelectionForm.LabelDesignDataSource.First().LOGICALREF
                     : variantSelectionForm.LabelDesignDataSource.First(ld => ld.ISDEFAULT).LOGICALREF
@@ -981,7 +980,7 @@ namespace Galdatix.Dralebex.Backoffice
             else
             {
                 var result = variantViewList
-                    .Where(p => p.ITEMREF == (currItem == null ? currOrder.ITEMREF : currItem.LOGICALREF))
+                    .Where(p => p.ITEMREF == (currItem != null ? currItem.LOGICALREF : currOrder != null ? currOrder.ITEMREF : currProdord.ITEMREF))
                     .AsQueryable();
                 foreach (var value in pValue.Split(' '))
                 {
@@ -1098,6 +1097,7 @@ namespace Galdatix.Dralebex.Backoffice
             // The weight unit is looked up by the unit set of the item, not of the variant.
             if (useWeightReader)
             {
+                printItem.USREF = itemView.USREF;
                 var weightUnit = dbcontext.WEIGHT_UNIT.FirstOrDefault(p => p.UNITSETREF == itemView.USREF);
                 variantSelectionForm.UnitWeightReference = weightUnit?.UNITLINEREF;
             }
