@@ -25,12 +25,14 @@ namespace Galdatix.Dralebex.Backoffice
 
         public void Show()
         {
-            using (new GaldatixSplashScreen<PleaseWaitForm>()) 
             using (wsTerminalsForm = ApplicationForm.CreateModalForm<WsTerminalsForm>())
             {
-                this.subscribeEvents();
+                using (new GaldatixSplashScreen<PleaseWaitForm>())
+                {
+                    this.subscribeEvents();
 
-                this.getData();
+                    this.getData();
+                }
 
                 this.wsTerminalsForm.ShowDialog();
             }
