@@ -317,13 +317,13 @@ namespace Galdatix.Dralebex.RestService.Controllers
                 new SqlParameter("@ORDERFICHEREF",SqlDbType.Int){ Value=orderficheref},
                 new SqlParameter("@STFICHEREF",SqlDbType.Int){ Value=stficheref},
                 new SqlParameter("@BARCODE",SqlDbType.VarChar){ Value=barcode},
-                new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,8000){ Value=locationCode},
+                new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,8000){ Value=(object)locationCode ?? DBNull.Value},
                 new SqlParameter("@PARTIALAMOUNT",SqlDbType.Float){ Value=partialAmount ?? 0},
                 new SqlParameter("@PARTIALUOMREF",SqlDbType.Int){ Value=partialUomref ?? 0},
                 new SqlParameter("@PARTIALCONVFACT1",SqlDbType.Float){ Value=partialConvfact1 ?? 0},
                 new SqlParameter("@PARTIALCONVFACT2",SqlDbType.Float){ Value=partialConvfact2 ?? 0},
                 new SqlParameter("@TERMINALREF",SqlDbType.Int){ Value=terminalref},
-                new SqlParameter("@EANSPECODE",SqlDbType.VarChar,8000){ Value=eanSpecode},
+                new SqlParameter("@EANSPECODE",SqlDbType.VarChar,8000){ Value=(object)eanSpecode ?? DBNull.Value},
                 new SqlParameter("@ORDERLINEREF",SqlDbType.Int){ Value=orderlineref}
             }.ToArray());
         }
@@ -471,7 +471,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@ORDERLINEREF",SqlDbType.Int) { Value=orderlineref});
                         // locationCode is sent as received, even when it is "NULL". The procedure
                         // reads it only when the text names it.
-                        cmd.SelectCommand.Parameters.Add(new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar,8000) { Value = locationCode });
+                        cmd.SelectCommand.Parameters.Add(new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar,8000) { Value = (object)locationCode ?? DBNull.Value });
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@LABELAMOUNT", SqlDbType.Float) { Value = labelAmount??0 });
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@TERMINALREF", SqlDbType.Int) { Value = terminalref });
                         // The date and special-code parameters are added only when the command
@@ -878,7 +878,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@ORDERFICHEREF", SqlDbType.Int) { Value = orderficheref });
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@STFICHEREF", SqlDbType.Int) { Value = stficheref });
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@BARCODE", SqlDbType.VarChar) { Value = HttpUtility.UrlDecode(barcode) });
-                        cmd.SelectCommand.Parameters.Add(new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar, 8000) { Value = locationCode });
+                        cmd.SelectCommand.Parameters.Add(new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar, 8000) { Value = (object)locationCode ?? DBNull.Value });
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@LABELAMOUNT", SqlDbType.Float) { Value = labelAmount ?? 0 });
                         cmd.SelectCommand.Parameters.Add(new SqlParameter("@TERMINALREF", SqlDbType.Int) { Value = terminalref });
                         // Dates and special code are added only when the command text refers to

@@ -39,7 +39,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                 new SqlParameter("@TERMINALREF", SqlDbType.Int) { Value = terminalref },
                 new SqlParameter("@EANSPECODE", SqlDbType.VarChar, 50) { Value = string.IsNullOrEmpty(eanSpecode) || eanSpecode.ToUpper() == "NULL" ? string.Empty : eanSpecode },
                 new SqlParameter("@ISLOCATION", SqlDbType.Bit) { Value = isLocation },
-                new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar, 20) { Value = locationcode },
+                new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar, 20) { Value = (object)locationcode ?? DBNull.Value },
                 new SqlParameter("@SELECTEDITEMREF", SqlDbType.Int) { Value = selectedItemref ?? 0 },
                 new SqlParameter("@SELECTEDVARIANTREF", SqlDbType.Int) { Value = selectedVariantref ?? 0 } });
         }
@@ -53,8 +53,9 @@ namespace Galdatix.Dralebex.RestService.Controllers
         [Route("buyingreturnorder/subbarcodecheck")]
         public RestResult SubBarcodeCheck(int lgsetref, int orderficheref, int stficheref, string barcode, bool isPartial, double? partialAmount, int? partialUomref, double? partialConvfact1, double? partialConvfact2, int terminalref, string eanSpecode, int orderlineref)
         {
-            // Here @EANSPECODE takes the raw value. The statement names it only when the code is
-            // neither empty nor "NULL", so the procedure never receives either of those two.
+            // Here @EANSPECODE takes the raw value, or DBNull when it is null. The statement names
+            // it only when the code is neither empty nor "NULL", so the procedure never receives
+            // either of those two.
             return barcodeCheck($"EXEC MOB_BARCODE_CHECK_STCBUYINGRETURN @LGSETREF,@ORDERFICHEREF,@STFICHEREF,@BARCODE,@ISPARTIAL,{(partialAmount == null ? "NULL" : "@PARTIALAMOUNT")},{(partialUomref == null ? "NULL" : "@PARTIALUOMREF")},{(partialConvfact1 == null ? "NULL" : "@PARTIALCONVFACT1")},{(partialConvfact2 == null ? "NULL" : "@PARTIALCONVFACT2")},@TERMINALREF,{(string.IsNullOrEmpty(eanSpecode) || eanSpecode.ToUpper() == "NULL" ? "NULL" : "@EANSPECODE")},@ORDERLINEREF", new SqlParameter[] {
                 new SqlParameter("@LGSETREF", SqlDbType.Int) { Value = lgsetref },
                 new SqlParameter("@ORDERFICHEREF", SqlDbType.Int) { Value = orderficheref },
@@ -66,7 +67,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                 new SqlParameter("@PARTIALCONVFACT1", SqlDbType.Float) { Value = partialConvfact1 ?? 0 },
                 new SqlParameter("@PARTIALCONVFACT2", SqlDbType.Float) { Value = partialConvfact2 ?? 0 },
                 new SqlParameter("@TERMINALREF", SqlDbType.Int) { Value = terminalref },
-                new SqlParameter("@EANSPECODE", SqlDbType.VarChar, 8000) { Value = eanSpecode },
+                new SqlParameter("@EANSPECODE", SqlDbType.VarChar, 8000) { Value = (object)eanSpecode ?? DBNull.Value },
                 new SqlParameter("@ORDERLINEREF", SqlDbType.Int) { Value = orderlineref } });
         }
         #endregion

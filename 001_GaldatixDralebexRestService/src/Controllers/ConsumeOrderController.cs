@@ -38,7 +38,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                     new SqlParameter("@EANSPECODE", SqlDbType.VarChar,50) { Value = string.IsNullOrEmpty(eanSpecode) || eanSpecode.ToUpper() == "NULL" ? string.Empty : eanSpecode},
                     new SqlParameter("@PACKETUNLINK", SqlDbType.Bit) { Value = packetunlink},
                     new SqlParameter("@ISLOCATION", SqlDbType.Bit) { Value = isLocation},
-                    new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar,20) { Value = locationcode},
+                    new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar,20) { Value = (object)locationcode ?? DBNull.Value},
                     new SqlParameter("@SELECTEDITEMREF", SqlDbType.Int) { Value = selectedItemref ?? 0},
                     new SqlParameter("@SELECTEDVARIANTREF", SqlDbType.Int) { Value = selectedVariantref ?? 0},
                 }.ToArray());

@@ -39,7 +39,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                     new SqlParameter("@EANSPECODE", SqlDbType.VarChar,50) { Value = string.IsNullOrEmpty(eanSpecode) || eanSpecode.ToUpper() == "NULL" ? string.Empty : eanSpecode},
                     new SqlParameter("@PACKETUNLINK", SqlDbType.Bit) { Value = packetunlink},
                     new SqlParameter("@ISLOCATION", SqlDbType.Bit) { Value = isLocation},
-                    new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar,20) { Value = locationcode},
+                    new SqlParameter("@LOCATIONCODE", SqlDbType.VarChar,20) { Value = (object)locationcode ?? DBNull.Value},
                     new SqlParameter("@ISRESERVEDBARCODE", SqlDbType.Bit) { Value = isReservedBarcode},
                     new SqlParameter("@PACKETBARCODE", SqlDbType.VarChar,15) { Value = string.IsNullOrEmpty(packetBarcode) || packetBarcode.ToUpper() == "NULL" ? string.Empty : packetBarcode},
                     new SqlParameter("@SELECTEDITEMREF", SqlDbType.Int) { Value = selectedItemref ?? 0},

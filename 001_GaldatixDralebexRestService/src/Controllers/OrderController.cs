@@ -682,15 +682,15 @@ namespace Galdatix.Dralebex.RestService.Controllers
             RestResult result = new RestResult(true);
             try
             {
-                // Only the exact lowercase text null means no dispatch number and is sent as SQL
-                // NULL. An empty string is passed as an empty value. The procedure's first column
-                // comes back as a string, or null when there is no row.
+                // Only the exact lowercase text null, or an omitted value, means no dispatch number
+                // and is sent as SQL NULL. An empty string is passed as an empty value. The
+                // procedure's first column comes back as a string, or null when there is no row.
                 string data = dbcontext.Database.SqlQuery<string>(string.Format(@"EXEC MOB_ORDERFICHEDISPATCHNO_UPDATE @LGSETREF,@ORDERFICHEREF,@MODULEREF,{0},@TERMINALREF",
                                                                                    (dispatchno == "null" ? "NULL" : "@DISPATCHNO")),
                                                                                    new SqlParameter("@LGSETREF", SqlDbType.Int) { Value = lgsetref },
                                                                                    new SqlParameter("@ORDERFICHEREF", SqlDbType.Int) { Value = orderficheref },
                                                                                    new SqlParameter("@MODULEREF", SqlDbType.Int) { Value = moduleref },
-                                                                                   new SqlParameter("@DISPATCHNO", SqlDbType.VarChar) { Value = dispatchno == "null" ? string.Empty : dispatchno, IsNullable = true },
+                                                                                   new SqlParameter("@DISPATCHNO", SqlDbType.VarChar) { Value = dispatchno == "null" ? string.Empty : (object)dispatchno ?? DBNull.Value, IsNullable = true },
                                                                                    new SqlParameter("@TERMINALREF", SqlDbType.Int) { Value = terminalref }).FirstOrDefault();
                 result.Data = data;
             }

@@ -67,8 +67,8 @@ namespace Galdatix.Dralebex.RestService.Controllers
         public RestResult ConsumeBarcodeCheck(int lgsetref, int pprodordficheref, string barcode, bool isPartial, double? partialAmount, int? partialUomref, double? partialConvfact1, double? partialConvfact2, int terminalref, string eanSpecode, bool packetunlink, bool isLocation, string locationcode, int? selectedItemref, int? selectedVariantref)
         {
            
-            // @LOCATIONCODE has a size of 20, so longer codes are cut to 20 characters. Its raw
-            // value may be null, but in that case the text says NULL and the parameter is never
+            // @LOCATIONCODE has a size of 20, so longer codes are cut to 20 characters. A null
+            // value is sent as DBNull; in that case the text says NULL and the parameter is never
             // read.
             return barcodeCheck(
                 string.Format("EXEC MOB_BARCODE_CHECK_PLANNEDCONSUME @LGSETREF,@PPRODORDFICHEREF,@BARCODE, @ISPARTIAL,{0},{1},{2},{3},@TERMINALREF,{4},@PACKETUNLINK,@ISLOCATION,{5},{6},{7}"
@@ -95,7 +95,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                         new SqlParameter("@PARTIALCONVFACT2",SqlDbType.Float){Value=partialConvfact2 ?? 0},
                         new SqlParameter("@PACKETUNLINK",SqlDbType.Bit){Value=packetunlink },
                         new SqlParameter("@ISLOCATION",SqlDbType.Bit){Value=isLocation },
-                        new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){Value= locationcode },
+                        new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){Value= (object)locationcode ?? DBNull.Value },
                         new SqlParameter("@SELECTEDITEMREF",SqlDbType.Int){Value=(selectedItemref ?? 0)},
                         new SqlParameter("@SELECTEDVARIANTREF",SqlDbType.Int){Value= (selectedVariantref ?? 0)},
                     }.ToArray()
@@ -134,7 +134,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                         new SqlParameter("@PARTIALCONVFACT2",SqlDbType.Float){Value=partialConvfact2 ?? 0},
                         new SqlParameter("@PACKETUNLINK",SqlDbType.Bit){Value=packetunlink },
                         new SqlParameter("@ISLOCATION",SqlDbType.Bit){Value=isLocation },
-                        new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){Value= locationcode },
+                        new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){Value= (object)locationcode ?? DBNull.Value },
                          new SqlParameter("@SELECTEDITEMREF",SqlDbType.Int){Value=(selectedItemref ?? 0)},
                         new SqlParameter("@SELECTEDVARIANTREF",SqlDbType.Int){Value= (selectedVariantref ?? 0)},
                     }.ToArray()
@@ -173,7 +173,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                         new SqlParameter("@PARTIALCONVFACT2",SqlDbType.Float){Value=partialConvfact2 ?? 0},
                         new SqlParameter("@PACKETUNLINK",SqlDbType.Bit){Value=packetunlink },
                         new SqlParameter("@ISLOCATION",SqlDbType.Bit){Value=isLocation },
-                        new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){Value= locationcode },
+                        new SqlParameter("@LOCATIONCODE",SqlDbType.VarChar,20){Value= (object)locationcode ?? DBNull.Value },
                          new SqlParameter("@SELECTEDITEMREF",SqlDbType.Int){Value=(selectedItemref ?? 0)},
                         new SqlParameter("@SELECTEDVARIANTREF",SqlDbType.Int){Value= (selectedVariantref ?? 0)},
                     }.ToArray()

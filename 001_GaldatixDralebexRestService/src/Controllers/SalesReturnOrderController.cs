@@ -58,7 +58,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
         public RestResult BarcodeCheck(int lgsetref, int orderficheref, int stficheref, string barcode, string locationCode, bool isPartial, double? partialAmount, int? partialUomref, double? partialConvfact1, double? partialConvfact2, int terminalref, string eanSpecode, int orderlineref)
         {
             // The order line is the last positional argument. An absent EAN special code becomes
-            // NULL in the text, so the unguarded value bound below is not read in that case.
+            // NULL in the text, so the value bound below (DBNull when null) is not read then.
             string sqlCommand = string.Format("EXEC MOB_BARCODE_CHECK_STC_SALESRETURN @LGSETREF,@ORDERFICHEREF,@STFICHEREF,@BARCODE,{0},@ISPARTIAL,{1},{2},{3},{4},@TERMINALREF,{5},@MORDERLINEREF",
                 string.IsNullOrEmpty(locationCode) || locationCode.ToUpper() == "NULL" ? "NULL" : "@LOCATIONCODE",
                 !partialAmount.HasValue ? "NULL" : "@PARTIALAMOUNT",
@@ -79,7 +79,7 @@ namespace Galdatix.Dralebex.RestService.Controllers
                 new SqlParameter("@PARTIALCONVFACT1", SqlDbType.Float){ Value = partialConvfact1 ?? 0 },
                 new SqlParameter("@PARTIALCONVFACT2", SqlDbType.Float){ Value = partialConvfact2 ?? 0 },
                 new SqlParameter("@TERMINALREF", SqlDbType.Int){ Value = terminalref },
-                new SqlParameter("@EANSPECODE", SqlDbType.VarChar, 8000){ Value = eanSpecode },
+                new SqlParameter("@EANSPECODE", SqlDbType.VarChar, 8000){ Value = (object)eanSpecode ?? System.DBNull.Value },
                 new SqlParameter("@MORDERLINEREF", SqlDbType.Int){ Value = orderlineref }
             }.ToArray());
         }
