@@ -15,8 +15,8 @@ namespace Galdatix.Dralebex.Entity
             get {
                 // Each read opens its own container and queries item info for the current
                 // GlobalVariables.Lgsetref. IdentityInfo and Caption each cost one database call.
-                using (Context = new EntityModelContainer()) {
-                    LG_ITEM_INFO lG_ITEM_INFO = Context.LG_ITEM_INFO(GlobalVariables.Lgsetref, ITEMREF).FirstOrDefault();
+                using (var itemContext = new EntityModelContainer()) {
+                    LG_ITEM_INFO lG_ITEM_INFO = itemContext.LG_ITEM_INFO(GlobalVariables.Lgsetref, ITEMREF).FirstOrDefault();
                     // When no item info matches, this returns an empty string rather than null.
                     return lG_ITEM_INFO != null ? lG_ITEM_INFO.ITEMCODE : string.Empty;
                 }

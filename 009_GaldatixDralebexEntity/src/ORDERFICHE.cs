@@ -144,8 +144,7 @@ namespace Galdatix.Dralebex.Entity
 
         /// <summary>
         /// The status text is looked up by both STATUS and TRCODE. With no matching
-        /// ORDERFICHE_STATUS row, FirstOrDefault returns null and reading DEFINITION throws
-        /// NullReferenceException.
+        /// ORDERFICHE_STATUS row, the description carries no definition.
         /// </summary>
         public IEnumerable<PropertyLog> LoggableProperties
         {
@@ -157,7 +156,7 @@ namespace Galdatix.Dralebex.Entity
                     {
                         Name = nameof(STATUS),
                         Description =
-                            $"Durumu : {Context.ORDERFICHE_STATUS.FirstOrDefault(p => p.STATUS == STATUS && p.TRCODE == TRCODE).DEFINITION}"
+                            $"Durumu : {Context.ORDERFICHE_STATUS.FirstOrDefault(p => p.STATUS == STATUS && p.TRCODE == TRCODE)?.DEFINITION}"
                     }
                 };
             }
