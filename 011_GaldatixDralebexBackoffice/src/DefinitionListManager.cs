@@ -89,7 +89,7 @@ namespace Galdatix.Dralebex.Backoffice
             catch
             {
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
-
+                dbcontext.Entry(currEntity).State = EntityState.Detached;
             }
             finally
             {

@@ -102,6 +102,8 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
+                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted || e.State == System.Data.Entity.EntityState.Modified).ToList())
+                    entry.State = System.Data.Entity.EntityState.Detached;
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
             }
         }

@@ -107,6 +107,8 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
+                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == EntityState.Deleted).ToList())
+                    entry.State = EntityState.Unchanged;
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
             }
             finally
