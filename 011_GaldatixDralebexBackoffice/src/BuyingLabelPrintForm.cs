@@ -319,7 +319,7 @@ namespace Galdatix.Dralebex.Backoffice
         private static void showPopup(DevExpress.XtraGrid.Views.Grid.GridView pView, PopupMenu pMenu, MouseEventArgs e)
         {
             GridHitInfo info = pView.CalcHitInfo(pView.GridControl.PointToClient(Control.MousePosition));
-            if ((e.Button & MouseButtons.Right) != 0 && (info.HitTest == GridHitTest.Row || info.HitTest == GridHitTest.RowIndicator || info.HitTest == GridHitTest.RowEdge || info.HitTest == GridHitTest.Column))
+            if ((e.Button & MouseButtons.Right) != 0 && (info.HitTest == GridHitTest.Row || (info.HitTest == GridHitTest.RowCell && info.RowHandle != DevExpress.XtraGrid.GridControl.AutoFilterRowHandle) || info.HitTest == GridHitTest.RowIndicator || info.HitTest == GridHitTest.RowEdge || info.HitTest == GridHitTest.Column))
                 pMenu.ShowPopup(Control.MousePosition);
         }
     }

@@ -694,7 +694,9 @@ namespace Galdatix.Dralebex.Backoffice
                 };
                 if (ApplicationForm.ShowQuestionMessage(String.Format(MessageResources.the_0_link_to_the_order_will_be_broken_1_are_you_sure_you_want_to_break_it, clientReservationForm.SelectedLine.LGORFICHENO, Environment.NewLine)))
                 {
-                    rezervation.ISCANCELLED = true;
+                    var barcodeRef = rezervation.BARCODEREF;
+                    foreach (var activeRezervation in dbcontext.LABEL_CARD_LGREFERENCE.Where(p => p.BARCODEREF == barcodeRef && p.ISCANCELLED == false).ToList())
+                        activeRezervation.ISCANCELLED = true;
                     // On the barcode tab the replacement also loses its ship info. The bulk tabs
                     // below copy SHIPINFOREF unchanged.
                     rerervationNew.SHIPINFOREF = null;

@@ -252,16 +252,6 @@ namespace Galdatix.Dralebex.Backoffice
                         });
                     }
 
-                    if (transferDeysBarcodesToLogo)
-                    {
-                        //Karekodlari ERP'ye aktarir
-                        foreach (PRINT_LABEL_INFO label in labelList)
-                        {
-                            if (label.ITEMTRACKTYPE == (short)ItemTrackTypes.None)
-                                dbcontext.LG_BARCODE_INSERT(GlobalVariables.Lgsetref, label.ITEMREF, label.VARIANTREF, label.ITEMTRACKTYPE, label.BARCODE, label.NAME).FirstOrDefault();
-                        }
-                    }
-
                     try
                     {
                         bool isPrinted = false;
@@ -284,16 +274,28 @@ namespace Galdatix.Dralebex.Backoffice
                                 // plain design gets the filtered label list.
                                 xtraReport.DataSource = design.TYPE != (short)varyantLabelTyepe ? labelList.Where(p => p.LABELDESIGNREF == design.LOGICALREF) : VariantPrintItemConverter.ToDataSet(labelList.Where(p => p.LABELDESIGNREF == design.LOGICALREF));
                                 xtraReport.DesignerOptions.ShowPrintingWarnings = false;
-                                // isPrinted is overwritten by each dialog, so only the result of
-                                // the last design's dialog decides whether the cards are saved.
-                                isPrinted = xtraReport.PrintDialog() == DialogResult.OK;
+                                // Confirming the print dialog of any design decides that the
+                                // cards are saved.
+                                isPrinted |= xtraReport.PrintDialog() == DialogResult.OK;
                             }
                         }
 
-                        // LABEL_CARD rows reach the database only after a confirmed print. A
-                        // cancelled dialog leaves them unsaved.
+                        // LABEL_CARD rows and the ERP barcodes reach the database only after a
+                        // confirmed print. Cancelling every dialog leaves them unsaved.
                         if (isPrinted)
+                        {
+                            if (transferDeysBarcodesToLogo)
+                            {
+                                //Karekodlari ERP'ye aktarir
+                                foreach (PRINT_LABEL_INFO label in labelList)
+                                {
+                                    if (label.ITEMTRACKTYPE == (short)ItemTrackTypes.None)
+                                        dbcontext.LG_BARCODE_INSERT(GlobalVariables.Lgsetref, label.ITEMREF, label.VARIANTREF, label.ITEMTRACKTYPE, label.BARCODE, label.NAME).FirstOrDefault();
+                                }
+                            }
+
                             dbcontext.SaveChanges();
+                        }
                     }
                     catch (Exception)
                     {
@@ -699,11 +701,10 @@ namespace Galdatix.Dralebex.Backoffice
             detailForm.LabelDesignDataSource = ldlinq.Where(p => p.TYPE == currLabelType).ToList();
             detailForm.VaryantLabelDesignDataSource = ldlinq.Where(p => p.TYPE == currVaryantLabelType).ToList();
 
-            // SingleOrDefault throws if more than one design of this type is marked default, so
-            // each type may have at most one default. With no default, the first design in the
-            // list is selected.
-            detailForm.SelectedLabelDesign = detailForm.LabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) != null ? detailForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) : detailForm.LabelDesignDataSource.FirstOrDefault();
-            detailForm.SelectedVaryantLabelDesign = detailForm.VaryantLabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) != null ? detailForm.VaryantLabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) : detailForm.VaryantLabelDesignDataSource.FirstOrDefault();
+            // The first design of this type marked default is selected. With no default, the
+            // first design in the list is selected.
+            detailForm.SelectedLabelDesign = detailForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) != null ? detailForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) : detailForm.LabelDesignDataSource.FirstOrDefault();
+            detailForm.SelectedVaryantLabelDesign = detailForm.VaryantLabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) != null ? detailForm.VaryantLabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) : detailForm.VaryantLabelDesignDataSource.FirstOrDefault();
         }
 
         private void formClosed()

@@ -331,11 +331,10 @@ namespace Galdatix.Dralebex.Backoffice
                     // and 12 gives 60. validatePrintAccept later rejects near-zero factors.
                     dialogView.DataSource.MAINAMOUNT = currOrflineView.AMOUNT *
                                                        (currOrflineView.CONVFACT2 / currOrflineView.CONVFACT1);
-                    // Picks the ISDEFAULT design, or the first design when none is marked. The
-                    // list must not be empty, and more than one default makes SingleOrDefault
-                    // throw.
+                    // Picks the first ISDEFAULT design, or the first design when none is marked.
+                    // The list must not be empty.
                     dialogView.DataSource.LABELDESIGNREF =
-                        dialogView.LabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) == null
+                        dialogView.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null
                             ? dialogView.LabelDesignDataSource.First().LOGICALREF
                             : dialogView.LabelDesignDataSource.First(ld => ld.ISDEFAULT).LOGICALREF;
 
@@ -398,7 +397,7 @@ namespace Galdatix.Dralebex.Backoffice
                     dialogView.DataSource.PPRODORDREF = currProdordItem.PPRODORDREF;
                     dialogView.DataSource.PPRODORDFICHEREF = currProdordItem.PPRODORDFICHEREF;
                     dialogView.DataSource.LABELDESIGNREF =
-                        dialogView.LabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) == null
+                        dialogView.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null
                             ? dialogView.LabelDesignDataSource.First().LOGICALREF
                             : dialogView.LabelDesignDataSource.First(ld => ld.ISDEFAULT).LOGICALREF;
 
@@ -426,7 +425,7 @@ namespace Galdatix.Dralebex.Backoffice
                     dialogView.DataSource.PRODUCEBRANCH = produceBranch;
                     dialogView.DataSource.PRODUECESOURCEINDEX = produceSourceindex;
                     dialogView.DataSource.LABELDESIGNREF =
-                        dialogView.LabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) == null
+                        dialogView.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null
                             ? dialogView.LabelDesignDataSource.First().LOGICALREF
                             : dialogView.LabelDesignDataSource.First(ld => ld.ISDEFAULT).LOGICALREF;
 
