@@ -390,7 +390,7 @@ namespace Galdatix.Dralebex.Backoffice
                         for (int i = 0; i < selectionListForm.MarkSelection.GridView.RowCount; i++)
                         {
                             TEntity row = (sender as GridView).GetRow(i) as TEntity;
-                            if (row.HasChild)
+                            if (row != null && row.HasChild)
                             {
                                 // Before selecting all, each parent with children gets its full
                                 // child list. Selecting everything then includes every child row.

@@ -236,7 +236,7 @@ namespace Galdatix.Dralebex.Backoffice
             // gridColumn1
             // 
             this.gridColumn1.Caption = "Varyant Açıklaması";
-            this.gridColumn1.FieldName = "VARIANTCODE";
+            this.gridColumn1.FieldName = "VARIANTNAME";
             this.gridColumn1.Name = "gridColumn1";
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 4;

@@ -197,7 +197,7 @@ namespace Galdatix.Dralebex.Backoffice
             // 
             // logoPathButtonEdit
             // 
-            this.logoPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGDATAPATH", true));
+            this.logoPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGPATH", true));
             this.logoPathButtonEdit.Location = new System.Drawing.Point(108, 82);
             this.logoPathButtonEdit.MenuManager = this.userDetailRibbonControl;
             this.logoPathButtonEdit.Name = "logoPathButtonEdit";
@@ -210,7 +210,7 @@ namespace Galdatix.Dralebex.Backoffice
             // 
             // logoDataPathButtonEdit
             // 
-            this.logoDataPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGPATH", true));
+            this.logoDataPathButtonEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.detailBindingSource, "LGDATAPATH", true));
             this.logoDataPathButtonEdit.Location = new System.Drawing.Point(108, 58);
             this.logoDataPathButtonEdit.MenuManager = this.userDetailRibbonControl;
             this.logoDataPathButtonEdit.Name = "logoDataPathButtonEdit";
