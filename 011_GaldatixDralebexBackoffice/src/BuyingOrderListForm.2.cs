@@ -501,7 +501,10 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         private void orderTreeList_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != DevExpress.XtraBars.BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         /// <summary>

@@ -476,7 +476,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void orderListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void BuyingOrderListForm_Shown(object sender, EventArgs e)

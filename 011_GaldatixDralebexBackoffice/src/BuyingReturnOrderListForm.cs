@@ -460,7 +460,10 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         private void orderTreeList_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(this.View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(this.View);
+            }
 
         }
 

@@ -342,7 +342,10 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         /// <summary>

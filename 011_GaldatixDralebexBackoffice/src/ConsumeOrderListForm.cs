@@ -461,7 +461,10 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // AllowExpandOnDblClick is off in the designer, so a double-click only requests the
             // view and never toggles a node.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void ConsumeOrderListForm_Shown(object sender, EventArgs e)

@@ -563,7 +563,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void orderListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         /// <summary>

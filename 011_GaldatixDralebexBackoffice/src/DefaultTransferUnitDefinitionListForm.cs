@@ -294,8 +294,10 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e) {
-            // A double click raises View in every selection mode, just like the View button.
-            ApplicationForm.RaiseEvent(View);
+            // A double click raises View in every selection mode, like the View button, while it is visible.
+            if (viewBarButtonItem.Visibility != DevExpress.XtraBars.BarItemVisibility.Never) {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         /// <summary>

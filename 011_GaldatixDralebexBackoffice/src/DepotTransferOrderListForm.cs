@@ -611,7 +611,10 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // Double-click is routed to View. Expand-on-double-click is off, so the click does not
             // also toggle the node.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void DepotTransferOrderListForm_Shown(object sender, EventArgs e)

@@ -242,11 +242,14 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
         /// <summary>
-        /// Double-click raises View whatever the visibility of the View button.
+        /// Double-click raises View only while the View button is visible.
         /// </summary>
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void printBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

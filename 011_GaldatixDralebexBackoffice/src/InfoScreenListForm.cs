@@ -256,9 +256,12 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // Double-click raises View in every selection mode, whether or not the view button is
-            // visible.
-            ApplicationForm.RaiseEvent(this.View);
+            // Double-click raises View only while the View button is visible under
+            // AuthorityButtons.
+            if (viewBarButtonItem.Visibility != DevExpress.XtraBars.BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(this.View);
+            }
         }
 
         private void TransDefinitionListForm_Shown(object sender, EventArgs e)

@@ -249,7 +249,10 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // There is no hit test here, unlike MouseUp, so any double-click in the view raises
             // View.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         void linkHeader(object sender, DevExpress.XtraPrinting.CreateAreaEventArgs e)

@@ -250,7 +250,10 @@ namespace Galdatix.Dralebex.Backoffice
 		private void definitionListGridView_DoubleClick(object sender, EventArgs e)
 		{
 			// Double-click raises the same View event as the View button.
-			ApplicationForm.RaiseEvent(this.View);
+			if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+			{
+				ApplicationForm.RaiseEvent(this.View);
+			}
 		}
 
 		private void linkHeader(object sender, CreateAreaEventArgs e)

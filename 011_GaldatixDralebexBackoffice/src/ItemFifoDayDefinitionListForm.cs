@@ -248,8 +248,11 @@ namespace Galdatix.Dralebex.Backoffice
         }
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // Raises View whether or not the View button is visible under AuthorityButtons.
-            ApplicationForm.RaiseEvent(View);
+            // Raises View only when the View button is visible under AuthorityButtons.
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         void linkHeader(object sender, CreateAreaEventArgs e)

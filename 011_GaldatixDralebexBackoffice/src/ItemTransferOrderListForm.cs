@@ -480,7 +480,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void orderListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void ItemTransferOrderListForm_Shown(object sender, EventArgs e)

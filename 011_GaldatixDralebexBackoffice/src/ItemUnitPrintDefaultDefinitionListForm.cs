@@ -247,8 +247,11 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // A double-click raises View whether or not AuthorityButtons shows the View button.
-            ApplicationForm.RaiseEvent(View);
+            // A double-click raises View only when AuthorityButtons shows the View button.
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void linkHeader(object sender, CreateAreaEventArgs e)

@@ -243,8 +243,8 @@ namespace Galdatix.Dralebex.Backoffice
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
             // Group rows and the auto-filter row are not data rows, so double-clicking them does
-            // nothing.
-            if (definitionListGridView.IsDataRow(definitionListGridView.FocusedRowHandle))
+            // nothing. Nor does it when user rights hide the View button.
+            if (definitionListGridView.IsDataRow(definitionListGridView.FocusedRowHandle) && viewBarButtonItem.Visibility != DevExpress.XtraBars.BarItemVisibility.Never)
             {
                 ApplicationForm.RaiseEvent(View);
             }

@@ -298,8 +298,11 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // Double-click raises View even when the view button is hidden by AuthorityButtons.
-            ApplicationForm.RaiseEvent(View);
+            // Double-click raises View only when the view button is not hidden by AuthorityButtons.
+            if (viewBarButtonItem.Visibility != DevExpress.XtraBars.BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void LocationDefinitionListForm_Shown(object sender, EventArgs e)

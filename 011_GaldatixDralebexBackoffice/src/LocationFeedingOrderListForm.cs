@@ -425,7 +425,10 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         private void orderListGridView_DoubleClick(object sender, System.EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void BuyingOrderListForm_Shown(object sender, System.EventArgs e)

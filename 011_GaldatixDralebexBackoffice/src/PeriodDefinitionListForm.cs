@@ -270,7 +270,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != DevExpress.XtraBars.BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         /// <summary>

@@ -509,7 +509,10 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // Double click opens the record for viewing. Expand on double click is turned off so
             // the two actions do not clash.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void ProductionOrderListForm_Shown(object sender, EventArgs e)

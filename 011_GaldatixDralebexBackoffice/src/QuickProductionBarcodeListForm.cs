@@ -176,7 +176,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (barcodeListGridView.FocusedRowHandle >= 0 && barcodeListGridView.FocusedColumn.FieldName == "INSAMOUNT")
             {
                 double insAmount = 0;
-                if (double.TryParse(e.Value.ToString(), out insAmount))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out insAmount))
                 {
                     ApplicationForm.RaiseEvent<double>(InsAmountChanging, insAmount);
                     // InsAmountApproved is read right after the event, so the InsAmountChanging

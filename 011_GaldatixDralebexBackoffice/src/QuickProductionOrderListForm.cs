@@ -505,7 +505,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void orderListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(this.View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(this.View);
+            }
         }
 
         /// <summary>

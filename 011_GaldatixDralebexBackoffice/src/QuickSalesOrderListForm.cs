@@ -573,7 +573,10 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // Double-click opens the order rather than expanding it, because AllowExpandOnDblClick
             // is off in the designer.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         #endregion Control Event

@@ -250,8 +250,11 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // This raises View even when AuthorityButtons has hidden the view button.
-            ApplicationForm.RaiseEvent(View);
+            // This raises View only when AuthorityButtons has not hidden the view button.
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void printBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

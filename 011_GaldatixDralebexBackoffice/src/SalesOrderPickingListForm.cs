@@ -738,9 +738,12 @@ namespace Galdatix.Dralebex.Backoffice
         /// <param name="e">Event</param>
         private void orderListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // This is raised wherever the double-click lands in the view, and whether or not the
-            // View button is shown.
-            ApplicationForm.RaiseEvent(View);
+            // This is raised wherever the double-click lands in the view, but only while the View
+            // button is shown.
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         /// <summary>

@@ -315,7 +315,10 @@ namespace Galdatix.Dralebex.Backoffice
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
             // A double-click raises the same View event as the view button.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void printBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

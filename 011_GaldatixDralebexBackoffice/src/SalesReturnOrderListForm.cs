@@ -445,7 +445,10 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // DoubleClick fires anywhere on the tree, headers included, so View handlers must not
             // assume a row was hit. SelectedItem is null only when no node has focus.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void SalesReturnOrderListForm_Shown(object sender, EventArgs e)

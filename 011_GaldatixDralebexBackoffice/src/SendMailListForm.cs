@@ -248,9 +248,12 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object pSender, EventArgs pE)
         {
-            // Raises View the same way as the View button. AuthorityButtons does not govern this
-            // path.
-            ApplicationForm.RaiseEvent(View);
+            // Raises View the same way as the View button, and only when AuthorityButtons shows
+            // that button.
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void LocationDefinitionListForm_Shown(object pSender, EventArgs pE)

@@ -543,7 +543,10 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // Double-click opens the view instead of expanding, since expand on double-click is
             // turned off.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
 

@@ -317,9 +317,12 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            // A double-click raises View the same way as the View button, whatever that button's
-            // visibility.
-            ApplicationForm.RaiseEvent(View);
+            // A double-click raises View the same way as the View button, only while that button
+            // is visible.
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void TransDefinitionListForm_Shown(object sender, EventArgs e)

@@ -199,10 +199,12 @@ namespace Galdatix.Dralebex.Backoffice {
             definitionListGridView.RestoreLayoutFromStream(defaultLayout);
         }
         /// <summary>
-        /// Raises View even when the view button is hidden by AuthorityButtons.
+        /// Raises View only when the view button is not hidden by AuthorityButtons.
         /// </summary>
         private void definitionListGridView_DoubleClick(object sender, EventArgs e) {
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never) {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
         private void TransTypeDefinitionListForm_Shown(object sender, EventArgs e) {
             definitionListGridControl.Focus();

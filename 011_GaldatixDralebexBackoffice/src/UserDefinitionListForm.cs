@@ -233,7 +233,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
-            ApplicationForm.RaiseEvent(this.View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(this.View);
+            }
         }
 
         private void printBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

@@ -357,7 +357,11 @@ namespace Galdatix.Dralebex.Backoffice
         /// Double-click opens the order for viewing, not editing. AllowExpandOnDblClick is off, so
         /// it does not also toggle the node.
         /// </summary>
-        private void orderTreeList_DoubleClick(object sender, EventArgs e) => ApplicationForm.RaiseEvent(View);
+        private void orderTreeList_DoubleClick(object sender, EventArgs e)
+        {
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+                ApplicationForm.RaiseEvent(View);
+        }
         private void WasteOrderListForm_Shown(object sender, EventArgs e)
         {
         }

@@ -239,7 +239,10 @@ namespace Galdatix.Dralebex.Backoffice
         private void definitionListGridView_DoubleClick(object sender, EventArgs e)
         {
             // Double-click opens the record the same way as the View button.
-            ApplicationForm.RaiseEvent(View);
+            if (viewBarButtonItem.Visibility != BarItemVisibility.Never)
+            {
+                ApplicationForm.RaiseEvent(View);
+            }
         }
 
         private void TransDefinitionListForm_Shown(object sender, EventArgs e)
