@@ -677,7 +677,7 @@ namespace Galdatix.Dralebex.Backoffice
             if ((sender as GridView).FocusedRowHandle >= 0 && (sender as GridView).FocusedColumn.FieldName == "AMOUNT")
             {
                 double amount = 0;
-                if (double.TryParse(e.Value.ToString(), out amount))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out amount))
                 {
                     // The event must be raised before IsAmountValid is read. The AmountChanging
                     // handler is expected to set IsAmountValid for the new amount during the call.
@@ -701,7 +701,7 @@ namespace Galdatix.Dralebex.Backoffice
             if ((sender as GridView).FocusedRowHandle >= 0 && (sender as GridView).FocusedColumn.FieldName == "AMOUNT")
             {
                 double amount = 0;
-                if (double.TryParse(e.Value.ToString(), out amount))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out amount))
                 {
                     var focusedRowData = (sender as GridView).GetFocusedRow() as PRO_ORDERLINE_VIEW;
                     // Starts as not valid, so any case the branches below do not accept is

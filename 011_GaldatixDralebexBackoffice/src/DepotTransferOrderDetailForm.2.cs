@@ -539,7 +539,7 @@ namespace Galdatix.Dralebex.Backoffice
                     // AmountChanging must be raised before IsAmountValid is read, because the
                     // handler sets that flag for this amount. Text that does not parse as a double
                     // under the current culture is rejected without reaching the controller.
-                    if (Double.TryParse(e.Value.ToString(), out amount))
+                    if (e.Value != null && Double.TryParse(e.Value.ToString(), out amount))
                     {
                         ApplicationForm.RaiseEvent(AmountChanging, amount);
                         e.Valid = IsAmountValid;

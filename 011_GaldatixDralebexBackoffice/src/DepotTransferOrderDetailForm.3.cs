@@ -228,7 +228,7 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 var isValid = false;
                 var amount = (double)0;
-                var amountResult = double.TryParse(e.Value.ToString(), out amount);
+                var amountResult = e.Value != null && double.TryParse(e.Value.ToString(), out amount);
 
                 if (amountResult)
                 {

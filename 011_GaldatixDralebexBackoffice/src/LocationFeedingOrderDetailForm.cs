@@ -526,7 +526,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (this.orderLineGridView.FocusedRowHandle >= 0 && this.orderLineGridView.FocusedColumn.FieldName == "AMOUNT")
             {
                 double amt = 0;
-                if (double.TryParse(e.Value.ToString(), out amt))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out amt))
                 {
                     ApplicationForm.RaiseEvent(AmountChanging, amt);
                     e.Valid = IsAmountValid;
@@ -784,7 +784,7 @@ namespace Galdatix.Dralebex.Backoffice
             if ((sender as GridView).FocusedRowHandle >= 0 && (sender as GridView).FocusedColumn.FieldName == "AMOUNT")
             {
                 double amt = 0;
-                if (double.TryParse(e.Value.ToString(), out amt))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out amt))
                 {
                     var focusedRow = (PRO_LOCORDERLINE_VIEW)(sender as GridView).GetFocusedRow();
 

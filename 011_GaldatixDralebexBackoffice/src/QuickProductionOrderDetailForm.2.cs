@@ -126,7 +126,7 @@ namespace Galdatix.Dralebex.Backoffice
                     case "AMOUNT":
                         Double fiReal = 0;
 
-                        if (Double.TryParse(e.Value.ToString(), out fiReal))
+                        if (e.Value != null && Double.TryParse(e.Value.ToString(), out fiReal))
                         {
                             ApplicationForm.RaiseEvent<Double>(ConsumeAmountChanging, fiReal);
                             // ConsumeAmountApproved is set by the handler during RaiseEvent.
@@ -162,7 +162,7 @@ namespace Galdatix.Dralebex.Backoffice
                     case "AMOUNT":
                         Double fiReal = 0;
 
-                        if (Double.TryParse(e.Value.ToString(), out fiReal))
+                        if (e.Value != null && Double.TryParse(e.Value.ToString(), out fiReal))
                         {
                             ApplicationForm.RaiseEvent<Double>(WasteAmountChanging, fiReal);
                             e.Valid = WasteAmountApproved;

@@ -705,7 +705,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     double formAmount = 0;
 
-                    if (double.TryParse(e.Value.ToString(), out formAmount))
+                    if (e.Value != null && double.TryParse(e.Value.ToString(), out formAmount))
                     {
                         // The handler sets IsAmountValid synchronously, so that property is read
                         // right after the event is raised. Text that is not a number is rejected

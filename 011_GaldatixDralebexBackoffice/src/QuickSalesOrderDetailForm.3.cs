@@ -164,7 +164,7 @@ namespace Galdatix.Dralebex.Backoffice
                 double quantity = 0;
                 // Parsing uses the current culture. Text that does not parse is rejected rather
                 // than treated as zero.
-                if (double.TryParse(e.Value.ToString(), out quantity))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out quantity))
                 {
                     //Bu miktar ilgili siparişin kapalı miktarını geçmiyor,
                     var selectedRow = (sender as GridView).GetFocusedRow() as PRO_ORDERLINE_VIEW;

@@ -564,7 +564,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (listGridView.FocusedRowHandle >= 0 && listGridView.FocusedColumn.FieldName == "ENTERAMOUNT")
             {
                 var tempDoubleValue = 0d;
-                if (double.TryParse(e.Value.ToString(), out tempDoubleValue))
+                if (e.Value != null && double.TryParse(e.Value.ToString(), out tempDoubleValue))
                 {
                     var orderLine = listGridView.GetFocusedRow() as LG_ORFLINEPLANNING_VIEW;
                     // The cap is the row's shippable amount plus what is already entered on it, so
