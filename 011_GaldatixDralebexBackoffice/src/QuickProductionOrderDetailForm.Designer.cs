@@ -6,7 +6,7 @@ namespace Galdatix.Dralebex.Backoffice
 
         /// <summary>
         /// The controls are declared in QuickProductionOrderDetailForm.cs; Dispose is in
-        /// QuickProductionOrderDetailForm.2.cs.
+        /// QuickProductionOrderDetailForm.UiEvents.cs.
         /// </summary>
         private void InitializeComponent()
         {
