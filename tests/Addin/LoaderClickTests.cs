@@ -12,7 +12,7 @@ namespace Galdatix.Dralebex.Tests.Addin
     /// </summary>
     public class LoaderClickTests : SqlServerFixture
     {
-        public LoaderClickTests() : base(RepoFile("009_GaldatixDralebexEntity/sql/deys.sql"))
+        public LoaderClickTests() : base(RepoFile("Galdatix.Dralebex.Entity/sql/deys.sql"))
         {
             RunSql(@"INSERT INTO PRODEYS..DB_SETTING (DATABASE_, COMPANY) VALUES ('DEYS5', '005')
 GO

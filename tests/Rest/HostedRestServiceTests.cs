@@ -29,8 +29,8 @@ namespace Galdatix.Dralebex.Tests.Rest
         public void TheHostedServiceAnswersTheVersionAndServesOnlyATerminal()
         {
             string root = Path.Combine(Path.GetTempPath(), "deys-rest-" + Guid.NewGuid().ToString("N"));
-            string source = SqlServerFixture.RepoFile("001_GaldatixDralebexRestService");
-            string site = Path.Combine(root, "001_GaldatixDralebexRestService");
+            string source = SqlServerFixture.RepoFile("Galdatix.Dralebex.RestService");
+            string site = Path.Combine(root, "Galdatix.Dralebex.RestService");
             Directory.CreateDirectory(Path.Combine(site, "bin"));
             File.Copy(Path.Combine(source, "Global.asax"), Path.Combine(site, "Global.asax"));
             foreach (var file in Directory.GetFiles(Path.Combine(source, "bin")))

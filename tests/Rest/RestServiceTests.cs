@@ -17,7 +17,7 @@ namespace Galdatix.Dralebex.Tests.Rest
     /// <summary>The DEYS database (PRODEYS, 009's script) on the SQL Server stand-in, with one active terminal.</summary>
     public class RestDatabase : SqlServerFixture
     {
-        public RestDatabase() : base(RepoFile("009_GaldatixDralebexEntity/sql/deys.sql"))
+        public RestDatabase() : base(RepoFile("Galdatix.Dralebex.Entity/sql/deys.sql"))
         {
             RunSql("INSERT INTO PRODEYS..TERMINAL (TERMINALROLEREF, NAME, PASSWORD, ISACTIVE) VALUES (1, 'EL1', 'gizli', 1)");
         }

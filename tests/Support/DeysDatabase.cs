@@ -10,7 +10,7 @@ namespace Galdatix.Dralebex.Tests.Support
     /// </summary>
     public class DeysDatabase : SqlServerFixture
     {
-        public DeysDatabase() : base(RepoFile("stubs/SqlServer/logo-tables.sql"), RepoFile("009_GaldatixDralebexEntity/sql/deys.sql")) { }
+        public DeysDatabase() : base(RepoFile("stubs/SqlServer/logo-tables.sql"), RepoFile("Galdatix.Dralebex.Entity/sql/deys.sql")) { }
 
         public void Use()
         {

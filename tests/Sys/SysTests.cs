@@ -45,7 +45,7 @@ namespace Galdatix.Dralebex.Tests.Sys
         /// <summary>The stand-in's config (009's, for this server) beside the program, as an installation has it.</summary>
         private void installConfig()
         {
-            var shipped = File.ReadAllText(SqlServerFixture.RepoFile("009_GaldatixDralebexEntity/config/DeysConfiguration.config"));
+            var shipped = File.ReadAllText(SqlServerFixture.RepoFile("Galdatix.Dralebex.Entity/config/DeysConfiguration.config"));
             File.WriteAllText(sys.ConfigFile, shipped.Replace(EncDec.Encrypt("1|127.0.0.1,1433|LOGO|PRODEYS|sa|sa"), EncDec.Encrypt(connection)));
         }
 
@@ -221,7 +221,7 @@ INSERT INTO L_CAPIWHOUSE (FIRMNR, NR, NAME, DIVISNR) VALUES (6, 1, 'Eski', 0)");
             Assert.Contains("Info: The connection update successfully completed for deys restservice", seen);
             Assert.Equal(EncDec.Encrypt(connection), settings()["connectionString"].Value);
             // 001's shipped Web.config is the same but for the connection (and its comment).
-            var shipped = XDocument.Load(SqlServerFixture.RepoFile("001_GaldatixDralebexRestService/Web.config"));
+            var shipped = XDocument.Load(SqlServerFixture.RepoFile("Galdatix.Dralebex.RestService/Web.config"));
             shipped.DescendantNodes().OfType<XComment>().Remove();
             shipped.Descendants("add").Single(a => (string)a.Attribute("key") == "connectionString").SetAttributeValue("value", EncDec.Encrypt(connection));
             Assert.Equal(shipped.ToString(), XDocument.Load(webConfig).ToString());
