@@ -70,19 +70,19 @@ namespace Galdatix.Dralebex.Backoffice
             // missing, empty or non-numeric entry gives 0, since TryParse leaves 0 on failure.
             selectionListForm.ClientFilterParameter = (ClientFilterParameterValue) (clientFilterParameterValue.HasValue ? (int) clientFilterParameterValue.Value : value);
 
-            int value2 = 0;
+            int storedDefaultClient = 0;
             if (defaultClientParameterValue == null)
             {
                 ORDER_PARAMETER entry = entityContext.ORDER_PARAMETER.FirstOrDefault(p => p.PARAMETERREF == 149);
                 if (entry != null && !string.IsNullOrEmpty(entry.VALUE))
                 {
-                    int.TryParse(entry.VALUE, out value2);
+                    int.TryParse(entry.VALUE, out storedDefaultClient);
                 }
             }
 
             // Same precedence as the filter. The int is cast to the enum without a range check, so
             // an unknown stored number passes through.
-            selectionListForm.DefaultClientParameter = (DefaultClientParameterValue) (defaultClientParameterValue.HasValue ? (int) defaultClientParameterValue.Value : value2);
+            selectionListForm.DefaultClientParameter = (DefaultClientParameterValue) (defaultClientParameterValue.HasValue ? (int) defaultClientParameterValue.Value : storedDefaultClient);
         }
 
         protected override LG_CLIENTS_VIEW getData(string pColumn, object pValue)

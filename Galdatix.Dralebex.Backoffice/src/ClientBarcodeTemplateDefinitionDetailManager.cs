@@ -87,7 +87,7 @@ namespace Galdatix.Dralebex.Backoffice
 
         protected override void detailForm_Save()
         {
-            int num = 0;
+            int recordsAffected = 0;
             try
             {
                 if (!validate())
@@ -101,7 +101,7 @@ namespace Galdatix.Dralebex.Backoffice
                 }
                 // The template is saved first so a new or copied template has its generated
                 // LOGICALREF before saveTemplateDetail writes it into the detail rows.
-                num = dbcontext.SaveChanges();
+                recordsAffected = dbcontext.SaveChanges();
                 saveTemplateDetail();
                 // On any failure the catch shows a message and the dialog stays open.
                 detailForm.Close();
@@ -110,9 +110,9 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 ApplicationForm.ShowErrorMessage(Galdatix.Dralebex.Backoffice.Properties.MessageResources.the_save_operation_failed, Galdatix.Dralebex.Backoffice.Properties.TitleResources.error);
             }
-            // num holds only the template's own save count, so the change event follows that first
+            // recordsAffected holds only the template's own save count, so the change event follows that first
             // SaveChanges, even if saving the details then fails.
-            if (num > 0)
+            if (recordsAffected > 0)
             {
                 raiseSomethingChanged();
             }
@@ -247,28 +247,28 @@ namespace Galdatix.Dralebex.Backoffice
             // Rows loaded in getData come from this same context, so Except matches them to these
             // instances by reference, unless the entity overrides Equals. Grid rows that stay are
             // tracked, and their edits are saved by the SaveChanges below.
-            List<CLIENT_BARCODE_TEMPLATE_DETAIL> list2 = (from p in dbcontext.CLIENT_BARCODE_TEMPLATE_DETAIL
+            List<CLIENT_BARCODE_TEMPLATE_DETAIL> storedDetails = (from p in dbcontext.CLIENT_BARCODE_TEMPLATE_DETAIL
                                                           where p.CLIENTBARCODETEMPLATEREF == currEntity.LOGICALREF
                                                           select p).ToList();
             // Rows still in the database but removed from the grid are deleted.
-            foreach (CLIENT_BARCODE_TEMPLATE_DETAIL item in list2.Except(list).ToList())
+            foreach (CLIENT_BARCODE_TEMPLATE_DETAIL item in storedDetails.Except(list).ToList())
             {
                 dbcontext.Entry(dbcontext.CLIENT_BARCODE_TEMPLATE_DETAIL.FirstOrDefault((CLIENT_BARCODE_TEMPLATE_DETAIL p) => p.LOGICALREF == item.LOGICALREF)).State = EntityState.Deleted;
             }
             // Grid rows not loaded from the database, such as new or copied ones, are added as
             // fresh entities bound to the now-saved template's LOGICALREF.
-            foreach (CLIENT_BARCODE_TEMPLATE_DETAIL item2 in list.Except(list2).ToList())
+            foreach (CLIENT_BARCODE_TEMPLATE_DETAIL gridDetail in list.Except(storedDetails).ToList())
             {
                 CLIENT_BARCODE_TEMPLATE_DETAIL entity = new CLIENT_BARCODE_TEMPLATE_DETAIL
                 {
                     CLIENTBARCODETEMPLATEREF = currEntity.LOGICALREF,
-                    CLIENTBARCODEFIELDREF = item2.CLIENTBARCODEFIELDREF,
-                    STARTINDEX = item2.STARTINDEX,
-                    LENGTH = item2.LENGTH,
-                    STARTTEXT = item2.STARTTEXT,
-                    QUEUENR = item2.QUEUENR,
-                    FORMAT = item2.FORMAT,
-                    CULTURE = item2.CULTURE
+                    CLIENTBARCODEFIELDREF = gridDetail.CLIENTBARCODEFIELDREF,
+                    STARTINDEX = gridDetail.STARTINDEX,
+                    LENGTH = gridDetail.LENGTH,
+                    STARTTEXT = gridDetail.STARTTEXT,
+                    QUEUENR = gridDetail.QUEUENR,
+                    FORMAT = gridDetail.FORMAT,
+                    CULTURE = gridDetail.CULTURE
                 };
                 dbcontext.Entry(entity).State = EntityState.Added;
             }
@@ -279,7 +279,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             foreach (CLIENT_BARCODE_TEMPLATE_DETAIL item in dbcontext.CLIENT_BARCODE_TEMPLATE_DETAIL.Where((CLIENT_BARCODE_TEMPLATE_DETAIL p) => p.CLIENTBARCODETEMPLATEREF == pRecordId).ToList())
             {
-                CLIENT_BARCODE_TEMPLATE_DETAIL item2 = new CLIENT_BARCODE_TEMPLATE_DETAIL
+                CLIENT_BARCODE_TEMPLATE_DETAIL detailCopy = new CLIENT_BARCODE_TEMPLATE_DETAIL
                 {
                     CLIENTBARCODETEMPLATEREF = 0,
                     CLIENTBARCODEFIELDREF = item.CLIENTBARCODEFIELDREF,
@@ -290,7 +290,7 @@ namespace Galdatix.Dralebex.Backoffice
                     FORMAT = item.FORMAT,
                     CULTURE = item.CULTURE
                 };
-                detailForm.ClientBarcodeTemplateDetailsDataSource.Add(item2);
+                detailForm.ClientBarcodeTemplateDetailsDataSource.Add(detailCopy);
             }
         }
     }

@@ -539,22 +539,22 @@ namespace Galdatix.Dralebex.Backoffice
 				}
 			}
 			// Stored lines that matched no grid row are still in the list and are deleted.
-			foreach (DEMANDLINE item2 in list)
+			foreach (DEMANDLINE storedLine in list)
 			{
-				dbcontext.Entry(item2).State = System.Data.Entity.EntityState.Deleted;
+				dbcontext.Entry(storedLine).State = System.Data.Entity.EntityState.Deleted;
 				dbcontext.SetModified(currDemandfiche);
 			}
 		}
 
 		protected virtual void logoTransfer()
 		{
-			int num = 0;
+			int recordsAffected = 0;
 			try
 			{
 				if (!validateTransfer())
 				{ return; }
-				List<TransferResult> source = TransferManager.DemandficheTransfer(currDemandfiche.LOGICALREF, 0);
-				if (source.All((TransferResult p) => !p.IsError))
+				List<TransferResult> transferResults = TransferManager.DemandficheTransfer(currDemandfiche.LOGICALREF, 0);
+				if (transferResults.All((TransferResult p) => !p.IsError))
 				{
 					currDemandfiche.STATUS = 3;
 					ApplicationForm.ShowInformationMessage(MessageResources.the_transfer_to_the_logo_has_been_successfully_completed, TitleResources.transfer);
@@ -564,14 +564,14 @@ namespace Galdatix.Dralebex.Backoffice
 					currDemandfiche.STATUS = 4;
 					StringBuilder stringBuilder = new StringBuilder();
 					stringBuilder.AppendLine(MessageResources.the_transfer_encountered_the_following_errors);
-					foreach (TransferResult item in source.Where((TransferResult r) => r.IsError))
+					foreach (TransferResult item in transferResults.Where((TransferResult r) => r.IsError))
 					{ stringBuilder.AppendLine(item.ToString()); }
 					ApplicationForm.ShowWarningMessage(stringBuilder.ToString());
 				}
 				// The status is saved whether the transfer succeeded (3) or reported errors (4).
 				// If an exception is thrown before this point, nothing is saved and no change
 				// event is raised.
-				num = dbcontext.SaveChanges();
+				recordsAffected = dbcontext.SaveChanges();
 				// Only a clean transfer closes the form. After errors it stays open with status 4,
 				// which validateTransfer accepts for another attempt.
 				if (currDemandfiche.STATUS == 3)
@@ -581,7 +581,7 @@ namespace Galdatix.Dralebex.Backoffice
 			{
 				ApplicationForm.ShowErrorMessage(MessageResources.transfer_process_encountered_an_unexpected_error_and_was_interrupted, TitleResources.error);
 			}
-			if (num > 0)
+			if (recordsAffected > 0)
 			{ raiseSomethingChanged(); }
 		}
 

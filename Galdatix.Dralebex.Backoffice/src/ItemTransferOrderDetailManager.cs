@@ -441,7 +441,7 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void save()
         {
-            int num = 0;
+            int recordsAffected = 0;
             if (!validate())
             {
                 return;
@@ -455,7 +455,7 @@ namespace Galdatix.Dralebex.Backoffice
             prepareITOrderline();
             try
             {
-                num = dbcontext.SaveChanges();
+                recordsAffected = dbcontext.SaveChanges();
                 // The form closes only when the line save succeeds. On failure it stays open after
                 // the message.
                 detailForm.Close();
@@ -466,7 +466,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             // SomethingChanged is raised only when the second save wrote rows. A failed second
             // save raises nothing.
-            if (num > 0)
+            if (recordsAffected > 0)
             {
                 RaiseSomethingChanged();
             }

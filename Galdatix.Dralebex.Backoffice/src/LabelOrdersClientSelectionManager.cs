@@ -36,13 +36,13 @@ namespace Galdatix.Dralebex.Backoffice
 
     protected override LG_CLIENTS_VIEW getData(string pColumn, object pValue)
     {
-      LG_CLIENTS_VIEW lgClientsView1 = (LG_CLIENTS_VIEW) null;
+      LG_CLIENTS_VIEW client = (LG_CLIENTS_VIEW) null;
       if (pValue is string)
       {
         string value = ((string) pValue).Replace("'", "''");
-        lgClientsView1 = entityContext.LABEL_ORDER_CLIENTS_VIEW(new int?(GlobalVariables.Lgsetref), new short?(this.trcode), new short?(this.branch), new short?(this.sourceindex), string.IsNullOrEmpty(this.filter) ? string.Format("{0} LIKE '{1}%'", (object) pColumn, (object) value) : string.Format("{0} AND {1} LIKE '{2}%'", (object) this.filter, (object) pColumn, (object) value)).FirstOrDefault<LG_CLIENTS_VIEW>();
+        client = entityContext.LABEL_ORDER_CLIENTS_VIEW(new int?(GlobalVariables.Lgsetref), new short?(this.trcode), new short?(this.branch), new short?(this.sourceindex), string.IsNullOrEmpty(this.filter) ? string.Format("{0} LIKE '{1}%'", (object) pColumn, (object) value) : string.Format("{0} AND {1} LIKE '{2}%'", (object) this.filter, (object) pColumn, (object) value)).FirstOrDefault<LG_CLIENTS_VIEW>();
       }
-      return lgClientsView1;
+      return client;
     }
 
     public override LG_CLIENTS_VIEW ShowSingleSelect(string pColumn, object pValue, bool show)
