@@ -266,9 +266,9 @@ namespace Galdatix.Dralebex.Backoffice {
         /// the caller does not open a second one.
         /// </summary>
         public static bool IsFormAlreadyOpen<TForm>() where TForm : Form {
-            foreach (Form frmss in Application.OpenForms) {
-                if (frmss is TForm) {
-                    frmss.Activate();
+            foreach (Form openForm in Application.OpenForms) {
+                if (openForm is TForm) {
+                    openForm.Activate();
                     return true;
                 }
             }

@@ -727,7 +727,7 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
 
-        private bool bps(LG_WHOUSE_VIEW p)
+        private bool matchesOrderBranch(LG_WHOUSE_VIEW p)
         {
             return !GlobalVariables.BranchSourceindexDependency ||
                p.DIVISNR == (currOrderfiche.BRANCH ?? -1) ||

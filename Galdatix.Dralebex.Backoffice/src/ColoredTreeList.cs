@@ -98,12 +98,12 @@ namespace Galdatix.Dralebex.Backoffice
             if (treeList == null || treeList.VisibleColumns.Count == 0)
                 return;
 
-            int r1 = 1;
+            int inset = 1;
 
             int x0 = e.Bounds.Left;
             int x1 = e.Bounds.Right - 1;
-            int y0 = e.Bounds.Top + r1;
-            int y1 = e.Bounds.Bottom - 1 - r1;
+            int y0 = e.Bounds.Top + inset;
+            int y1 = e.Bounds.Bottom - 1 - inset;
 
             e.Cache.DrawLine(x0, y0, x1, y0, ColoredTreeList<TEntity>.logoChangedBorderColor, ColoredTreeList<TEntity>.logoChangedBorderWidth);
             e.Cache.DrawLine(x0, y1, x1, y1, ColoredTreeList<TEntity>.logoChangedBorderColor, ColoredTreeList<TEntity>.logoChangedBorderWidth);
@@ -111,12 +111,12 @@ namespace Galdatix.Dralebex.Backoffice
             // Side edges are drawn only on the outer columns, so the whole row reads as one box.
             if (e.Column == treeList.VisibleColumns[0])
             {
-                int xleft = e.Bounds.Left + r1;
+                int xleft = e.Bounds.Left + inset;
                 e.Cache.DrawLine(xleft, e.Bounds.Top, xleft, e.Bounds.Bottom - 1, ColoredTreeList<TEntity>.logoChangedBorderColor, ColoredTreeList<TEntity>.logoChangedBorderWidth);
             }
             if (e.Column == treeList.VisibleColumns[treeList.VisibleColumns.Count - 1])
             {
-                int xright = e.Bounds.Right - 1 - r1;
+                int xright = e.Bounds.Right - 1 - inset;
                 e.Cache.DrawLine(xright, e.Bounds.Top, xright, e.Bounds.Bottom - 1, ColoredTreeList<TEntity>.logoChangedBorderColor, ColoredTreeList<TEntity>.logoChangedBorderWidth);
             }
 
