@@ -161,7 +161,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (row == null)
                 return;
 
-            this.clientReservationForm.CurrClientBarcodeRev = row as LG_CLIENTS_VIEW;
+            this.clientReservationForm.CurrClientBarcodeRev = row;
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (row == null)
                 return;
 
-            this.clientReservationForm.CurrItem = row as LG_ITEMS_VIEW;
+            this.clientReservationForm.CurrItem = row;
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (row == null)
                 return;
 
-            this.clientReservationForm.CurrClientFind = row as LG_CLIENTS_VIEW;
+            this.clientReservationForm.CurrClientFind = row;
 
         }
 
@@ -217,7 +217,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (row == null)
                 return;
 
-            this.clientReservationForm.CurrClientRev = row as LG_CLIENTS_VIEW;
+            this.clientReservationForm.CurrClientRev = row;
         }
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (row == null)
                 return;
 
-            this.clientReservationForm.CurrClientItemRev = row as LG_CLIENTS_VIEW;
+            this.clientReservationForm.CurrClientItemRev = row;
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace Galdatix.Dralebex.Backoffice
                     // Delete through LTRANSFER_UNIT, whose LOGICALREF matches the view row's
                     // RecordId. If the row is already gone, nothing is saved and the list is not
                     // refreshed.
-                    var entity = dbcontext.LTRANSFER_UNIT.SingleOrDefault(p => p.LOGICALREF == (int)currEntity.RecordId);
+                    var entity = dbcontext.LTRANSFER_UNIT.SingleOrDefault(p => p.LOGICALREF == currEntity.RecordId);
                     if (entity != null)
                     {
                         dbcontext.Entry(entity).State = System.Data.Entity.EntityState.Deleted;

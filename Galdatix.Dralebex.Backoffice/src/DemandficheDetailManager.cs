@@ -531,8 +531,8 @@ namespace Galdatix.Dralebex.Backoffice
 					demandLine.CONVFACT1 = item.CONVFACT1;
 					demandLine.CONVFACT2 = item.CONVFACT2;
 					// A line without branch or warehouse is stored with 0.
-					demandLine.BRANCH = (short)(item.BRANCH ?? 0);
-					demandLine.SOURCEINDEX = (short)(item.SOURCEINDEX ?? 0);
+					demandLine.BRANCH = item.BRANCH ?? 0;
+					demandLine.SOURCEINDEX = item.SOURCEINDEX ?? 0;
 					demandLine.USERREF = GlobalVariables.Userref;
 					if (dbcontext.Entry(demandLine).State == System.Data.Entity.EntityState.Modified)
 					{ dbcontext.SetModified(currDemandfiche); }

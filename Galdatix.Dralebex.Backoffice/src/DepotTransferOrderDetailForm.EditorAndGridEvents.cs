@@ -308,7 +308,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // The toggle is applied first, so the refresh receives the new state.
             ShowCheckLines = !_showCheckLines;
-            ApplicationForm.RaiseEvent<bool>(this.RefreshLine, (bool)_showCheckLines);
+            ApplicationForm.RaiseEvent<bool>(this.RefreshLine, _showCheckLines);
         }
 
         private void orderControlCheckEdit_CheckedChanged(object sender, EventArgs e)
@@ -323,7 +323,7 @@ namespace Galdatix.Dralebex.Backoffice
             if (!orderControlCheckEdit.Checked && _showCheckLines)
             {
                 ShowCheckLines = false;
-                ApplicationForm.RaiseEvent<bool>(this.RefreshLine, (bool)_showCheckLines);
+                ApplicationForm.RaiseEvent<bool>(this.RefreshLine, _showCheckLines);
             }
         }
         private void orderInfosBarButtonItem_ItemClick(object sender, ItemClickEventArgs e)

@@ -377,12 +377,12 @@ namespace Galdatix.Dralebex.Backoffice
 
             foreach (var item in pList)
             {
-                TEntity target = (TEntity)item;
+                TEntity target = item;
                 if (viewDict.TryGetValue(item.LongRecordId,out target))
                 {
                     ((Galdatix.Dralebex.Entity.ISelectableEntity)target).Readonly = pReadonly;
 
-                        selectionList.Add((TEntity)target);
+                        selectionList.Add(target);
                 }
             }
 
@@ -424,12 +424,12 @@ namespace Galdatix.Dralebex.Backoffice
 
             foreach (var item in pList)
             {
-                TEntity target = (TEntity)item;
+                TEntity target = item;
                 if (viewDict.TryGetValue(item.LongRecordId, out target))
                 {
                     ((Galdatix.Dralebex.Entity.ISelectableEntity)target).Readonly = readonlyCompare == null ? false : readonlyCompare(target);
 
-                    selectionList.Add((TEntity)target);
+                    selectionList.Add(target);
                 }
             }
 

@@ -57,7 +57,7 @@ namespace Galdatix.Dralebex.Backoffice
                 }
                 if (ApplicationForm.ShowQuestionMessage(String.Format(Properties.MessageResources.the_record_will_be_deleted_0_Are_you_sure_you_want_to_delete_it, Environment.NewLine)))
                 {
-                    ITEM_FEFODAY deleteData = dbcontext.ITEM_FEFODAY.SingleOrDefault(p => p.LOGICALREF == (int)currEntity.RecordId);
+                    ITEM_FEFODAY deleteData = dbcontext.ITEM_FEFODAY.SingleOrDefault(p => p.LOGICALREF == currEntity.RecordId);
                     // The row may already be gone; then nothing is saved and the list keeps its
                     // stale entry until the next refresh.
                     if (deleteData != null)

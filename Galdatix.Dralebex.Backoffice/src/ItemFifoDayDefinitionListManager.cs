@@ -50,7 +50,7 @@ namespace Galdatix.Dralebex.Backoffice
             var recordId = currEntity.RecordId;
 
             //Kayıt Kilitle
-            var lockResult = ApplicationMethods.RecordLock((int)recordId, currEntity.TableName, (int)currEntity.ModuleId, (int)LockTypes.Siliniyor, currEntity.IdentityInfo);
+            var lockResult = ApplicationMethods.RecordLock(recordId, currEntity.TableName, currEntity.ModuleId, (int)LockTypes.Siliniyor, currEntity.IdentityInfo);
             // A failed lock returns before the try, so a lock that was never taken is not
             // released.
             if (!lockResult) return;
@@ -67,7 +67,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     // Re-read by id; if the row is already gone, nothing is deleted and the list
                     // is not refreshed.
-                    var entity = dbcontext.ITEM_FIFODAY.SingleOrDefault(p => p.LOGICALREF == (int)currEntity.RecordId);
+                    var entity = dbcontext.ITEM_FIFODAY.SingleOrDefault(p => p.LOGICALREF == currEntity.RecordId);
                     if (entity != null)
                     {
                         dbcontext.Entry<Dralebex.Entity.ITEM_FIFODAY>(entity).State = EntityState.Deleted;
@@ -85,7 +85,7 @@ namespace Galdatix.Dralebex.Backoffice
             finally
             {
                 //Kayıt Kilit Kaldır
-                ApplicationMethods.RecordUnLock((int)recordId, currEntity.TableName, (int)currEntity.ModuleId);
+                ApplicationMethods.RecordUnLock(recordId, currEntity.TableName, currEntity.ModuleId);
             }
 
         }

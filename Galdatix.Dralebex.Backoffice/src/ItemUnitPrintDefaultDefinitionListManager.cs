@@ -58,7 +58,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     // SingleOrDefault throws if several rows match. Any exception in this block
                     // shows the deletion error, and the lock is still released.
-                    var currData = dbcontext.ITEM_BARCODE_DEFAULT_UNIT.SingleOrDefault(p => p.LOGICALREF == (int)currEntity.RecordId);
+                    var currData = dbcontext.ITEM_BARCODE_DEFAULT_UNIT.SingleOrDefault(p => p.LOGICALREF == currEntity.RecordId);
                     if (currData != null)
                     {
                         dbcontext.Entry(currData).State = System.Data.Entity.EntityState.Deleted;

@@ -36,7 +36,7 @@ namespace Galdatix.Dralebex.Backoffice
 
     protected override LG_CLIENTS_VIEW getData(string pColumn, object pValue)
     {
-      LG_CLIENTS_VIEW client = (LG_CLIENTS_VIEW) null;
+      LG_CLIENTS_VIEW client = null;
       if (pValue is string)
       {
         string value = ((string) pValue).Replace("'", "''");
@@ -47,7 +47,7 @@ namespace Galdatix.Dralebex.Backoffice
 
     public override LG_CLIENTS_VIEW ShowSingleSelect(string pColumn, object pValue, bool show)
     {
-      LG_CLIENTS_VIEW data = (LG_CLIENTS_VIEW) null;
+      LG_CLIENTS_VIEW data = null;
       if (show)
       {
         string pTargetColumn = string.Empty;
@@ -56,10 +56,10 @@ namespace Galdatix.Dralebex.Backoffice
         if (pColumn == "CLC.DEFINITION_")
           pTargetColumn = "DEFINITION_";
         this.createForm(SelectionTypes.Single);
-        ((LabelOrdersClientSelectionForm) this.selectionListForm).GetDefaultLayout();
+        this.selectionListForm.GetDefaultLayout();
         ApplicationForm.ReadUserLayout((XtraForm) this.selectionListForm);
-        ((LabelOrdersClientSelectionForm) this.selectionListForm).MarkSelection.AttachSingle();
-        ((LabelOrdersClientSelectionForm) this.selectionListForm).MarkSelection.AssignInitialFilter(pTargetColumn, pValue);
+        this.selectionListForm.MarkSelection.AttachSingle();
+        this.selectionListForm.MarkSelection.AssignInitialFilter(pTargetColumn, pValue);
         if (((Form) this.selectionListForm).ShowDialog() == DialogResult.OK)
           data = ((IBaseSelectionListView<LG_CLIENTS_VIEW>) this.selectionListForm).SelectedItem;
       }

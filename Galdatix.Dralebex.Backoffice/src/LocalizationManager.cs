@@ -138,7 +138,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     // Ribbon items are translated directly from the Items collection, so they are
                     // covered even when they appear in no page group.
-                    localizateBarItem(item as BarItem);
+                    localizateBarItem(item);
                 }
                 // Ribbon application menu
                 if (ribbonControl.ApplicationButtonDropDownControl != null && (ribbonControl.ApplicationButtonDropDownControl is ApplicationMenu))
@@ -196,7 +196,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     foreach (BarItem item in (pControl as BarDockControl).Manager.Items)
                     {
-                        localizateBarItem(item as BarItem);
+                        localizateBarItem(item);
                     }
                 }
             }

@@ -569,7 +569,7 @@ namespace Galdatix.Dralebex.Backoffice
         private void workstationSelection(bool isReadOnly)
         {
             List<LG_WORKSTAT_VIEW> currData = new List<LG_WORKSTAT_VIEW>();
-            var locationWorkstationDataList = ((List<PRO_LOCATION_WORKSTATION_VIEW>)(detailForm.LocationWorkstationsDataSource.ToList()));
+            var locationWorkstationDataList = detailForm.LocationWorkstationsDataSource.ToList();
             if (locationWorkstationDataList != null)
             {
                 foreach (var currFeeder in locationWorkstationDataList)

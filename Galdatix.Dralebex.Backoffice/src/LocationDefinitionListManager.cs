@@ -82,7 +82,7 @@ namespace Galdatix.Dralebex.Backoffice
             // The id is kept apart so the same record that was locked is unlocked in finally.
             int lid = currEntity.RecordId;
 
-            if (!ApplicationMethods.RecordLock(lid, currEntity.TableName, (int)currEntity.ModuleId, (int)LockTypes.Siliniyor, currEntity.IdentityInfo))
+            if (!ApplicationMethods.RecordLock(lid, currEntity.TableName, currEntity.ModuleId, (int)LockTypes.Siliniyor, currEntity.IdentityInfo))
                 return;
 
             try
@@ -123,7 +123,7 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 // Runs on every path after a successful lock: failed validation, a declined
                 // question, success or error.
-                ApplicationMethods.RecordUnLock(lid, currEntity.TableName, (int)currEntity.ModuleId);
+                ApplicationMethods.RecordUnLock(lid, currEntity.TableName, currEntity.ModuleId);
             }
         }
 

@@ -221,7 +221,7 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 // Without a mark selection (Single mode, or SelectionTypes never set), this is the
                 // focused row. The result is null when the focus is not on a data row.
-                return _markSelection == null ? (PRO_LOCORDERFICHE_VIEW)this.orderListGridView.GetFocusedRow() : (PRO_LOCORDERFICHE_VIEW)_markSelection.Selection;
+                return _markSelection == null ? (PRO_LOCORDERFICHE_VIEW)this.orderListGridView.GetFocusedRow() : _markSelection.Selection;
             }
         }
 
