@@ -295,9 +295,7 @@ namespace Galdatix.Dralebex.Backoffice
 		{
 			// The warehouse list is narrowed to the chosen branch only when the branch actually
 			// changes and the branch-warehouse dependency is on.
-			int? num = currDemandfiche.BRANCH;
-			int? num2 = pSourceBranch;
-			if (num != num2 && GlobalVariables.BranchSourceindexDependency)
+			if (currDemandfiche.BRANCH != pSourceBranch && GlobalVariables.BranchSourceindexDependency)
 			{
 				detailForm.WhouseDataSource = (from p in ApplicationVariables.WhouseList
 					where p.DIVISNR == pSourceBranch
