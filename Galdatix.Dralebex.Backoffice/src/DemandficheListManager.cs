@@ -367,7 +367,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             currentData();
             // -1 stands for no focused row.
-            listForm.CurrStatus = (currEntity != null) ? (Statuses)currEntity.STATUS : (Statuses)(-1);
+            listForm.CurrStatus = (currEntity != null) ? (Statuses)currEntity.STATUS : Statuses.None;
         }
 
         protected virtual void listForm_Transfer()

@@ -12,7 +12,7 @@ namespace Galdatix.Dralebex.Backoffice
 {
     public class ItemBarcodeTypeDefinitionListManager : DefinitionListManager<PRO_ITEMBARCODETYPE_VIEW, ItemBarcodeTypeDefinitionListForm, ItemBarcodeTypeDefinitionDetailManager>
     {
-        public ItemBarcodeTypeDefinitionListManager() : base((Modules)313)
+        public ItemBarcodeTypeDefinitionListManager() : base(Modules.MalzemeBarkodTipi)
         {
         }
 
