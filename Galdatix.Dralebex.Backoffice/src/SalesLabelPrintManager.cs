@@ -732,7 +732,7 @@ namespace Galdatix.Dralebex.Backoffice
                                 // The production-order entries are captured before the list is
                                 // replaced, because the production pass below needs them after the
                                 // grid has been cleared.
-                                var idediden = printLabelInfos.Where(p => p.PPRODORDREF != null).ToList();
+                                var productionOrderLabels = printLabelInfos.Where(p => p.PPRODORDREF != null).ToList();
                                 // Label cards, tare lines and stock lines are committed here,
                                 // after printing and before any barcode is passed on to
                                 // production.
@@ -748,19 +748,19 @@ namespace Galdatix.Dralebex.Backoffice
                                 {
                                     if (param.Any(p => p.SALESLABELDOAUTOPRODUCEFROMPRODUCTIONLIST == true))//only if this is checked
                                     {
-                                        if (idediden != null)
+                                        if (productionOrderLabels != null)
                                         {
-                                            var idedidecount = idediden.Count();
-                                            int i = 0;
-                                            foreach (var pp in idediden)
+                                            var productionOrderLabelCount = productionOrderLabels.Count();
+                                            int acceptedCount = 0;
+                                            foreach (var productionOrderLabel in productionOrderLabels)
                                             {
                                                 // A return value of 0 counts as a barcode accepted
                                                 // into production. The message then reports the
                                                 // total and the accepted count.
-                                                if (this.dbcontext.PRO_PPRODORDFICHE_BARCODE_CHECK(GlobalVariables.Lgsetref, pp.PPRODORDFICHEREF, null, pp.BARCODE, GlobalVariables.Userref, pp.AMOUNT, pp.UOMREF, pp.CONVFACT1, pp.CONVFACT2, pp.ITEMREF, pp.VARIANTREF, true).FirstOrDefault() == 0)
-                                                    i++;
+                                                if (this.dbcontext.PRO_PPRODORDFICHE_BARCODE_CHECK(GlobalVariables.Lgsetref, productionOrderLabel.PPRODORDFICHEREF, null, productionOrderLabel.BARCODE, GlobalVariables.Userref, productionOrderLabel.AMOUNT, productionOrderLabel.UOMREF, productionOrderLabel.CONVFACT1, productionOrderLabel.CONVFACT2, productionOrderLabel.ITEMREF, productionOrderLabel.VARIANTREF, true).FirstOrDefault() == 0)
+                                                    acceptedCount++;
                                             }
-                                            ApplicationForm.ShowInformationMessage(string.Format(MessageResources._1_of_the_0_barcodes_were_successfully_entered_into_production, idedidecount, i), TitleResources.print_label);
+                                            ApplicationForm.ShowInformationMessage(string.Format(MessageResources._1_of_the_0_barcodes_were_successfully_entered_into_production, productionOrderLabelCount, acceptedCount), TitleResources.print_label);
                                         }
                                     }
                                 }
