@@ -87,22 +87,22 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // Read untracked, and LOGICALREF is set to 0 so Add inserts the copy as a new report.
             // The design row is copied the same way, or created empty.
-            var tmp = dbcontext.REPORT.AsNoTracking().FirstOrDefault(p => p.LOGICALREF == pRecordId);
+            var report = dbcontext.REPORT.AsNoTracking().FirstOrDefault(p => p.LOGICALREF == pRecordId);
 
-            if (tmp == null)
+            if (report == null)
                 return;
 
-            tmp.LOGICALREF = 0;
-            currEntity = tmp;
+            report.LOGICALREF = 0;
+            currEntity = report;
 
-            var tmp2 = dbcontext.REPORT_DESIGN.AsNoTracking().FirstOrDefault(p => p.REPORTREF == pRecordId);
-            if (tmp2 == null)
+            var reportDesign = dbcontext.REPORT_DESIGN.AsNoTracking().FirstOrDefault(p => p.REPORTREF == pRecordId);
+            if (reportDesign == null)
             {
                 currReportDesign = new REPORT_DESIGN();
             }
             else
             {
-                currReportDesign = tmp2;
+                currReportDesign = reportDesign;
             }
             currEntity.REPORT_DESIGN = new List<REPORT_DESIGN>() { currReportDesign };
             dbcontext.REPORT.Add(currEntity);
@@ -136,16 +136,16 @@ namespace Galdatix.Dralebex.Backoffice
         protected override void detailForm_Save()
         {
             /*eski kayit delete yapildiktan sonra yeni kayitlar eklensin */
-            var orjData = dbcontext.REPORT_COLUMN.Where(p => p.REPORTREF == currEntity.LOGICALREF).ToList();
+            var storedColumns = dbcontext.REPORT_COLUMN.Where(p => p.REPORTREF == currEntity.LOGICALREF).ToList();
 
-            foreach (REPORT_COLUMN orjRreportColumn in currEntity.REPORT_COLUMN)
+            foreach (REPORT_COLUMN reportColumn in currEntity.REPORT_COLUMN)
             {
-                var row = orjData.FirstOrDefault(p => p.LOGICALREF == orjRreportColumn.LOGICALREF);
+                var row = storedColumns.FirstOrDefault(p => p.LOGICALREF == reportColumn.LOGICALREF);
                 if (row != null)
-                    orjData.Remove(row);
+                    storedColumns.Remove(row);
             }
 
-            orjData.ForEach(p => dbcontext.Entry(p).State = System.Data.Entity.EntityState.Deleted);
+            storedColumns.ForEach(p => dbcontext.Entry(p).State = System.Data.Entity.EntityState.Deleted);
             /*eski kayit delete */
 
             base.detailForm_Save();
