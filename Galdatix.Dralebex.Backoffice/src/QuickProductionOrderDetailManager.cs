@@ -738,11 +738,11 @@ namespace Galdatix.Dralebex.Backoffice
 
             IList<QPROD_LINE_VIEW> consume = detailForm.ConsumeLineDataSource;
 
-            var lcl = consume.Select(p => new { ITEMREF = p.ITEMREF, USREF = p.USREF });
-            var lsi = selectedItems.Select(p => new { ITEMREF = p.LOGICALREF, USREF = p.UNITSETREF });
+            var lineKeys = consume.Select(p => new { ITEMREF = p.ITEMREF, USREF = p.USREF });
+            var selectedKeys = selectedItems.Select(p => new { ITEMREF = p.LOGICALREF, USREF = p.UNITSETREF });
 
-            var adding = lsi.Except(lcl);
-            var removing = lcl.Except(lsi);
+            var adding = selectedKeys.Except(lineKeys);
+            var removing = lineKeys.Except(selectedKeys);
 
             // Except compares the anonymous ITEMREF/USREF pairs by value. For example, a selection
             // of {A/1, B/1} against lines {A/1, C/1} adds B/1 and removes C/1.
@@ -824,11 +824,11 @@ namespace Galdatix.Dralebex.Backoffice
 
             IList<QPROD_LINE_VIEW> waste = detailForm.WasteLineDataSource;
 
-            var lcl = waste.Select(p => new { ITEMREF = p.ITEMREF, USREF = p.USREF });
-            var lsi = selectedItems.Select(p => new { ITEMREF = p.LOGICALREF, USREF = p.UNITSETREF });
+            var lineKeys = waste.Select(p => new { ITEMREF = p.ITEMREF, USREF = p.USREF });
+            var selectedKeys = selectedItems.Select(p => new { ITEMREF = p.LOGICALREF, USREF = p.UNITSETREF });
 
-            var adding = lsi.Except(lcl);
-            var removing = lcl.Except(lsi);
+            var adding = selectedKeys.Except(lineKeys);
+            var removing = lineKeys.Except(selectedKeys);
 
             foreach (var add in adding)
             {
