@@ -562,8 +562,8 @@ namespace Galdatix.Dralebex.Backoffice
 
                     // ISORDERED is copied to every line in _productionLinesDataSource with the
                     // same LGPOLINEREF key, not only to the edited grid row.
-                    foreach (var dr in _productionLinesDataSource.Where(dlp => dlp.LGPOLINEREF == row.LGPOLINEREF).ToList())
-                        dr.ISORDERED = (bool)e.Value;
+                    foreach (var productionLine in _productionLinesDataSource.Where(p => p.LGPOLINEREF == row.LGPOLINEREF).ToList())
+                        productionLine.ISORDERED = (bool)e.Value;
 
                     bool lineIsOrdered = _productionLinesDataSource.Any(p => p.ISORDERED == true);
                     // Line status changes are applied to the focused fiche row, which the lines
@@ -610,7 +610,7 @@ namespace Galdatix.Dralebex.Backoffice
                     return;
                 // Only the first line with this LGPOLINEREF key gets the new AMOUNT. Any other lines
                 // sharing the key keep their old value.
-                var dataSourceRow = _productionLinesDataSource.FirstOrDefault(dlq => dlq.LGPOLINEREF == row.LGPOLINEREF);
+                var dataSourceRow = _productionLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF);
                 if (dataSourceRow != null)
                     dataSourceRow.AMOUNT = row.AMOUNT;
             }

@@ -462,7 +462,7 @@ namespace Galdatix.Dralebex.Backoffice
         // the variant rows.
         if (row.CANCONFIGURE == 0)
         {
-          PRO_ORDERLINE_VIEW source = _lineDataSource.FirstOrDefault(ckr => ckr.ITEMREF == row.ITEMREF && ckr.USREF == row.USREF && ckr.ORFICHENO == row.ORFICHENO);
+          PRO_ORDERLINE_VIEW source = _lineDataSource.FirstOrDefault(p => p.ITEMREF == row.ITEMREF && p.USREF == row.USREF && p.ORFICHENO == row.ORFICHENO);
           if (source != null)
             source.AMOUNT = row.AMOUNT;
         }
@@ -472,8 +472,8 @@ namespace Galdatix.Dralebex.Backoffice
         PRO_ORDERLINE_VIEW row = (PRO_ORDERLINE_VIEW)orderLineGridView.GetRow(e.RowHandle);
 
         // The new unit goes to the source lines with the same item, USREF and escrow line.
-        foreach (PRO_ORDERLINE_VIEW view in this._lineDataSource.Where(cks =>
-          cks.ITEMREF == row.ITEMREF && cks.USREF == row.USREF && cks.LGSTLINEREF == row.LGSTLINEREF))
+        foreach (PRO_ORDERLINE_VIEW view in this._lineDataSource.Where(p =>
+          p.ITEMREF == row.ITEMREF && p.USREF == row.USREF && p.LGSTLINEREF == row.LGSTLINEREF))
         {
           view.UOMREF = row.UOMREF;
           view.UNITCODE = row.UNITCODE;
@@ -484,8 +484,8 @@ namespace Galdatix.Dralebex.Backoffice
         PRO_ORDERLINE_VIEW row = (PRO_ORDERLINE_VIEW)orderLineGridView.GetRow(e.RowHandle);
 
         // The second unit and the description apply to every source line of the same item.
-        foreach (PRO_ORDERLINE_VIEW view in this._lineDataSource.Where(cks =>
-          cks.ITEMREF == row.ITEMREF))
+        foreach (PRO_ORDERLINE_VIEW view in this._lineDataSource.Where(p =>
+          p.ITEMREF == row.ITEMREF))
         {
           view.TUOMREF = row.TUOMREF;
           view.TUNITCODE = row.TUNITCODE;
@@ -495,8 +495,8 @@ namespace Galdatix.Dralebex.Backoffice
       {
         PRO_ORDERLINE_VIEW row = (PRO_ORDERLINE_VIEW)orderLineGridView.GetRow(e.RowHandle);
 
-        foreach (PRO_ORDERLINE_VIEW view in this._lineDataSource.Where(cks =>
-          cks.ITEMREF == row.ITEMREF))
+        foreach (PRO_ORDERLINE_VIEW view in this._lineDataSource.Where(p =>
+          p.ITEMREF == row.ITEMREF))
         {
           view.DESCRIPTION = row.DESCRIPTION;
         }
