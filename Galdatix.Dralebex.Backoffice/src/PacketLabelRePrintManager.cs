@@ -99,7 +99,7 @@ namespace Galdatix.Dralebex.Backoffice
                 this.labelPrintForm.LabelDesignDataSource = list;
                 // The first design with ISDEFAULT set is preselected. With no default, the first
                 // design in query order is preselected.
-                this.labelPrintForm.SelectedLabelDesign = ((this.labelPrintForm.LabelDesignDataSource.FirstOrDefault((LABEL_DESIGN ld) => ld.ISDEFAULT) == null) ? ((LABEL_DESIGN)this.labelPrintForm.LabelDesignDataSource.First()) : ((LABEL_DESIGN)this.labelPrintForm.LabelDesignDataSource.First((LABEL_DESIGN ld) => ld.ISDEFAULT)));
+                this.labelPrintForm.SelectedLabelDesign = ((this.labelPrintForm.LabelDesignDataSource.FirstOrDefault((LABEL_DESIGN ld) => ld.ISDEFAULT) == null) ? (this.labelPrintForm.LabelDesignDataSource.First()) : (this.labelPrintForm.LabelDesignDataSource.First((LABEL_DESIGN ld) => ld.ISDEFAULT)));
                 return;
             }
             ApplicationForm.ShowStopMessage(MessageResources.in_order_to_print_a_location_label_a_suitable_design_must_first_be_created, TitleResources.warning);

@@ -279,7 +279,7 @@ namespace Galdatix.Dralebex.Backoffice
                 }
                 else
                 {
-                    return (PRO_PPRODORD_ORDER_VIEW)this._markSelection.Selection;
+                    return this._markSelection.Selection;
                 }
             }
         }
@@ -290,12 +290,12 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         public IList<PRO_PPRODORD_ORDER_VIEW> SelectedItems
         {
-            get { return (IList<PRO_PPRODORD_ORDER_VIEW>)this._markSelection.SelectionList; }
+            get { return this._markSelection.SelectionList; }
         }
 
         public MarkSelection<PRO_PPRODORD_ORDER_VIEW> MarkSelection
         {
-            get { return (MarkSelection<PRO_PPRODORD_ORDER_VIEW>)this._markSelection; }
+            get { return this._markSelection; }
         }
 
         /// <summary>

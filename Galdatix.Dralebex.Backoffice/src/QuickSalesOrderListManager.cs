@@ -40,7 +40,7 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 return;
             }
-            int Logicalref = (int)this.currEntity.LOGICALREF;
+            int Logicalref = this.currEntity.LOGICALREF;
             // The lock is taken before any checks, and the finally block releases it on every path
             // once it is held, including the early returns. If the lock cannot be taken, nothing
             // is done.

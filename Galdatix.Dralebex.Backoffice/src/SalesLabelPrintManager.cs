@@ -184,7 +184,7 @@ namespace Galdatix.Dralebex.Backoffice
                 labelPrintForm.CurrWhouseProdord = labelPrintForm.WhouseProdordDataSource.First(p => p.NR == defaultWhouseProdord.WHOUSE);
             // The warehouse may be null when the role has no default. The auto-produce flag is
             // passed to the view.
-            labelPrintForm.ProdordDataSource = dbcontext.LABEL_PRODORD_VIEW(GlobalVariables.Lgsetref, (short?)labelPrintForm.CurrWhouseProdord?.NR, _param.SALESLABELDOAUTOPRODUCEFROMPRODUCTIONLIST).ToList();
+            labelPrintForm.ProdordDataSource = dbcontext.LABEL_PRODORD_VIEW(GlobalVariables.Lgsetref, labelPrintForm.CurrWhouseProdord?.NR, _param.SALESLABELDOAUTOPRODUCEFROMPRODUCTIONLIST).ToList();
         }
 
         private void getQProdordData()
@@ -197,7 +197,7 @@ namespace Galdatix.Dralebex.Backoffice
             var defaultWhouseProdord = dbcontext.ROLE_WHOUSE.FirstOrDefault(p => p.ROLEREF == GlobalVariables.Roleref && p.ISSOURCE && (p.ISSOURCEDEFAULT ?? false));
             if (defaultWhouseProdord != null)
                 labelPrintForm.CurrWhouseQProdord = labelPrintForm.WhouseQProdordDataSource.First(p => p.NR == defaultWhouseProdord.WHOUSE);
-            labelPrintForm.qProdordDataSource = dbcontext.LABEL_QPRODORD_VIEW(GlobalVariables.Lgsetref, (short?)labelPrintForm.CurrWhouseQProdord?.NR).ToList();
+            labelPrintForm.qProdordDataSource = dbcontext.LABEL_QPRODORD_VIEW(GlobalVariables.Lgsetref, labelPrintForm.CurrWhouseQProdord?.NR).ToList();
         }
         private void subscribeEvents()
         {
@@ -275,8 +275,8 @@ namespace Galdatix.Dralebex.Backoffice
                     designs = designs.Where(ld => ld.LABEL_DESIGN_CLIENT.Any(u => u.CLIENTREF == prdItem.CLIENTREF)).ToList();
                 else
                     designs = designs.Where(ld => !ld.LABEL_DESIGN_CLIENT.Any()).ToList();
-            short branch = (short)labelPrintForm.CurrBranchProdord.NR;
-            short whouse = (short)labelPrintForm.CurrWhouseProdord.NR;
+            short branch = labelPrintForm.CurrBranchProdord.NR;
+            short whouse = labelPrintForm.CurrWhouseProdord.NR;
             if (prdItem.CANCONFIGURE == 1)
             {
                 if (!designs.Any(p => p.TYPE == (int)LabelTypes.VariantSales))
@@ -338,8 +338,8 @@ namespace Galdatix.Dralebex.Backoffice
             // Here only designs without any client link are kept.
             if (currParams?.LISTLABELDESIGNSACCORDINGTOCLIENT == true)
                 designs = designs.Where(ld => !ld.LABEL_DESIGN_CLIENT.Any()).ToList();
-            short branch = (short)labelPrintForm.CurrBranchQProdord.NR;
-            short whouse = (short)labelPrintForm.CurrWhouseQProdord.NR;
+            short branch = labelPrintForm.CurrBranchQProdord.NR;
+            short whouse = labelPrintForm.CurrWhouseQProdord.NR;
             if (prdItem.CANCONFIGURE == 1)
             {
                 if (!designs.Any(p => p.TYPE == (int)LabelTypes.VariantSales))
@@ -841,13 +841,13 @@ namespace Galdatix.Dralebex.Backoffice
         private void labelPrintForm_RefresProdordData()
         {
             // The production warehouse must be selected, since NR is cast directly.
-            short whouseProdord = (short)labelPrintForm.CurrWhouseProdord.NR;
+            short whouseProdord = labelPrintForm.CurrWhouseProdord.NR;
             labelPrintForm.ProdordDataSource = dbcontext.LABEL_PRODORD_VIEW(GlobalVariables.Lgsetref, whouseProdord, _param.SALESLABELDOAUTOPRODUCEFROMPRODUCTIONLIST).ToList();
         }
 
         private void labelPrintForm_RefresQProdordData()
         {
-            short whouseProdord = (short)labelPrintForm.CurrWhouseQProdord.NR;
+            short whouseProdord = labelPrintForm.CurrWhouseQProdord.NR;
             labelPrintForm.qProdordDataSource = dbcontext.LABEL_QPRODORD_VIEW(GlobalVariables.Lgsetref, whouseProdord).ToList();
         }
 
@@ -862,8 +862,8 @@ namespace Galdatix.Dralebex.Backoffice
             // Order lines keep only designs linked to the order's client.
             if (currParams?.LISTLABELDESIGNSACCORDINGTOCLIENT == true)
                 designs = designs.Where(ld => ld.LABEL_DESIGN_CLIENT.Any(u => u.CLIENTREF == ordItem.CLIENTREF)).ToList();
-            short branch = (short)labelPrintForm.CurrBranch.NR;
-            short whouse = (short)labelPrintForm.CurrWhouse.NR;
+            short branch = labelPrintForm.CurrBranch.NR;
+            short whouse = labelPrintForm.CurrWhouse.NR;
             if (ordItem.CANCONFIGURE == 1)
             {
                 if (!designs.Any(p => p.TYPE == (int)LabelTypes.VariantSales))
@@ -919,8 +919,8 @@ namespace Galdatix.Dralebex.Backoffice
                 designs = designs.Where(ld => !ld.LABEL_DESIGN_CLIENT.Any()).ToList();
             // Branch and warehouse may be null on the item tab. The production and order tabs cast
             // NR directly and need both to be selected.
-            short? branch = (short?)labelPrintForm.CurrBranchItem?.NR;
-            short? whouse = (short?)labelPrintForm.CurrWhouseItem?.NR;
+            short? branch = labelPrintForm.CurrBranchItem?.NR;
+            short? whouse = labelPrintForm.CurrWhouseItem?.NR;
             if (item.CANCONFIGURE == 1)
             {
                 if (!designs.Any(p => p.TYPE == (int)LabelTypes.VariantSales))
