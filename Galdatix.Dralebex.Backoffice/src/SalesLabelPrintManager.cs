@@ -136,9 +136,8 @@ namespace Galdatix.Dralebex.Backoffice
         private string getFilter()
         {
             // A null parameter row gives an empty filter.
-            object tempVar = currParams;
             string result = string.Empty;
-            if (tempVar != null)
+            if (currParams != null)
             {
                 if (!string.IsNullOrEmpty(currParams.SALESITEMS))
                     result = string.Format("(ITEMS.CARDTYPE IN ({0}))", currParams.SALESITEMS);
@@ -156,9 +155,8 @@ namespace Galdatix.Dralebex.Backoffice
 
         private string getFilterClient()
         {
-            object tempVar = currParams;
             string result = string.Empty;
-            if (tempVar != null)
+            if (currParams != null)
             {
                 if (!string.IsNullOrEmpty(currParams.SALESITEMS))
                     result = string.Format("(CARDTYPE IN ({0}))", currParams.SALESITEMS);

@@ -284,8 +284,7 @@ namespace Galdatix.Dralebex.Backoffice
                     return null;
                 else
                 {
-                    var v = (PRO_ORDERFICHE_VIEW)orderTreeList.GetDataRecordByNode(orderTreeList.FocusedNode);
-                    return v;
+                    return (PRO_ORDERFICHE_VIEW)orderTreeList.GetDataRecordByNode(orderTreeList.FocusedNode);
                 }
             }
         }
