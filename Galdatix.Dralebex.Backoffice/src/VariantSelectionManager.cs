@@ -189,13 +189,13 @@ namespace Galdatix.Dralebex.Backoffice
                 }
                 // The extra unit rows from the form are updated in place with their own factors
                 // against the main amount.
-                foreach (var item2 in variantSelectionForm.GetMultiUnit())
+                foreach (var multiUnit in variantSelectionForm.GetMultiUnit())
                 {
-                    var gcd2 = GlobalMethots.CalcEbob(item2.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
-                    gcd2 = Math.Abs(gcd2) < double.Epsilon ? 1 : gcd2;
-                    item2.CONVFACT1 = item2.AMOUNT / gcd2;
-                    item2.CONVFACT2 = printItem.MAINAMOUNT / gcd2;
-                    unitInfos.Add(item2);
+                    var unitGcd = GlobalMethots.CalcEbob(multiUnit.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
+                    unitGcd = Math.Abs(unitGcd) < double.Epsilon ? 1 : unitGcd;
+                    multiUnit.CONVFACT1 = multiUnit.AMOUNT / unitGcd;
+                    multiUnit.CONVFACT2 = printItem.MAINAMOUNT / unitGcd;
+                    unitInfos.Add(multiUnit);
                 }
 
                 // Holds the barcode given to the previous label in auto-increment mode. The first
@@ -248,10 +248,10 @@ namespace Galdatix.Dralebex.Backoffice
                     // Tare cards are looked up again for every label. AMOUNT is taken from the
                     // selection made on the form.
                     var listInfo = new List<TARE_CARD>();
-                    foreach (var item2 in variantSelectionForm.TareDataSource)
+                    foreach (var selectedTare in variantSelectionForm.TareDataSource)
                     {
-                        var resultItem = dbcontext.TARE_CARD.Where(p => p.LOGICALREF == item2.LOGICALREF).FirstOrDefault();
-                        resultItem.AMOUNT = item2.AMOUNT;
+                        var resultItem = dbcontext.TARE_CARD.Where(p => p.LOGICALREF == selectedTare.LOGICALREF).FirstOrDefault();
+                        resultItem.AMOUNT = selectedTare.AMOUNT;
                         listInfo.Add(resultItem);
                     }
                     if (listInfo != null)
@@ -386,10 +386,10 @@ namespace Galdatix.Dralebex.Backoffice
                 foreach (var item in variantSelectionForm.GetMultiUnit())
                 {
 
-                    var gcd2 = GlobalMethots.CalcEbob(item.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
-                    gcd2 = Math.Abs(gcd2) < double.Epsilon ? 1 : gcd2;
-                    item.CONVFACT1 = item.AMOUNT / gcd2;
-                    item.CONVFACT2 = printItem.MAINAMOUNT / gcd2;
+                    var unitGcd = GlobalMethots.CalcEbob(item.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
+                    unitGcd = Math.Abs(unitGcd) < double.Epsilon ? 1 : unitGcd;
+                    item.CONVFACT1 = item.AMOUNT / unitGcd;
+                    item.CONVFACT2 = printItem.MAINAMOUNT / unitGcd;
                     unitInfos.Add(item);
                 }
 
@@ -574,10 +574,10 @@ namespace Galdatix.Dralebex.Backoffice
                 foreach (var item in variantSelectionForm.GetMultiUnit())
                 {
 
-                    var gcd2 = GlobalMethots.CalcEbob(item.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
-                    gcd2 = Math.Abs(gcd2) < double.Epsilon ? 1 : gcd2;
-                    item.CONVFACT1 = item.AMOUNT / gcd2;
-                    item.CONVFACT2 = printItem.MAINAMOUNT / gcd2;
+                    var unitGcd = GlobalMethots.CalcEbob(item.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
+                    unitGcd = Math.Abs(unitGcd) < double.Epsilon ? 1 : unitGcd;
+                    item.CONVFACT1 = item.AMOUNT / unitGcd;
+                    item.CONVFACT2 = printItem.MAINAMOUNT / unitGcd;
                     unitInfos.Add(item);
                 }
 
@@ -761,10 +761,10 @@ namespace Galdatix.Dralebex.Backoffice
                 foreach (var item in variantSelectionForm.GetMultiUnit())
                 {
 
-                    var gcd2 = GlobalMethots.CalcEbob(item.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
-                    gcd2 = Math.Abs(gcd2) < double.Epsilon ? 1 : gcd2;
-                    item.CONVFACT1 = item.AMOUNT / gcd2;
-                    item.CONVFACT2 = printItem.MAINAMOUNT / gcd2;
+                    var unitGcd = GlobalMethots.CalcEbob(item.AMOUNT, printItem.MAINAMOUNT, passwordControlForQuantityPrint);
+                    unitGcd = Math.Abs(unitGcd) < double.Epsilon ? 1 : unitGcd;
+                    item.CONVFACT1 = item.AMOUNT / unitGcd;
+                    item.CONVFACT2 = printItem.MAINAMOUNT / unitGcd;
                     unitInfos.Add(item);
                 }
 
