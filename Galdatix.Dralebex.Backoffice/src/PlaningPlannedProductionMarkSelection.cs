@@ -435,8 +435,8 @@ namespace Galdatix.Dralebex.Backoffice
             }
             foreach (var item in pOtherList)
             {
-                var TMP = viewList.Where(p => compare(p, item)).ToList<LG_PPRODORDPLANNING_VIEW>();
-                foreach (LG_PPRODORDPLANNING_VIEW rv in TMP)
+                var matchingRows = viewList.Where(p => compare(p, item)).ToList<LG_PPRODORDPLANNING_VIEW>();
+                foreach (LG_PPRODORDPLANNING_VIEW rv in matchingRows)
                 {
                     if (!selectionList.Contains(rv))
                     {

@@ -393,16 +393,16 @@ namespace Galdatix.Dralebex.Backoffice
         /// </summary>
         void transSelection(string pColumn, object pValue, bool pShow)
         {
-            var the_form = new TransDefinitionListManager { Constraint = p => p.ISACTIVE };
+            var transListManager = new TransDefinitionListManager { Constraint = p => p.ISACTIVE };
 
             TRANS_CARD selectedValue;
             if (string.IsNullOrEmpty(pColumn) || pValue == null)
             {
-                selectedValue = the_form.ShowSingleSelect();
+                selectedValue = transListManager.ShowSingleSelect();
             }
             else
             {
-                selectedValue = the_form.ShowSingleSelect(pColumn, pValue, pShow);
+                selectedValue = transListManager.ShowSingleSelect(pColumn, pValue, pShow);
             }
 
             if (selectedValue == null)

@@ -87,9 +87,9 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 // Clears the flag on this user's other filters for the same report, so at most one
                 // stays default. The current record is excluded by LOGICALREF.
-                var filtra = dbcontext.REPORT_FILTER.Where(p => p.LOGICALREF != this.currEntity.LOGICALREF && p.REPORTREF == this.currEntity.REPORTREF && p.USERREF == this.currEntity.USERREF && p.ISDEFAULT).ToList();
+                var otherDefaultFilters = dbcontext.REPORT_FILTER.Where(p => p.LOGICALREF != this.currEntity.LOGICALREF && p.REPORTREF == this.currEntity.REPORTREF && p.USERREF == this.currEntity.USERREF && p.ISDEFAULT).ToList();
 
-                foreach (var filter in filtra)
+                foreach (var filter in otherDefaultFilters)
                 {
                     filter.ISDEFAULT = false;
                 }

@@ -250,7 +250,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             // Merged rows get LOGICALREF -1, -2, -3 and so on, in the order AddRange enumerates
             // the groups. This keeps each merged row's key distinct from the others.
-            int linogicref = -1;
+            int newLogicalref = -1;
             // The query inside AddRange reads OtherList, so OtherList must be assigned before
             // DataSource whenever any configurable line is present.
             var data = _dataSource.Where(p => p.CANCONFIGURE == 0).ToList();
@@ -270,7 +270,7 @@ namespace Galdatix.Dralebex.Backoffice
                 orf.ORDFICHEREF
             }).Select(grp => new LG_ORFLINE_VIEW
             {
-                LOGICALREF = linogicref--,
+                LOGICALREF = newLogicalref--,
                 ITEMREF = grp.Key.ITEMREF,
                 ITEMCODE = grp.Key.ITEMCODE,
                 ITEMNAME = grp.Key.ITEMNAME,
