@@ -225,8 +225,8 @@ namespace Galdatix.Dralebex.Backoffice
 		/// </summary>
 		private void moduleChecked(object moduleAuthority, bool value)
 		{
-			int value2 = ModuleAuthorityValues.GetValue((Modules)(moduleAuthority as ROLE_MODULE).MODULEREF);
-			(moduleAuthority as ROLE_MODULE).AUTHORITY = value ? value2 : 0;
+			int fullAuthority = ModuleAuthorityValues.GetValue((Modules)(moduleAuthority as ROLE_MODULE).MODULEREF);
+			(moduleAuthority as ROLE_MODULE).AUTHORITY = value ? fullAuthority : 0;
 			getAuthorityValues(moduleAuthority as ROLE_MODULE);
 		}
 
@@ -251,9 +251,9 @@ namespace Galdatix.Dralebex.Backoffice
 				return;
 			}
 			List<ROLE_MODULE> list = (List<ROLE_MODULE>)detailForm.ModuleAuthoritiesDataSource;
-			List<AuthorityValue> list2 = (List<AuthorityValue>)detailForm.AuthorityValuesDataSource;
+			List<AuthorityValue> authorityValues = (List<AuthorityValue>)detailForm.AuthorityValuesDataSource;
 			int value = ModuleAuthorityValues.GetValue((Modules)roleModule.MODULEREF);
-			roleModule.AUTHORITY = list2.Where((AuthorityValue p) => p.Value).Sum((AuthorityValue p) => p.Authority);
+			roleModule.AUTHORITY = authorityValues.Where((AuthorityValue p) => p.Value).Sum((AuthorityValue p) => p.Authority);
 			// Same three-state rule as getModules, so the module check shows partial when some
 			// flags are set.
 			if (roleModule.AUTHORITY >= value)
@@ -387,18 +387,18 @@ namespace Galdatix.Dralebex.Backoffice
 					}
 				}
 			}
-			int[] selectedReports2 = detailForm.SelectedReports;
-			foreach (int num2 in selectedReports2)
+			int[] selectedReportIndexes = detailForm.SelectedReports;
+			foreach (int num in selectedReportIndexes)
 			{
-				int reportref = reportDataSource[num2].LOGICALREF;
-				ROLE_REPORT roleReport2 = currEntity.ROLE_REPORT.FirstOrDefault((ROLE_REPORT p) => p.REPORTREF == reportref);
-				if (roleReport2 == null)
+				int reportref = reportDataSource[num].LOGICALREF;
+				ROLE_REPORT roleReport = currEntity.ROLE_REPORT.FirstOrDefault((ROLE_REPORT p) => p.REPORTREF == reportref);
+				if (roleReport == null)
 				{
-					roleReport2 = new ROLE_REPORT
+					roleReport = new ROLE_REPORT
 					{
 						REPORTREF = reportref
 					};
-					currEntity.ROLE_REPORT.Add(roleReport2);
+					currEntity.ROLE_REPORT.Add(roleReport);
 					if (dbcontext.Entry(currEntity).State == EntityState.Unchanged)
 					{
 						dbcontext.Entry(currEntity).State = EntityState.Modified;
@@ -435,27 +435,27 @@ namespace Galdatix.Dralebex.Backoffice
 					}
 				}
 			}
-			using (IEnumerator<LG_ROLEBRANCH_VIEW> enumerator2 = branchDataSource.GetEnumerator())
+			using (IEnumerator<LG_ROLEBRANCH_VIEW> enumerator = branchDataSource.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					LG_ROLEBRANCH_VIEW branch = enumerator2.Current;
-					ROLE_BRANCH roleBranch2 = currEntity.ROLE_BRANCH.FirstOrDefault((ROLE_BRANCH p) => p.BRANCH == branch.NR);
-					if (roleBranch2 == null)
+					LG_ROLEBRANCH_VIEW branch = enumerator.Current;
+					ROLE_BRANCH roleBranch = currEntity.ROLE_BRANCH.FirstOrDefault((ROLE_BRANCH p) => p.BRANCH == branch.NR);
+					if (roleBranch == null)
 					{
-						roleBranch2 = new ROLE_BRANCH
+						roleBranch = new ROLE_BRANCH
 						{
 							BRANCH = branch.NR
 						};
-						currEntity.ROLE_BRANCH.Add(roleBranch2);
+						currEntity.ROLE_BRANCH.Add(roleBranch);
 					}
-					roleBranch2.ISSOURCE = branch.ISSOURCE;
-					roleBranch2.ISDEST = branch.ISDEST;
-					roleBranch2.ISSOURCEDEFAULT = branch.ISSOURCEDEFAULT;
-					roleBranch2.ISDESTDEFAULT = branch.ISDESTDEFAULT;
+					roleBranch.ISSOURCE = branch.ISSOURCE;
+					roleBranch.ISDEST = branch.ISDEST;
+					roleBranch.ISSOURCEDEFAULT = branch.ISSOURCEDEFAULT;
+					roleBranch.ISDESTDEFAULT = branch.ISDESTDEFAULT;
 					// Flags are copied on every save. The role is marked Modified only when the
 					// tracker sees the child row as added or changed.
-					if (dbcontext.Entry(roleBranch2).State != EntityState.Unchanged && dbcontext.Entry(currEntity).State == EntityState.Unchanged)
+					if (dbcontext.Entry(roleBranch).State != EntityState.Unchanged && dbcontext.Entry(currEntity).State == EntityState.Unchanged)
 					{
 						dbcontext.Entry(currEntity).State = EntityState.Modified;
 					}
@@ -490,25 +490,25 @@ namespace Galdatix.Dralebex.Backoffice
 					}
 				}
 			}
-			using (IEnumerator<LG_ROLEWHOUSE_VIEW> enumerator2 = whouseDataSource.GetEnumerator())
+			using (IEnumerator<LG_ROLEWHOUSE_VIEW> enumerator = whouseDataSource.GetEnumerator())
 			{
-				while (enumerator2.MoveNext())
+				while (enumerator.MoveNext())
 				{
-					LG_ROLEWHOUSE_VIEW whouse = enumerator2.Current;
-					ROLE_WHOUSE roleWhouse2 = currEntity.ROLE_WHOUSE.FirstOrDefault((ROLE_WHOUSE p) => p.WHOUSE == whouse.NR);
-					if (roleWhouse2 == null)
+					LG_ROLEWHOUSE_VIEW whouse = enumerator.Current;
+					ROLE_WHOUSE roleWhouse = currEntity.ROLE_WHOUSE.FirstOrDefault((ROLE_WHOUSE p) => p.WHOUSE == whouse.NR);
+					if (roleWhouse == null)
 					{
-						roleWhouse2 = new ROLE_WHOUSE
+						roleWhouse = new ROLE_WHOUSE
 						{
 							WHOUSE = whouse.NR
 						};
-						currEntity.ROLE_WHOUSE.Add(roleWhouse2);
+						currEntity.ROLE_WHOUSE.Add(roleWhouse);
 					}
-					roleWhouse2.ISSOURCE = whouse.ISSOURCE;
-					roleWhouse2.ISDEST = whouse.ISDEST;
-					roleWhouse2.ISSOURCEDEFAULT = whouse.ISSOURCEDEFAULT;
-					roleWhouse2.ISDESTDEFAULT = whouse.ISDESTDEFAULT;
-					if (dbcontext.Entry(roleWhouse2).State != EntityState.Unchanged && dbcontext.Entry(currEntity).State == EntityState.Unchanged)
+					roleWhouse.ISSOURCE = whouse.ISSOURCE;
+					roleWhouse.ISDEST = whouse.ISDEST;
+					roleWhouse.ISSOURCEDEFAULT = whouse.ISSOURCEDEFAULT;
+					roleWhouse.ISDESTDEFAULT = whouse.ISDESTDEFAULT;
+					if (dbcontext.Entry(roleWhouse).State != EntityState.Unchanged && dbcontext.Entry(currEntity).State == EntityState.Unchanged)
 					{
 						dbcontext.Entry(currEntity).State = EntityState.Modified;
 					}
