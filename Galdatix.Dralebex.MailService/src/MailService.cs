@@ -85,25 +85,25 @@ namespace Galdatix.Dralebex.MailService
             AppDomain.CurrentDomain.SetData("APP_CONFIG_FILE", Path.Combine("DeysConfiguration.config"));
 
 
-            var fi1 = typeof(ConfigurationManager).GetField("s_initState", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-            if (fi1 != null)
+            var initStateField = typeof(ConfigurationManager).GetField("s_initState", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            if (initStateField != null)
             {
-                fi1.SetValue(null, 0);
+                initStateField.SetValue(null, 0);
             }
 
-            var fi2 = typeof(ConfigurationManager).GetField("s_configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
-            if (fi2 != null)
+            var configSystemField = typeof(ConfigurationManager).GetField("s_configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            if (configSystemField != null)
             {
-                fi2.SetValue(null, null);
+                configSystemField.SetValue(null, null);
             }
 
 
-            var fi3 = typeof(ConfigurationManager).Assembly.GetTypes().FirstOrDefault(p => p.FullName == "System.Configuration.ClientConfigPaths")
+            var currentPathsField = typeof(ConfigurationManager).Assembly.GetTypes().FirstOrDefault(p => p.FullName == "System.Configuration.ClientConfigPaths")
                                                   ?.GetField("s_current", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
 
-            if (fi3 != null)
+            if (currentPathsField != null)
             {
-                fi3.SetValue(null, null);
+                currentPathsField.SetValue(null, null);
             }
 
             // Mono, which lacks the .NET Framework fields above, switches the file here.
@@ -204,8 +204,8 @@ namespace Galdatix.Dralebex.MailService
                     // Every PERIOD days counted from STARTDATE. With PERIOD 3, days 0, 3, 6… after
                     // it match. With PERIOD 0 the remainder is NaN and the test is false. Math.Abs
                     // makes days before STARTDATE match on the same multiples.
-                    var val1 = pNow.Date - pSendmail.STARTDATE.Date;
-                    if (Math.Abs(val1.TotalDays % pSendmail.PERIOD) <= 0 &&
+                    var sinceStart = pNow.Date - pSendmail.STARTDATE.Date;
+                    if (Math.Abs(sinceStart.TotalDays % pSendmail.PERIOD) <= 0 &&
                         sTimes.Any(p => p.Hour == pNow.Hour && p.Minute == pNow.Minute && p.Second == pNow.Second))
                     {
                         return true;
@@ -217,11 +217,11 @@ namespace Galdatix.Dralebex.MailService
                     // (e.g. "1, 3"), where 1 is Monday and 7 is Sunday.
                     var sDayKeys = (pSendmail.DAYSOFWEEK ?? "").Split(',');
 
-                    var val3 = pNow.Date - pSendmail.STARTDATE.Date;
+                    var sinceStartForWeeks = pNow.Date - pSendmail.STARTDATE.Date;
                     var sDayInKeys = sDayKeys.Any(p => int.TryParse(p, out val) && val == ((int)pNow.DayOfWeek + 6) % 7 + 1);
                     // Whole weeks since STARTDATE must leave no remainder against PERIOD. With
                     // PERIOD 2, the weeks starting on days 0, 14, 28… after STARTDATE pass.
-                    if (Math.Abs(Math.Floor(val3.TotalDays / 7) % pSendmail.PERIOD) <= 0 &&
+                    if (Math.Abs(Math.Floor(sinceStartForWeeks.TotalDays / 7) % pSendmail.PERIOD) <= 0 &&
                         sTimes.Any(p => p.Hour == pNow.Hour && p.Minute == pNow.Minute && p.Second == pNow.Second) &&
                         sDayInKeys)
                     {
@@ -233,13 +233,13 @@ namespace Galdatix.Dralebex.MailService
                     // MONTHS and DAYS are comma-separated ("1, 3"). Every month, day and time
                     // combination is tried for the current year.
                     var sMonthKeys = (pSendmail.MONTHS ?? "").Split(',').Select(p => p.Trim());
-                    var sDayKeys1 = (pSendmail.DAYS ?? "").Split(',').Select(p => p.Trim());
+                    var sMonthDayKeys = (pSendmail.DAYS ?? "").Split(',').Select(p => p.Trim());
 
                     foreach (var sMonth in sMonthKeys)
                     {
                         if (!string.IsNullOrWhiteSpace(sMonth))
                         {
-                            foreach (var sDay in sDayKeys1)
+                            foreach (var sDay in sMonthDayKeys)
                             {
                                 if (!string.IsNullOrWhiteSpace(sDay))
                                 {
