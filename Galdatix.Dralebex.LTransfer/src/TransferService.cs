@@ -229,7 +229,7 @@ namespace Galdatix.Dralebex.LTransfer
             foreach (var order in fetchOrders())
             {
                 var module = getModule(order);
-                var recordLock1 = true;
+                var recordLock = true;
 
                 // Children are loaded before locking. The same list is used for locking, for
                 // writing the outcome and for unlocking, so all three steps cover the same set of
@@ -237,17 +237,17 @@ namespace Galdatix.Dralebex.LTransfer
                 var childOrders = fetchChildOrders(order.Logicalref);
 
                 // When there is no system user or getModule returns 0, no lock is taken and
-                // recordLock1 stays true. The order is still transferred, and RecordUnLock is
+                // recordLock stays true. The order is still transferred, and RecordUnLock is
                 // still called at the end.
                 if (sysUserId > 0 && module > 0)
                 {
-                    recordLock1 = ApplicationMethods.RecordLock(order.Logicalref, nameof(Entity.ORDERFICHE), module,
+                    recordLock = ApplicationMethods.RecordLock(order.Logicalref, nameof(Entity.ORDERFICHE), module,
                                                                                      (short)Enums.LockTypes.TransferEdiliyor, $"{order.Ficheno}");
 
                     // The results of the child locks are ignored. Only the lock on the parent
                     // decides whether the order is transferred, and children are locked only with
                     // their parent, since they are unlocked only with it.
-                    if (recordLock1)
+                    if (recordLock)
                     {
                         foreach (var child in childOrders)
                         {
@@ -257,7 +257,7 @@ namespace Galdatix.Dralebex.LTransfer
                     }
                 }
 
-                if (recordLock1)
+                if (recordLock)
                 {
                     var results = TransferManager.OrderTransfer(order.Logicalref, order.Lgsetref);
                     // All returns true for an empty result list, so a transfer that returns no
