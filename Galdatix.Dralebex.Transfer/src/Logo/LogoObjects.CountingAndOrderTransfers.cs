@@ -225,9 +225,9 @@ namespace Galdatix.Dralebex.Transfer.Logo {
                         // value.
                         if (!transferResult.IsError)
                         {
-                            ORFICHE orFice = db.ORFICHE.FirstOrDefault(p => (p.LOGICALREF == of.LOGICALREF));
-                            if (orFice != null)
-                                orFice.LGFICHEREF = transferResult.Internalref;
+                            ORFICHE orfiche = db.ORFICHE.FirstOrDefault(p => (p.LOGICALREF == of.LOGICALREF));
+                            if (orfiche != null)
+                                orfiche.LGFICHEREF = transferResult.Internalref;
                         }
                     }
                     // One save covers every row, so links from successful rows are stored even

@@ -87,8 +87,8 @@ namespace Galdatix.Dralebex.Transfer.Logo {
                 pSlipLine[pSlipLine.Count - 1].FieldByName("PROJECT_CODE").Value = pReferenceList[i].PROJECTCODE;
                 // Keeps an AUXIL_CODE that is already on the line and falls back to SPECODE only
                 // when it is null.
-                var hmm = pSlipLine[pSlipLine.Count - 1].FieldByName("AUXIL_CODE").Value;
-                pSlipLine[pSlipLine.Count - 1].FieldByName("AUXIL_CODE").Value = hmm == null ? pReferenceList[i].SPECODE : hmm;
+                var auxilCode = pSlipLine[pSlipLine.Count - 1].FieldByName("AUXIL_CODE").Value;
+                pSlipLine[pSlipLine.Count - 1].FieldByName("AUXIL_CODE").Value = auxilCode == null ? pReferenceList[i].SPECODE : auxilCode;
                 pSlipLine[pSlipLine.Count - 1].FieldByName("AUXIL_CODE2").Value = pReferenceList[i].SPECODE2;
                 // The same cost centre code goes into all four OHP fields.
                 pSlipLine[pSlipLine.Count - 1].FieldByName("OHP_CODE1").Value = mcenterCode;

@@ -30,16 +30,16 @@ namespace Galdatix.Dralebex.Transfer.Logo
             if (pOrficheInfoList.Any())
             {
                var uiCodes = pOrficheInfoList.Select(p => p.SALESMANCODE).Distinct().ToArray();
-               var upD = pOrficheInfoList.Select(p => p.UPDCURR).Distinct().ToArray();
-               var upDTR = pOrficheInfoList.Select(p => p.UPDTRCURR).Distinct().ToArray();
+               var updCurrs = pOrficheInfoList.Select(p => p.UPDCURR).Distinct().ToArray();
+               var updTrCurrs = pOrficheInfoList.Select(p => p.UPDTRCURR).Distinct().ToArray();
                var lineexc = pOrficheInfoList.Select(p => p.LINEEXCTYP).Distinct().ToArray();
                var tr = pOrficheInfoList.Select(p => p.TRCURR).Distinct().ToArray();
                // Currency type 4 is also used when the rows share one LINEEXCTYP but hold more
                // than one TRCURR.
                var trcurr = lineexc.Count() == 1 && tr.Count() == 1 ? lineexc.First() : (short?)4;
                CURR_OTRA = (short)trcurr;
-                UpdModeFrom2 = upD.Count() == 1 ? upD.First() : 1;
-                UpdModeFrom4 = upDTR.Count() == 1 ? upDTR.First() : 1;
+                UpdModeFrom2 = updCurrs.Count() == 1 ? updCurrs.First() : 1;
+                UpdModeFrom4 = updTrCurrs.Count() == 1 ? updTrCurrs.First() : 1;
                 saleman = uiCodes.Count() == 1 ? uiCodes.First() : null;
                 // With disagreeing salesman codes this writes null, so the line carries no
                 // salesman.
@@ -81,9 +81,9 @@ namespace Galdatix.Dralebex.Transfer.Logo
                     // / AMOUNT share is added.
                     if(pReferenceList[i].TRCURR != 0 && rate > 0 && pOrficheInfoList.Any() && pOrficheInfoList.FirstOrDefault().UPDLOCALORTRAMNT == "1")
                     {
-                        var disper = (pReferenceList[i].VATAMNT / pReferenceList[i].AMOUNT);
-                        price = (pReferenceList[i].PRICEX + disper) * rate;
-                        editprice = (pReferenceList[i].PRICEX + disper) * rate;
+                        var vatPerUnit = (pReferenceList[i].VATAMNT / pReferenceList[i].AMOUNT);
+                        price = (pReferenceList[i].PRICEX + vatPerUnit) * rate;
+                        editprice = (pReferenceList[i].PRICEX + vatPerUnit) * rate;
                         price = price * fc;
                     }
                     else
@@ -114,9 +114,9 @@ namespace Galdatix.Dralebex.Transfer.Logo
                         // AMOUNT share is taken off PRICEX before conversion.
                         if ("2".Contains(ttype) && pReferenceList[i].VATINC == 1 && pStfiche.TRCODE == 8)
                         {
-                            var disper = (pReferenceList[i].VATAMNT / pReferenceList[i].AMOUNT);
-                            price = (pReferenceList[i].PRICEX - disper) * rate;
-                            editprice = (pReferenceList[i].PRICEX - disper) * rate;
+                            var vatPerUnit = (pReferenceList[i].VATAMNT / pReferenceList[i].AMOUNT);
+                            price = (pReferenceList[i].PRICEX - vatPerUnit) * rate;
+                            editprice = (pReferenceList[i].PRICEX - vatPerUnit) * rate;
                             price = price * fc;
                         }
                         else

@@ -505,12 +505,12 @@ namespace Galdatix.Dralebex.Transfer.Logo
                     return itord;
                 }
             }
-            catch (Exception ey)
+            catch (Exception ex)
             {
                 var result = new List<TransferResult>();
                 // The message is the generic text, a newline, the exception message, then the
                 // inner exception text when there is one.
-                result.Add(new TransferResult(true, String.Format("{0}{1}{2}{3}", MessageResources.an_error_occurred_in_the_fiche_transfer, Environment.NewLine, ey.Message, ey.InnerException == null ? null : ey.InnerException)));
+                result.Add(new TransferResult(true, String.Format("{0}{1}{2}{3}", MessageResources.an_error_occurred_in_the_fiche_transfer, Environment.NewLine, ex.Message, ex.InnerException == null ? null : ex.InnerException)));
                 return result;
             }
         }

@@ -17,28 +17,28 @@ namespace Galdatix.Dralebex.Transfer.Logo
         /// </summary>
         private static void setDemandFicheInfos(Data pSlipFiche, List<TRANS_LGDEMAND_INFOBYREF> pDemandInfoList)
         {
-  var items = pDemandInfoList.Select(p => p.SPECODE).Distinct().ToArray();
-  var items1 = pDemandInfoList.Select(p => p.PROJECTCODE).Distinct().ToArray();
-  var items2 = pDemandInfoList.Select(p => p.CYPHCODE).Distinct().ToArray();
-  var items3 = pDemandInfoList.Select(p => p.FACTORYNR).Distinct().ToArray();
-  var items4 = pDemandInfoList.Select(p => p.DEPARTMENT).Distinct().ToArray();
-  var items5 = pDemandInfoList.Select(p => p.DESTFACTORYNR).Distinct().ToArray();
-  var items6 = pDemandInfoList.Select(p => p.DESTDEPARTMENT).Distinct().ToArray();
+  var specodes = pDemandInfoList.Select(p => p.SPECODE).Distinct().ToArray();
+  var projectCodes = pDemandInfoList.Select(p => p.PROJECTCODE).Distinct().ToArray();
+  var cyphCodes = pDemandInfoList.Select(p => p.CYPHCODE).Distinct().ToArray();
+  var factoryNrs = pDemandInfoList.Select(p => p.FACTORYNR).Distinct().ToArray();
+  var departments = pDemandInfoList.Select(p => p.DEPARTMENT).Distinct().ToArray();
+  var destFactoryNrs = pDemandInfoList.Select(p => p.DESTFACTORYNR).Distinct().ToArray();
+  var destDepartments = pDemandInfoList.Select(p => p.DESTDEPARTMENT).Distinct().ToArray();
   // Auxiliary, project and authorization codes are cleared to null when rows disagree or the list
   // is empty. The factory and department fields below are left untouched in those cases.
-  pSlipFiche.DataFields.FieldByName("AUXIL_CODE").Value = (Enumerable.Count(items) == 1 ? Enumerable.First(items) : null);
-  pSlipFiche.DataFields.FieldByName("PROJECT_CODE").Value = (Enumerable.Count(items1) == 1 ? Enumerable.First(items1) : null);
-  pSlipFiche.DataFields.FieldByName("AUTH_CODE").Value = (Enumerable.Count(items2) == 1 ? Enumerable.First(items2) : null);
-  if (Enumerable.Count(items3) == 1)
-    pSlipFiche.DataFields.FieldByName("SOURCE_FACTORY_NR").Value = Enumerable.First(items3);
-  if (Enumerable.Count(items4) == 1)
-    pSlipFiche.DataFields.FieldByName("SOURCE_DEPARTMENT_NR").Value = Enumerable.First(items4);
-   if (Enumerable.Count(items5) == 1)
-    pSlipFiche.DataFields.FieldByName("DEST_FACTORY").Value = Enumerable.First(items5);
+  pSlipFiche.DataFields.FieldByName("AUXIL_CODE").Value = (Enumerable.Count(specodes) == 1 ? Enumerable.First(specodes) : null);
+  pSlipFiche.DataFields.FieldByName("PROJECT_CODE").Value = (Enumerable.Count(projectCodes) == 1 ? Enumerable.First(projectCodes) : null);
+  pSlipFiche.DataFields.FieldByName("AUTH_CODE").Value = (Enumerable.Count(cyphCodes) == 1 ? Enumerable.First(cyphCodes) : null);
+  if (Enumerable.Count(factoryNrs) == 1)
+    pSlipFiche.DataFields.FieldByName("SOURCE_FACTORY_NR").Value = Enumerable.First(factoryNrs);
+  if (Enumerable.Count(departments) == 1)
+    pSlipFiche.DataFields.FieldByName("SOURCE_DEPARTMENT_NR").Value = Enumerable.First(departments);
+   if (Enumerable.Count(destFactoryNrs) == 1)
+    pSlipFiche.DataFields.FieldByName("DEST_FACTORY").Value = Enumerable.First(destFactoryNrs);
   // Returning early here only skips the last field; every other field has already been written.
-  if (Enumerable.Count(items6) != 1)
+  if (Enumerable.Count(destDepartments) != 1)
     return;
-  pSlipFiche.DataFields.FieldByName("DEST_DEPARTMENT_NR").Value = Enumerable.First(items6);
+  pSlipFiche.DataFields.FieldByName("DEST_DEPARTMENT_NR").Value = Enumerable.First(destDepartments);
         }
 
         private static bool deleteQProductionFiche(int ficheref)
@@ -55,13 +55,13 @@ namespace Galdatix.Dralebex.Transfer.Logo
             
             foreach(TRANS_STCOMPLN_VIEW compln in pDbcontext.TRANS_STCOMPLN_VIEW(LogoObjects.Lgsetref, line.ITEMREF, line.LGORFLINEREF).ToList<TRANS_STCOMPLN_VIEW>())
             {
-                int num1 = 0;
+                int lineCount = 0;
                 List<TRANS_LGORFLINE_REFERENCE> lgorflineReferenceList = new List<TRANS_LGORFLINE_REFERENCE>();
                 // An explicit order-line link on the component wins: exactly one line is written,
                 // using that reference's details.
                 if (compln.LGORFLINEREF.HasValue)
       {
-        num1 = 1;
+        lineCount = 1;
         lgorflineReferenceList = pDbcontext.TRANS_LGORFLINE_INFOBYREF(new int?(LogoObjects.Lgsetref), compln.LGORFLINEREF).ToList<TRANS_LGORFLINE_REFERENCE>();
       }
       else
@@ -73,9 +73,9 @@ namespace Galdatix.Dralebex.Transfer.Logo
                     }
         // When nothing is matched, or automatic matching is off, one line is still written with an
         // empty reference list. The component is never dropped.
-        num1 = !lgorflineReferenceList.Any<TRANS_LGORFLINE_REFERENCE>() ? 1 : lgorflineReferenceList.Count<TRANS_LGORFLINE_REFERENCE>();
+        lineCount = !lgorflineReferenceList.Any<TRANS_LGORFLINE_REFERENCE>() ? 1 : lgorflineReferenceList.Count<TRANS_LGORFLINE_REFERENCE>();
       }
-      for(int index = 0; index < num1; ++index)
+      for(int index = 0; index < lineCount; ++index)
       {
         slipLine.AppendLine();
         slipLine[slipLine.Count - 1].FieldByName("TYPE").Value = (object)7;
@@ -231,14 +231,14 @@ namespace Galdatix.Dralebex.Transfer.Logo
         {
             foreach (TRANS_STCOMPLN_VIEW compln in pDbcontext.TRANS_STCOMPLN_VIEW(LogoObjects.Lgsetref, orflines.ITEMREF, new int?()).ToList<TRANS_STCOMPLN_VIEW>())
             {
-                int num1 = 0;
+                int lineCount = 0;
                 List<TRANS_LGORFLINE_REFERENCE> lgorflineReferenceList = new List<TRANS_LGORFLINE_REFERENCE>();
                 if (autoCorrespondParam)
                 {
                     lgorflineReferenceList = pDbcontext.TRANS_LGORFLINE_REFERENCE(LogoObjects.Lgsetref, 0, compln.ITEMREF, compln.VARIANTREF, compln.AMNT, compln.CONVFACT1, compln.CONVFACT2).ToList<TRANS_LGORFLINE_REFERENCE>();
                 }
-                num1 = !lgorflineReferenceList.Any<TRANS_LGORFLINE_REFERENCE>() ? 1 : lgorflineReferenceList.Count<TRANS_LGORFLINE_REFERENCE>();
-                for (int index = 0; index < num1; ++index)
+                lineCount = !lgorflineReferenceList.Any<TRANS_LGORFLINE_REFERENCE>() ? 1 : lgorflineReferenceList.Count<TRANS_LGORFLINE_REFERENCE>();
+                for (int index = 0; index < lineCount; ++index)
                 {
                     slipLine.AppendLine();
                     slipLine[slipLine.Count - 1].FieldByName("TYPE").Value = (object)7;

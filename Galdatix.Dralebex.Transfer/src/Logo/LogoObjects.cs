@@ -656,7 +656,7 @@ namespace Galdatix.Dralebex.Transfer.Logo
                 return;
             }
 
-            string fileb = getLogoFicheType(trcode, trcodeParam);
+            string ficheType = getLogoFicheType(trcode, trcodeParam);
 
             // An unset or vanished folder falls back to ExportedXMLFiles under the application
             // start-up folder.
@@ -676,12 +676,12 @@ namespace Galdatix.Dralebex.Transfer.Logo
             DateTime date = DateTime.Now;
             // Gives names like SALES_INVOICES_57_MM_dd_yyyy_HHmmss.XML for fiche 57. An unmapped
             // trcode gives an empty type, so the name then starts with "_".
-            string filename = string.Format("{0}_{1}_{2:MM_dd_yyyy}_{3:HHmmss}.XML", fileb, ficheref, date, date);
+            string filename = string.Format("{0}_{1}_{2:MM_dd_yyyy}_{3:HHmmss}.XML", ficheType, ficheref, date, date);
 
             string fileFullPath = Path.Combine(exportedXMLPath, filename);
-            slipFiche.ExportToXML(fileb, fileFullPath);
+            slipFiche.ExportToXML(ficheType, fileFullPath);
 
-            slipFiche.ImportFromXMLFile(fileb, "");
+            slipFiche.ImportFromXMLFile(ficheType, "");
         }
 
 
