@@ -78,21 +78,21 @@ namespace Galdatix.Dralebex.Transfer.Logo
       for(int index = 0; index < lineCount; ++index)
       {
         slipLine.AppendLine();
-        slipLine[slipLine.Count - 1].FieldByName("TYPE").Value = (object)7;
-        slipLine[slipLine.Count - 1].FieldByName("VARIANTCODE").Value = (object)compln.VARIANTCODE;
-        slipLine[slipLine.Count - 1].FieldByName("MASTER_CODE").Value = (object)compln.ITEMCODE;
-        slipLine[slipLine.Count - 1].FieldByName("UNIT_CODE").Value = (object)compln.UNITCODE;
+        slipLine[slipLine.Count - 1].FieldByName("TYPE").Value = 7;
+        slipLine[slipLine.Count - 1].FieldByName("VARIANTCODE").Value = compln.VARIANTCODE;
+        slipLine[slipLine.Count - 1].FieldByName("MASTER_CODE").Value = compln.ITEMCODE;
+        slipLine[slipLine.Count - 1].FieldByName("UNIT_CODE").Value = compln.UNITCODE;
         // Component amount is per unit of the parent, so 2 per unit on a parent line of 5 gives
         // 10.
-        slipLine[slipLine.Count - 1].FieldByName("QUANTITY").Value = (object)(compln.AMNT * line.AMOUNT);
-        slipLine[slipLine.Count - 1].FieldByName("SOURCEINDEX").Value = (object)compln.SOURCEINDEX;
-        slipLine[slipLine.Count - 1].FieldByName("SOURCECOSTGRP").Value = (object)compln.COSTGRP;
-        slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV1").Value = (object)compln.CONVFACT1;
-        slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV2").Value = (object)compln.CONVFACT2;
-        slipLine[slipLine.Count - 1].FieldByName("VAT_RATE").Value = (object)compln.VAT;
-        slipLine[slipLine.Count - 1].FieldByName("ADD_TAX_CODE").Value = (object)compln.ADDTAXCODE;
-        slipLine[slipLine.Count - 1].FieldByName("ADD_TAX_EFFECT_KDV").Value = (object)compln.ADDTAXEFFECTKDV;
-        slipLine[slipLine.Count - 1].FieldByName("ADD_TAX_RATE").Value = (object)compln.ADDTAXRATE;
+        slipLine[slipLine.Count - 1].FieldByName("QUANTITY").Value = compln.AMNT * line.AMOUNT;
+        slipLine[slipLine.Count - 1].FieldByName("SOURCEINDEX").Value = compln.SOURCEINDEX;
+        slipLine[slipLine.Count - 1].FieldByName("SOURCECOSTGRP").Value = compln.COSTGRP;
+        slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV1").Value = compln.CONVFACT1;
+        slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV2").Value = compln.CONVFACT2;
+        slipLine[slipLine.Count - 1].FieldByName("VAT_RATE").Value = compln.VAT;
+        slipLine[slipLine.Count - 1].FieldByName("ADD_TAX_CODE").Value = compln.ADDTAXCODE;
+        slipLine[slipLine.Count - 1].FieldByName("ADD_TAX_EFFECT_KDV").Value = compln.ADDTAXEFFECTKDV;
+        slipLine[slipLine.Count - 1].FieldByName("ADD_TAX_RATE").Value = compln.ADDTAXRATE;
         // index picks which matched order line this copy is tied to, so copy n goes with reference
         // n.
         LogoObjects.setOrderLineInfos(pDbcontext, pStfiche, compln.SOURCEINDEX, slipLine, orficheInfoList, lgorflineReferenceList, compln.LGORFLINEREF, index, 1.0, 1.0, 0);
@@ -185,8 +185,8 @@ namespace Galdatix.Dralebex.Transfer.Logo
           List<TRANS_LGSTLINE_INFOBYREF> pReferenceList,
           bool unlinkOrderParam)
         {
-            pSlipLine[pSlipLine.Count - 1].FieldByName("SOURCE_REFERENCE").Value = (object)pLine.LGSTLINEREF;
-            pSlipLine[pSlipLine.Count - 1].FieldByName("RET_COST_TYPE").Value = (object)0;
+            pSlipLine[pSlipLine.Count - 1].FieldByName("SOURCE_REFERENCE").Value = pLine.LGSTLINEREF;
+            pSlipLine[pSlipLine.Count - 1].FieldByName("RET_COST_TYPE").Value = 0;
             // With no reference list, only the source reference and return cost type are set.
             if (pReferenceList == null)
                 return;
@@ -197,13 +197,13 @@ namespace Galdatix.Dralebex.Transfer.Logo
         UnityObjects.Lines slipLine = pSlipLine;
         int index = slipLine.Count - 1;
         string projectcode = lgstlineInfobyref.PROJECTCODE;
-        slipLine[index].FieldByName("PROJECT_CODE").Value = (object)projectcode;
+        slipLine[index].FieldByName("PROJECT_CODE").Value = projectcode;
       }
             // The row's own site wins; otherwise the global site is used. When both are missing,
             // the site fields are not written.
             if ((!transLgstlineInfobyref.SITEID.HasValue ? (GlobalVariables.LgSiteId.HasValue ? 1 : 0) : 1) != 0)
             {
-                pSlipLine[pSlipLine.Count - 1].FieldByName("SOURCE_SITE").Value = (object)((short?)transLgstlineInfobyref.SITEID ?? GlobalVariables.LgSiteId);
+                pSlipLine[pSlipLine.Count - 1].FieldByName("SOURCE_SITE").Value = transLgstlineInfobyref.SITEID ?? GlobalVariables.LgSiteId;
             }
 
             // The order link is skipped when unlinking is requested, but ORDER_SITE below is still
@@ -214,12 +214,12 @@ namespace Galdatix.Dralebex.Transfer.Logo
                     UnityObjects.Lines slipLine = pSlipLine;
                     int index = slipLine.Count - 1;
                     int? ordtransref = lgstlineInfobyref.ORDTRANSREF;
-                    slipLine[index].FieldByName("ORDER_REFERENCE").Value = (object)ordtransref;
+                    slipLine[index].FieldByName("ORDER_REFERENCE").Value = ordtransref;
             }
 
             if ((!transLgstlineInfobyref.SITEID.HasValue ? (GlobalVariables.LgSiteId.HasValue ? 1 : 0) : 1) != 0)
             {
-                pSlipLine[pSlipLine.Count - 1].FieldByName("ORDER_SITE").Value = (object)((short?)transLgstlineInfobyref.SITEID ?? GlobalVariables.LgSiteId);
+                pSlipLine[pSlipLine.Count - 1].FieldByName("ORDER_SITE").Value = transLgstlineInfobyref.SITEID ?? GlobalVariables.LgSiteId;
             }
         }
 
@@ -241,20 +241,20 @@ namespace Galdatix.Dralebex.Transfer.Logo
                 for (int index = 0; index < lineCount; ++index)
                 {
                     slipLine.AppendLine();
-                    slipLine[slipLine.Count - 1].FieldByName("TYPE").Value = (object)7;
-                    slipLine[slipLine.Count - 1].FieldByName("VARIANTCODE").Value = (object)compln.VARIANTCODE;
-                    slipLine[slipLine.Count - 1].FieldByName("MASTER_CODE").Value = (object)compln.ITEMCODE;
-                    slipLine[slipLine.Count - 1].FieldByName("UNIT_CODE").Value = (object)compln.UNITCODE;
+                    slipLine[slipLine.Count - 1].FieldByName("TYPE").Value = 7;
+                    slipLine[slipLine.Count - 1].FieldByName("VARIANTCODE").Value = compln.VARIANTCODE;
+                    slipLine[slipLine.Count - 1].FieldByName("MASTER_CODE").Value = compln.ITEMCODE;
+                    slipLine[slipLine.Count - 1].FieldByName("UNIT_CODE").Value = compln.UNITCODE;
                     // Quantity scales like setStcompln: a component amount of 2 on an order line
                     // of 5 gives 10.
-                    slipLine[slipLine.Count - 1].FieldByName("QUANTITY").Value = (object)(compln.AMNT * orflines.AMOUNT);
-                    slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV1").Value = (object)compln.CONVFACT1;
-                    slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV2").Value = (object)compln.CONVFACT2;
-                    slipLine[slipLine.Count - 1].FieldByName("VAT_RATE").Value = (object)compln.VAT;
-                    slipLine[slipLine.Count - 1].FieldByName("COMPOSITE").Value = (object)1;
+                    slipLine[slipLine.Count - 1].FieldByName("QUANTITY").Value = compln.AMNT * orflines.AMOUNT;
+                    slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV1").Value = compln.CONVFACT1;
+                    slipLine[slipLine.Count - 1].FieldByName("UNIT_CONV2").Value = compln.CONVFACT2;
+                    slipLine[slipLine.Count - 1].FieldByName("VAT_RATE").Value = compln.VAT;
+                    slipLine[slipLine.Count - 1].FieldByName("COMPOSITE").Value = 1;
                     // Component price is a factor of the parent price, so 0.25 on a parent priced
                     // 100 gives 25.
-                    slipLine[slipLine.Count - 1].FieldByName("PRICE").Value = (object)(orflines.PRICE * compln.PRICE);
+                    slipLine[slipLine.Count - 1].FieldByName("PRICE").Value = orflines.PRICE * compln.PRICE;
                     LogoObjects.setOrderLineInfos(pDbcontext, (TRANS_STFICHE_VIEW)null, compln.SOURCEINDEX, slipLine, orficheInfoList, lgorflineReferenceList, compln.LGORFLINEREF, index, 1.0, 1.0, 0);
                 }
             }
