@@ -423,8 +423,7 @@ namespace Galdatix.Dralebex.Transfer.Logo
                             // Both local slips are reset to untransferred and stored, so a later
                             // run treats the order as not transferred.
                             context.SaveChanges();
-                            var ee = MessageResources.an_error_occurred_during_connecting_item_transfer_orders;
-                            return new TransferResult(true, ee);
+                            return new TransferResult(true, MessageResources.an_error_occurred_during_connecting_item_transfer_orders);
                         }
                         else
                         {

@@ -193,11 +193,7 @@ namespace Galdatix.Dralebex.Transfer.Logo
             TRANS_LGSTLINE_INFOBYREF transLgstlineInfobyref = pReferenceList.FirstOrDefault<TRANS_LGSTLINE_INFOBYREF>();
             if (transLgstlineInfobyref.PROJECTCODE != null)
       {
-        TRANS_LGSTLINE_INFOBYREF lgstlineInfobyref = transLgstlineInfobyref;
-        UnityObjects.Lines slipLine = pSlipLine;
-        int index = slipLine.Count - 1;
-        string projectcode = lgstlineInfobyref.PROJECTCODE;
-        slipLine[index].FieldByName("PROJECT_CODE").Value = projectcode;
+        pSlipLine[pSlipLine.Count - 1].FieldByName("PROJECT_CODE").Value = transLgstlineInfobyref.PROJECTCODE;
       }
             // The row's own site wins; otherwise the global site is used. When both are missing,
             // the site fields are not written.
@@ -210,11 +206,7 @@ namespace Galdatix.Dralebex.Transfer.Logo
             // set by the site rule.
             if (transLgstlineInfobyref.ORDTRANSREF.HasValue && !unlinkOrderParam)
             {
-                    TRANS_LGSTLINE_INFOBYREF lgstlineInfobyref = transLgstlineInfobyref;
-                    UnityObjects.Lines slipLine = pSlipLine;
-                    int index = slipLine.Count - 1;
-                    int? ordtransref = lgstlineInfobyref.ORDTRANSREF;
-                    slipLine[index].FieldByName("ORDER_REFERENCE").Value = ordtransref;
+                    pSlipLine[pSlipLine.Count - 1].FieldByName("ORDER_REFERENCE").Value = transLgstlineInfobyref.ORDTRANSREF;
             }
 
             if ((!transLgstlineInfobyref.SITEID.HasValue ? (GlobalVariables.LgSiteId.HasValue ? 1 : 0) : 1) != 0)
