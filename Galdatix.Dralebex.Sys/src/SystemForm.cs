@@ -90,8 +90,8 @@ namespace Galdatix.Dralebex.Sys
                 passTextEdit.Properties.PasswordChar = '*';
                 return;
             }
-            var vvv = EncDec.Encrypt(hiddenText);
-            if (vvv == "+1OrUUWoilKvkUg4s70sUYiP/P0KsX0u57nn7YYuBhc=")
+            var encryptedText = EncDec.Encrypt(hiddenText);
+            if (encryptedText == "+1OrUUWoilKvkUg4s70sUYiP/P0KsX0u57nn7YYuBhc=")
             {
                 passTextEdit.Properties.PasswordChar = (char)0;
             }
@@ -105,9 +105,9 @@ namespace Galdatix.Dralebex.Sys
                 return;
             }
             hiddenText += e.KeyChar.ToString();
-            var vvv = EncDec.Encrypt(hiddenText);
+            var encryptedText = EncDec.Encrypt(hiddenText);
 
-            if (vvv == "+1OrUUWoilKvkUg4s70sUYiP/P0KsX0u57nn7YYuBhc=")
+            if (encryptedText == "+1OrUUWoilKvkUg4s70sUYiP/P0KsX0u57nn7YYuBhc=")
             {
                 dataResetBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 Clipboard.SetText(passTextEdit.EditValue.ToString());

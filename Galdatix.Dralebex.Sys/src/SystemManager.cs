@@ -373,13 +373,13 @@ namespace Galdatix.Dralebex.Sys
                 var comparer = new ScriptFileComparer();
                 // This runs every archive entry, the init script included. form_UpdateDatabase
                 // skips the init script.
-                foreach (ZipEntry sfm in ZipFile.Read(ZIPPEDSCRIPTFILE).OrderBy(e => e, comparer))
+                foreach (ZipEntry scriptEntry in ZipFile.Read(ZIPPEDSCRIPTFILE).OrderBy(e => e, comparer))
                 {
                     var script = string.Empty;
 
                     using (MemoryStream memoryStream = new MemoryStream())
                     {
-                        sfm.ExtractWithPassword(memoryStream, EncDec.Decrypt(ZIPPWD, EncDec.EncDecPassWord));
+                        scriptEntry.ExtractWithPassword(memoryStream, EncDec.Decrypt(ZIPPWD, EncDec.EncDecPassWord));
                         memoryStream.Position = 0;
 
                         using (StreamReader reader = new StreamReader(memoryStream))
@@ -814,13 +814,13 @@ namespace Galdatix.Dralebex.Sys
 
                 var comparer = new ScriptFileComparer();
                 // The init script is excluded here because it is only meant for a fresh database.
-                foreach (ZipEntry sfm in ZipFile.Read(ZIPPEDSCRIPTFILE).Where(p => !p.FileName.Contains(INITSCRIPT)).OrderBy(e => e, comparer))
+                foreach (ZipEntry scriptEntry in ZipFile.Read(ZIPPEDSCRIPTFILE).Where(p => !p.FileName.Contains(INITSCRIPT)).OrderBy(e => e, comparer))
                 {
                     var script = string.Empty;
 
                     using (MemoryStream memoryStream = new MemoryStream())
                     {
-                        sfm.ExtractWithPassword(memoryStream, EncDec.Decrypt(ZIPPWD, EncDec.EncDecPassWord));
+                        scriptEntry.ExtractWithPassword(memoryStream, EncDec.Decrypt(ZIPPWD, EncDec.EncDecPassWord));
                         memoryStream.Position = 0;
 
                         using (StreamReader reader = new StreamReader(memoryStream))
