@@ -39,23 +39,23 @@ namespace Galdatix.Dralebex.Common
         }
         public static void Encrypt(string fileIn, string fileOut, string pPassword)
         {
-            FileStream fsvar = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fsw = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
+            FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
+            FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(pPassword, new byte[13]);
             Rijndael alg = Rijndael.Create();
             alg.Key = pdb.GetBytes(32);
             alg.IV = pdb.GetBytes(16);
-            CryptoStream cs = new CryptoStream(fsw, alg.CreateEncryptor(), CryptoStreamMode.Write);
+            CryptoStream cs = new CryptoStream(fsOut, alg.CreateEncryptor(), CryptoStreamMode.Write);
             int bufferLen = 4096;
             byte[] buffer = new byte[bufferLen];
             int bytesRead;
             do
             {
-                bytesRead = fsvar.Read(buffer, 0, bufferLen);
+                bytesRead = fsIn.Read(buffer, 0, bufferLen);
                 cs.Write(buffer, 0, bytesRead);
             } while (bytesRead != 0);
             cs.Close();
-            fsvar.Close();
+            fsIn.Close();
         }
         #endregion
 
@@ -89,23 +89,23 @@ namespace Galdatix.Dralebex.Common
         }
         public static void Decrypt(string fileIn, string fileOut, string pPassword)
         {
-            FileStream fsvar = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
-            FileStream fsw = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
+            FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
+            FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
             PasswordDeriveBytes pdb = new PasswordDeriveBytes(pPassword, new byte[13]);
             Rijndael alg = Rijndael.Create();
             alg.Key = pdb.GetBytes(32);
             alg.IV = pdb.GetBytes(16);
-            CryptoStream cs = new CryptoStream(fsw, alg.CreateDecryptor(), CryptoStreamMode.Write);
+            CryptoStream cs = new CryptoStream(fsOut, alg.CreateDecryptor(), CryptoStreamMode.Write);
             int bufferLen = 4096;
             byte[] buffer = new byte[bufferLen];
             int bytesRead;
             do
             {
-                bytesRead = fsvar.Read(buffer, 0, bufferLen);
+                bytesRead = fsIn.Read(buffer, 0, bufferLen);
                 cs.Write(buffer, 0, bytesRead);
             } while (bytesRead != 0);
             cs.Close();
-            fsvar.Close();
+            fsIn.Close();
         }
         #endregion
     }
