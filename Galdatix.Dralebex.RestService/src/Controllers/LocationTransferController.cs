@@ -83,14 +83,14 @@ namespace Galdatix.Dralebex.RestService.Controllers
                             // MAXAMOUNT: a SQL NULL comes back as DBNull, whose ToString() is
                             // empty, so it maps to a null double. Parsing uses the thread culture
                             // in both directions.
-                            BARCODE_RESULT res0 = new BARCODE_RESULT()
+                            BARCODE_RESULT locationResult = new BARCODE_RESULT()
                             {
                                 RESULT = int.Parse(ds.Tables[0].Rows[0]["RESULT"].ToString()),
                                 BARCODE = ds.Tables[0].Rows[0]["LOCCODE"].ToString(),
                                 MAXAMOUNT = (ds.Tables[0].Rows[0]["MAXAMOUNT"] != null && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["MAXAMOUNT"].ToString()) ? double.Parse(ds.Tables[0].Rows[0]["MAXAMOUNT"].ToString()) : new Nullable<double>()),
                             };
 
-                            resultList.Add(res0);
+                            resultList.Add(locationResult);
                         }
 
                         // The shape of the second result set depends on the code in RESULT.
@@ -102,12 +102,12 @@ namespace Galdatix.Dralebex.RestService.Controllers
                             // result set throws here.
                             if (res == 92 || res == 120)
                             {
-                                SERILOTITEM_INFO item0 = new SERILOTITEM_INFO()
+                                SERILOTITEM_INFO serilotItem = new SERILOTITEM_INFO()
                                 {
                                     ITEMREF = int.Parse(ds.Tables[1].Rows[0]["ITEMREF"].ToString()),
                                     VARIANTREF = int.Parse(ds.Tables[1].Rows[0]["VARIANTREF"].ToString()),
                                 };
-                                resultList.Add(item0);
+                                resultList.Add(serilotItem);
                             }
                             else if (res == 11)
                             {
@@ -216,26 +216,26 @@ namespace Galdatix.Dralebex.RestService.Controllers
                         if (ds.Tables.Count > 0)
                         {
                             res = int.Parse(ds.Tables[0].Rows[0]["RESULT"].ToString());
-                            BARCODE_RESULT res0 = new BARCODE_RESULT()
+                            BARCODE_RESULT locationResult = new BARCODE_RESULT()
                             {
                                 RESULT = int.Parse(ds.Tables[0].Rows[0]["RESULT"].ToString()),
                                 BARCODE = ds.Tables[0].Rows[0]["LOCCODE"].ToString(),
                                 MAXAMOUNT = (ds.Tables[0].Rows[0]["MAXAMOUNT"] != null && !string.IsNullOrEmpty(ds.Tables[0].Rows[0]["MAXAMOUNT"].ToString()) ? double.Parse(ds.Tables[0].Rows[0]["MAXAMOUNT"].ToString()) : new Nullable<double>()),
                             };
 
-                            resultList.Add(res0);
+                            resultList.Add(locationResult);
                         }
 
                         if (ds.Tables.Count > 1)
                         {
                             if (res == 92 || res == 120)
                             {
-                                SERILOTITEM_INFO item0 = new SERILOTITEM_INFO()
+                                SERILOTITEM_INFO serilotItem = new SERILOTITEM_INFO()
                                 {
                                     ITEMREF = int.Parse(ds.Tables[1].Rows[0]["ITEMREF"].ToString()),
                                     VARIANTREF = int.Parse(ds.Tables[1].Rows[0]["VARIANTREF"].ToString()),
                                 };
-                                resultList.Add(item0);
+                                resultList.Add(serilotItem);
                             }
                             else if (res == 11)
                             {
