@@ -235,19 +235,19 @@ namespace LoaderRalvotro
             {
                 try
                 {
-                    SqlCommand lnngCommand = new SqlCommand("SELECT DATABASE_ FROM DB_SETTING WHERE COMPANY = @COMPANY", lngConnection)
+                    SqlCommand lngCommand = new SqlCommand("SELECT DATABASE_ FROM DB_SETTING WHERE COMPANY = @COMPANY", lngConnection)
                     {
                         CommandType = CommandType.Text
                     };
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
                     {
                         Value = company
                     });
 
                     lngConnection.Open();
 
-                    SqlDataReader lngDataReader = lnngCommand.ExecuteReader();
+                    SqlDataReader lngDataReader = lngCommand.ExecuteReader();
                     lngDataReader.Read();
 
                     // A NULL column gives DBNull, whose ToString is empty, so the current name is
@@ -278,45 +278,45 @@ namespace LoaderRalvotro
             {
                 try
                 {
-                    SqlCommand lnngCommand = new SqlCommand("LLOAD_ORDER_CREATE", lngConnection)
+                    SqlCommand lngCommand = new SqlCommand("LLOAD_ORDER_CREATE", lngConnection)
                     {
                         CommandType = CommandType.StoredProcedure
                     };
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@DATABASE", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@DATABASE", SqlDbType.Char)
                     {
                         Value = lgdatabase
                     });
-                    lnngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
                     {
                         Value = company
                     });
                     // The parameter name must match the procedure's declaration exactly, including
                     // its spelling.
-                    lnngCommand.Parameters.Add(new SqlParameter("@PERIOAD", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@PERIOAD", SqlDbType.Char)
                     {
                         Value = period
                     });
-                    lnngCommand.Parameters.Add(new SqlParameter("@ORDFICHEREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@ORDFICHEREF", SqlDbType.Int)
                     {
                         Value = ordficheref
                     });
-                    lnngCommand.Parameters.Add(new SqlParameter("@INVOICEREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@INVOICEREF", SqlDbType.Int)
                     {
                         Value = invoiceref
                     });
-                    lnngCommand.Parameters.Add(new SqlParameter("@DISPATCHREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@DISPATCHREF", SqlDbType.Int)
                     {
                         Value = dispatchref
                     });
-                    lnngCommand.Parameters.Add(new SqlParameter("@LOGOUSERREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@LOGOUSERREF", SqlDbType.Int)
                     {
                         Value = logoUserref
                     });
 
                     lngConnection.Open();
 
-                    SqlDataReader lngDataReader = lnngCommand.ExecuteReader();
+                    SqlDataReader lngDataReader = lngCommand.ExecuteReader();
 
                     lngDataReader.Read();
 
@@ -359,44 +359,44 @@ namespace LoaderRalvotro
             {
                 try
                 {
-                    SqlCommand lnngCommand = new SqlCommand("LLOAD_DEMAND_CREATE", lngConnection)
+                    SqlCommand lngCommand = new SqlCommand("LLOAD_DEMAND_CREATE", lngConnection)
                     {
                         CommandType = CommandType.StoredProcedure
                     };
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@DATABASE", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@DATABASE", SqlDbType.Char)
                     {
                         Value = lgdatabase
                     });
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
                     {
                         Value = company
                     });
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@PERIOAD", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@PERIOAD", SqlDbType.Char)
                     {
                         Value = period
                     });
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@DEMANDFICHEREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@DEMANDFICHEREF", SqlDbType.Int)
                     {
                         Value = demandficheref
                     });
                     
-                    lnngCommand.Parameters.Add(new SqlParameter("@LGSTFICHEREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@LGSTFICHEREF", SqlDbType.Int)
                     {
                         Value = lgstficheref
                     });
                     
-                    lnngCommand.Parameters.Add(new SqlParameter("@LOGOUSERREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@LOGOUSERREF", SqlDbType.Int)
                     {
                         Value = logoUserref
                     });
 
                     lngConnection.Open();
 
-                    SqlDataReader lngDataReader = lnngCommand.ExecuteReader();
+                    SqlDataReader lngDataReader = lngCommand.ExecuteReader();
 
                     lngDataReader.Read();
 
@@ -437,39 +437,39 @@ namespace LoaderRalvotro
             {
                 try
                 {
-                    SqlCommand lnngCommand = new SqlCommand("LLOAD_PLANNED_PRODUCTION_ORDER_CREATE", lngConnection)
+                    SqlCommand lngCommand = new SqlCommand("LLOAD_PLANNED_PRODUCTION_ORDER_CREATE", lngConnection)
                     {
                         CommandType = CommandType.StoredProcedure
                     };
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@DATABASE", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@DATABASE", SqlDbType.Char)
                     {
                         Value = lgdatabase
                     });
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@COMPANY", SqlDbType.Char)
                     {
                         Value = company
                     });
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@PERIOAD", SqlDbType.Char)
+                    lngCommand.Parameters.Add(new SqlParameter("@PERIOAD", SqlDbType.Char)
                     {
                         Value = period
                     });
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@PPRODORDREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@PPRODORDREF", SqlDbType.Int)
                     {
                         Value = pprodordref
                     });
 
-                    lnngCommand.Parameters.Add(new SqlParameter("@LOGOUSERREF", SqlDbType.Int)
+                    lngCommand.Parameters.Add(new SqlParameter("@LOGOUSERREF", SqlDbType.Int)
                     {
                         Value = logoUserref
                     });
 
                     lngConnection.Open();
 
-                    SqlDataReader lngDataReader = lnngCommand.ExecuteReader();
+                    SqlDataReader lngDataReader = lngCommand.ExecuteReader();
 
                     lngDataReader.Read();
 
