@@ -293,10 +293,10 @@ namespace Galdatix.Dralebex.PrintService
                                         }
                                     }
 
-                                    string barcode11 = string.Format("{0}{1}{2}", printItem.EANBARCODE, part1Padded, part2Padded);
+                                    string barcodeWithoutCheckDigit = string.Format("{0}{1}{2}", printItem.EANBARCODE, part1Padded, part2Padded);
                                     // The check digit is appended last, so the final BARCODE is 13
                                     // characters long.
-                                    printItem.BARCODE = string.Format("{0}{1}", barcode11, GlobalMethots.CalcEAN13ControlBit(barcode11));
+                                    printItem.BARCODE = string.Format("{0}{1}", barcodeWithoutCheckDigit, GlobalMethots.CalcEAN13ControlBit(barcodeWithoutCheckDigit));
                                 }
                             }
                             printItem.LABELDESIGNREF = order.LABELDESINGREF;
