@@ -49,23 +49,23 @@ namespace Galdatix.Dralebex.Transfer.Logo {
                     // Two separate slips are built from one counting fiche, one per trcode, and
                     // both are always attempted even if the first fails.
                     TransferResult result = countingTransfer(db, cntFicheView, (int)Iocodes.Giris, 50);
-                    TransferResult result1 = countingTransfer(db, cntFicheView, (int)Iocodes.Cikis, 51);
+                    TransferResult shortageResult = countingTransfer(db, cntFicheView, (int)Iocodes.Cikis, 51);
                     bool isDeleted = false;
                     // Only the first slip is rolled back, and only when the second failed; if the
                     // first failed and the second succeeded, the second slip stays in the ERP.
-                    if (result1.IsError && result.Internalref > 0)
+                    if (shortageResult.IsError && result.Internalref > 0)
                         isDeleted = ((IData)uapp.NewDataObject(UnityObjects.DataObjectType.doMaterialSlip)).Delete(result.Internalref);
                     // A created slip is recorded unless it was deleted, so a failed delete still
                     // leaves its reference linked to the counting fiche.
                     if (result.Internalref > 0 && !isDeleted)
                         cntFiche.CNTFICHE_LGFICHE.Add(new CNTFICHE_LGFICHE() { LGFICHEREF = result.Internalref, IOCODE = (short)Iocodes.Giris });
-                    if (result1.Internalref > 0)
-                        cntFiche.CNTFICHE_LGFICHE.Add(new CNTFICHE_LGFICHE() { LGFICHEREF = result1.Internalref, IOCODE = (short)Iocodes.Cikis });
+                    if (shortageResult.Internalref > 0)
+                        cntFiche.CNTFICHE_LGFICHE.Add(new CNTFICHE_LGFICHE() { LGFICHEREF = shortageResult.Internalref, IOCODE = (short)Iocodes.Cikis });
 
                     // Status and links are saved only on full success; on any error the
                     // CNTFICHE_LGFICHE rows added above are not saved, because this context is
                     // never saved.
-                    if (!transferResult.IsError && !result.IsError && !result1.IsError) {
+                    if (!transferResult.IsError && !result.IsError && !shortageResult.IsError) {
                         // STATUS 3 becomes 5; any other value, null included, becomes 4.
                         cntFiche.STATUS = cntFiche.STATUS == 3 ? (short)5 : (short)4;
                         cntFiche.LGEQUSERREF = GlobalVariables.Userref;
@@ -79,7 +79,7 @@ namespace Galdatix.Dralebex.Transfer.Logo {
                     string message = string.Format("{0}{1}{2}",
                         transferResult.IsError ? string.Format("{0}{1}", transferResult.ErrorMessage, Environment.NewLine) : "",
                         result.IsError ? string.Format("{0}{1}", result.ErrorMessage, Environment.NewLine) : "",
-                        result1.IsError ? result1.ErrorMessage : "");
+                        shortageResult.IsError ? shortageResult.ErrorMessage : "");
                     return new TransferResult(true, message);
                 }
 
