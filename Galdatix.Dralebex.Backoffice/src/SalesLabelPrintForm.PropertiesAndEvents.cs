@@ -497,10 +497,10 @@ namespace Galdatix.Dralebex.Backoffice
             GridHitInfo info;
             Point pt = (this.orderListGridView.GridControl as Control).PointToClient(Control.MousePosition);
             info = orderListGridView.CalcHitInfo(pt);
-            // The menu opens only on a right-button release over a row, row edge, row indicator or
-            // column header. The point comes from the current cursor position, converted to grid
-            // coordinates.
-            if ((info.HitTest == GridHitTest.RowEdge | info.HitTest == GridHitTest.Column | info.HitTest == GridHitTest.RowIndicator | info.HitTest == GridHitTest.Row) && (e.Button & MouseButtons.Right) != 0)
+            // The menu opens only on a right-button release over a row, a cell outside the filter
+            // row, row edge, row indicator or column header. The point comes from the current
+            // cursor position, converted to grid coordinates.
+            if ((info.HitTest == GridHitTest.RowEdge | info.HitTest == GridHitTest.Column | info.HitTest == GridHitTest.RowIndicator | info.HitTest == GridHitTest.Row | (info.HitTest == GridHitTest.RowCell && info.RowHandle != GridControl.AutoFilterRowHandle)) && (e.Button & MouseButtons.Right) != 0)
                 labelPopUpMenu.ShowPopup(Control.MousePosition);
         }
 
@@ -509,7 +509,7 @@ namespace Galdatix.Dralebex.Backoffice
             GridHitInfo info;
             Point pt = (this.itemListGridView.GridControl as Control).PointToClient(Control.MousePosition);
             info = itemListGridView.CalcHitInfo(pt);
-            if ((info.HitTest == GridHitTest.RowEdge | info.HitTest == GridHitTest.Column | info.HitTest == GridHitTest.RowIndicator | info.HitTest == GridHitTest.Row) && (e.Button & MouseButtons.Right) != 0)
+            if ((info.HitTest == GridHitTest.RowEdge | info.HitTest == GridHitTest.Column | info.HitTest == GridHitTest.RowIndicator | info.HitTest == GridHitTest.Row | (info.HitTest == GridHitTest.RowCell && info.RowHandle != GridControl.AutoFilterRowHandle)) && (e.Button & MouseButtons.Right) != 0)
                 labelItemPopUpMenu.ShowPopup(Control.MousePosition);
         }
 
@@ -542,7 +542,7 @@ namespace Galdatix.Dralebex.Backoffice
             GridHitInfo info;
             Point pt = (this.prodordGridView.GridControl as Control).PointToClient(Control.MousePosition);
             info = prodordGridView.CalcHitInfo(pt);
-            if ((info.HitTest == GridHitTest.RowEdge | info.HitTest == GridHitTest.Column | info.HitTest == GridHitTest.RowIndicator | info.HitTest == GridHitTest.Row) && (e.Button & MouseButtons.Right) != 0)
+            if ((info.HitTest == GridHitTest.RowEdge | info.HitTest == GridHitTest.Column | info.HitTest == GridHitTest.RowIndicator | info.HitTest == GridHitTest.Row | (info.HitTest == GridHitTest.RowCell && info.RowHandle != GridControl.AutoFilterRowHandle)) && (e.Button & MouseButtons.Right) != 0)
                 prodordPopUpMenu.ShowPopup(Control.MousePosition);
         }
 
