@@ -266,8 +266,8 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
         /// <summary>
-        /// Only rows visible in the view are unmarked. Selected rows hidden by a filter stay in
-        /// selectionList.
+        /// Only non-readonly rows visible in the view are unmarked. Selected rows hidden by a filter
+        /// stay in selectionList.
         /// </summary>
         public void clearSelection()
         {
@@ -275,7 +275,7 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 TEntity item = ((TEntity)gridView.GetRow(gridView.GetVisibleRowHandle(i)));
 
-                if (selectionList.Contains(item))       
+                if (selectionList.Contains(item) && !item.Readonly)       
                     selectionList.Remove(item); //foreach olmadigindan -> Collection was modified; enumeration operation may not execute. uyarisini almiyoruz
             }
             invalidate();
