@@ -205,6 +205,7 @@ namespace Galdatix.Dralebex.Backoffice
         for (int i = 0; i < gridView.RowCount; i++)
         {
           LG_INVOICEPLANNING_VIEW rowTemp = gridView.GetRow(gridView.GetVisibleRowHandle(i)) as LG_INVOICEPLANNING_VIEW;
+          if (rowTemp == null) continue;
 
           // A line counts as already selected when an entry matches it on INVOICEREF, ITEMCODE,
           // VARIANTCODE, AMOUNT and UNITCODE. Two identical lines on one invoice therefore count
@@ -242,6 +243,7 @@ namespace Galdatix.Dralebex.Backoffice
         for (int i = 0; i < gridView.RowCount; i++)
         {
           LG_INVOICEPLANNING_VIEW rowTemp = gridView.GetRow(gridView.GetVisibleRowHandle(i)) as LG_INVOICEPLANNING_VIEW;
+          if (rowTemp == null) continue;
 
           if (selectionList.Any(p => p.INVOICEREF == rowTemp.INVOICEREF &&
             p.ITEMCODE == rowTemp.ITEMCODE &&
@@ -335,7 +337,7 @@ namespace Galdatix.Dralebex.Backoffice
       for (int i = 0; i < gridView.RowCount; i++)
       {
         LG_INVOICEPLANNING_VIEW row = gridView.GetRow(gridView.GetVisibleRowHandle(i)) as LG_INVOICEPLANNING_VIEW;
-
+        if (row == null) continue;
 
         if (!this.selectionList.Contains(row))
         {
