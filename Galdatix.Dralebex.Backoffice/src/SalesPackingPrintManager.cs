@@ -137,10 +137,9 @@ namespace Galdatix.Dralebex.Backoffice
             if(labelDesignList.Any())
             {
                 packingForm.LabelDesignDataSource = labelDesignList;
-                // At most one design in the list may be marked default, since SingleOrDefault
-                // throws when more than one matches. With no default, the first design in the list
-                // is selected.
-                packingForm.SelectedLabelDesign = packingForm.LabelDesignDataSource.SingleOrDefault(ld => ld.ISDEFAULT) == null
+                // The first design marked default is selected. With no default, the first design
+                // in the list is selected.
+                packingForm.SelectedLabelDesign = packingForm.LabelDesignDataSource.FirstOrDefault(ld => ld.ISDEFAULT) == null
                                                 ? packingForm.LabelDesignDataSource.First().LOGICALREF
                                                 : packingForm.LabelDesignDataSource.First(ld => ld.ISDEFAULT).LOGICALREF;
             }
