@@ -244,6 +244,7 @@ namespace Galdatix.Dralebex.Backoffice
         }
         private void printBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            Validate();
             ApplicationForm.RaiseEvent(Print);
         }
         private void removeBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
