@@ -449,7 +449,7 @@ namespace Galdatix.Dralebex.Backoffice
                                 labelInfoList.Where(p => p.LABELDESIGNREF == design.LOGICALREF));
                         reportLayout.DesignerOptions.ShowPrintingWarnings = false;
 
-                        isSavedChanges = reportLayout.PrintDialog() == DialogResult.OK;
+                        isSavedChanges |= reportLayout.PrintDialog() == DialogResult.OK;
                     }
 
                     if (isSavedChanges)

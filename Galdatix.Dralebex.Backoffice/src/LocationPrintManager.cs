@@ -154,8 +154,7 @@ namespace Galdatix.Dralebex.Backoffice
                 {
                     try
                     {
-                        // This holds only the result of the last dialog shown, so the queue is
-                        // cleared only when that last dialog returns OK.
+                        // Confirming the print dialog of any design clears the queue.
                         bool completed = false;
                         // Each design that has queued entries gets its own report and print
                         // dialog, in designList order, so queued labels print grouped by design.
@@ -178,7 +177,7 @@ namespace Galdatix.Dralebex.Backoffice
                                 // without warning prompts.
                                 report.DesignerOptions.ShowPrintingWarnings = false;
 
-                                completed = report.PrintDialog() == DialogResult.OK;
+                                completed |= report.PrintDialog() == DialogResult.OK;
                             }
                         }
 
