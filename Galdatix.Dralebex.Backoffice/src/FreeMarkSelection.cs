@@ -106,12 +106,18 @@ namespace Galdatix.Dralebex.Backoffice {
         }
 
         /// <summary>
-        /// Removes only the column. The event handlers stay attached.
+        /// Removes the column and the event handlers.
         /// </summary>
         public void Detach() {
             try {
                 this.gridView.BeginUpdate();
                 this.gridView.Columns.Remove(this.column);
+                this.gridView.CustomDrawColumnHeader -= View_CustomDrawColumnHeader;
+                this.gridView.CustomUnboundColumnData -= View_CustomUnboundColumnData;
+                this.gridView.RowStyle -= View_RowStyle;
+                this.gridView.KeyDown -= View_KeyDown;
+                this.gridView.Click -= View_Click;
+                this.gridView.DoubleClick -= View_DoubleClick;
             }
             finally { this.gridView.EndUpdate(); }
         }

@@ -163,6 +163,12 @@ namespace Galdatix.Dralebex.Backoffice
             try
             {
                 gridView.Columns.Remove(column);
+                gridView.CustomDrawColumnHeader -= new ColumnHeaderCustomDrawEventHandler(View_CustomDrawColumnHeader);
+                gridView.CustomUnboundColumnData -= new CustomColumnDataEventHandler(View_CustomUnboundColumnData);
+                gridView.RowStyle -= new RowStyleEventHandler(View_RowStyle);
+                gridView.KeyDown -= new KeyEventHandler(View_KeyDown);
+                gridView.Click -= new EventHandler(View_Click);
+                gridView.DoubleClick -= new EventHandler(View_DoubleClick);
             }
             finally
             {
