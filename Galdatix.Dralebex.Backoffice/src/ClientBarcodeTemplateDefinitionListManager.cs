@@ -70,8 +70,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == EntityState.Deleted).ToList())
-                    entry.State = EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 // Any exception ends here, and the list is not refreshed.
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
                 return;

@@ -288,8 +288,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == EntityState.Deleted).ToList())
-                    entry.State = EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 ApplicationForm.ShowErrorMessage(Properties.MessageResources.the_record_deletion_failed, Properties.TitleResources.error);
             }
             finally

@@ -67,8 +67,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted).ToList())
-                    entry.State = System.Data.Entity.EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 // Any failure, including in validateDelete, shows this one message. The finally
                 // still releases the lock.
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);

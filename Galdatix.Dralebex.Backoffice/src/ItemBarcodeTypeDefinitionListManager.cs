@@ -107,8 +107,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == EntityState.Deleted).ToList())
-                    entry.State = EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
             }
             finally

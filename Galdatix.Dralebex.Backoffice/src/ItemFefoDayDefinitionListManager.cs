@@ -71,8 +71,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == EntityState.Deleted).ToList())
-                    entry.State = EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 // Any exception here, including one from validation, ends in this single generic
                 // message.
                 ApplicationForm.ShowErrorMessage(Properties.MessageResources.the_record_deletion_failed, Properties.TitleResources.error);

@@ -71,8 +71,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted).ToList())
-                    entry.State = System.Data.Entity.EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 ApplicationForm.ShowErrorMessage(Properties.MessageResources.the_record_deletion_failed, Properties.TitleResources.error);
             }
             finally

@@ -114,8 +114,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted).ToList())
-                    entry.State = System.Data.Entity.EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 dbcontext.Entry(currEntity).State = System.Data.Entity.EntityState.Detached;
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
             }

@@ -179,8 +179,7 @@ namespace Galdatix.Dralebex.Backoffice
             }
             catch
             {
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted).ToList())
-                    entry.State = System.Data.Entity.EntityState.Unchanged;
+                dbcontext.UndoDeletes();
                 // Every failure ends here. The finally block still releases the lock.
                 ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
             }

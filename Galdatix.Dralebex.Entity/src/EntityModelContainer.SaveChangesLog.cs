@@ -21,12 +21,25 @@ namespace Galdatix.Dralebex.Entity
             // Modified in the query below.
             ChangeTracker.DetectChanges();
             var objectStateEntry = ((IObjectContextAdapter)this).ObjectContext.ObjectStateManager.GetObjectStateEntries(EntityState.Added | EntityState.Modified | EntityState.Deleted);
-            objectStateEntry.Where(p => p.State == EntityState.Modified && p.Entity is ILoggableEntity).ToList().ForEach(writeModifiedLog);
-            objectStateEntry.Where(p => p.State == EntityState.Deleted && p.Entity is ILoggableEntity).ToList().ForEach(writeDeletedLog);
-            // These are captured now because base.SaveChanges turns them Unchanged, so they could
-            // not be found afterwards.
-            List<ObjectStateEntry> forResonAdded = objectStateEntry.Where(p => p.State == EntityState.Added && p.Entity is ILoggableEntity).ToList();
-            int result = base.SaveChanges();
+            List<ObjectStateEntry> forResonAdded;
+            int result;
+            try
+            {
+                objectStateEntry.Where(p => p.State == EntityState.Modified && p.Entity is ILoggableEntity).ToList().ForEach(writeModifiedLog);
+                objectStateEntry.Where(p => p.State == EntityState.Deleted && p.Entity is ILoggableEntity).ToList().ForEach(writeDeletedLog);
+                // These are captured now because base.SaveChanges turns them Unchanged, so they could
+                // not be found afterwards.
+                forResonAdded = objectStateEntry.Where(p => p.State == EntityState.Added && p.Entity is ILoggableEntity).ToList();
+                result = base.SaveChanges();
+            }
+            catch
+            {
+                // The log rows written for a save that fails go with it, so a later save of this
+                // context does not send them for changes that never reached the database.
+                foreach (var log in ChangeTracker.Entries<RECORD_LOG>().Where(p => p.State == EntityState.Added).ToList())
+                    log.State = EntityState.Detached;
+                throw;
+            }
             forResonAdded.ForEach(writeAddedLog);
             // The second save writes only the insert log rows. The returned count comes from the
             // first save alone.
@@ -81,6 +94,15 @@ namespace Galdatix.Dralebex.Entity
                 TYPE = recordLogType,
                 DESCRIPTION = description
             });
+        }
+        /// <summary>
+        /// Puts every entry still marked deleted back to unchanged, after a delete whose save failed,
+        /// so the next save of this context does not try the deletion again.
+        /// </summary>
+        public void UndoDeletes()
+        {
+            foreach (var entry in ChangeTracker.Entries().Where(p => p.State == EntityState.Deleted).ToList())
+                entry.State = EntityState.Unchanged;
         }
         /// <summary>
         /// Only Unchanged entities are promoted, so an Added or Deleted entity keeps its pending

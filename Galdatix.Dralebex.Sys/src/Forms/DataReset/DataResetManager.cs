@@ -142,12 +142,8 @@ namespace Galdatix.Dralebex.Sys.Forms.DataReset
             }
             catch (Exception)
             {
-                // The failed attempt's marks and the change-log rows SaveChanges added for them
-                // are dropped, so a later save sends neither.
-                foreach (var entry in dbcontext.ChangeTracker.Entries().Where(e => e.State == System.Data.Entity.EntityState.Deleted || e.State == System.Data.Entity.EntityState.Added).ToList())
-                {
-                    entry.State = entry.State == System.Data.Entity.EntityState.Added ? System.Data.Entity.EntityState.Detached : System.Data.Entity.EntityState.Unchanged;
-                }
+                // The failed attempt's marks are dropped, so a later save does not send them again.
+                dbcontext.UndoDeletes();
                 ApplicationForm.ShowErrorMessage(Properties.FormResources.save_failed, Properties.FormResources.error);
             }
         }
