@@ -96,7 +96,7 @@ namespace Galdatix.Dralebex.Common
             return result != 0 ? (double) result / pow : 1;
         }
 
-        private static int enlargeNew(ref double pAmount1, ref double pAmount2)
+        private static long enlargeNew(ref double pAmount1, ref double pAmount2)
         {
             // find the decimal precision of both numbers
             int pd1 = GetDecimalPrecision(pAmount1);
@@ -105,7 +105,7 @@ namespace Galdatix.Dralebex.Common
 
             if (padding > 0)
             {
-                int pow = (int)Math.Pow(10, padding);
+                long pow = (long)Math.Pow(10, padding);
                 pAmount1 = pAmount1 * (Math.Sign(pAmount1) * pow);
                 pAmount2 = pAmount2 * (Math.Sign(pAmount2) * pow);
                 return pow;
@@ -120,7 +120,7 @@ namespace Galdatix.Dralebex.Common
             return (parts.Length == 2) ? parts[1].Length : 0;
         }
 
-        private static int CalculateGCD(long a, long b)
+        private static long CalculateGCD(long a, long b)
         {
             while (b != 0)
             {
@@ -128,7 +128,7 @@ namespace Galdatix.Dralebex.Common
                 b = a % b;
                 a = temp;
             }
-            return Math.Abs((int)a);
+            return Math.Abs(a);
         }
 
         #endregion

@@ -142,6 +142,42 @@ GO
     
 
         [Fact]
+        public void ASalesLabelOfAnAmountWithTenDecimalsKeepsItsUnitFactorsUnderTheNewGcdMethod()
+        {
+            using (var session = new ReportsSession(db))
+            {
+                int design = setUp(LabelTypes.Sales);
+                using (var ctx = new EntityModelContainer())
+                {
+                    ctx.ORDER_PARAMETER.Single(p => p.PARAMETERREF == 312).VALUE = "1";
+                    ctx.SaveChanges();
+                }
+                try
+                {
+                    session.Click("salesLabelPrintNavBarItem");
+                    var form = ReportsSession.Open<SalesLabelPrintForm>();
+                    ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
+                    ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+
+                    session.Answer(() => ReportsSession.Press(form, "addItemBarButtonItem"), labelDialog(session, 1.2345678901, 1));
+                    Assert.Empty(session.Answer(() => ReportsSession.Press(form, "printBarButtonItem")));
+                }
+                finally
+                {
+                    using (var ctx = new EntityModelContainer())
+                    {
+                        ctx.ORDER_PARAMETER.Single(p => p.PARAMETERREF == 312).VALUE = "0";
+                        ctx.LABEL_DESIGN.Find(design).ISACTIVE = false;
+                        ctx.SaveChanges();
+                    }
+                }
+                using (var ctx = new EntityModelContainer())
+                    Assert.Equal(new[] { "L7-101:1/1:1/1" }, ctx.LABEL_CARD.Include("LABEL_CARD_UNITA").Where(c => c.ITEMREF == 7).ToList()
+                        .Select(c => $"{c.BARCODE}:{c.CONVFACT1}/{c.CONVFACT2}:{string.Join(",", c.LABEL_CARD_UNITA.Select(u => $"{u.CONVFACT1}/{u.CONVFACT2}"))}"));
+            }
+        }
+
+        [Fact]
         public void AnEanLabelIsPrintedForAnItemAndItsProductionIsEnteredOnTodaysSystemOrder()
         {
             using (var session = new ReportsSession(db))
