@@ -540,7 +540,7 @@ namespace Galdatix.Dralebex.Backoffice
             this.radioGroup1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.radioGroup1.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Günler"),
-            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Zaman")});
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(1, "Zaman")});
             this.radioGroup1.Size = new System.Drawing.Size(65, 69);
             this.radioGroup1.TabIndex = 19;
             this.radioGroup1.SelectedIndexChanged += new System.EventHandler(this.radioGroup1_SelectedIndexChanged);
