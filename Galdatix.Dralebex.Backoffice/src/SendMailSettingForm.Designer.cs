@@ -430,7 +430,7 @@ namespace Galdatix.Dralebex.Backoffice
             new DevExpress.XtraEditors.Controls.CheckedListBoxItem("3", "Üçüncü"),
             new DevExpress.XtraEditors.Controls.CheckedListBoxItem("4", "Dördüncü"),
             new DevExpress.XtraEditors.Controls.CheckedListBoxItem("5", "Beşinci"),
-            new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "Sonuncu")});
+            new DevExpress.XtraEditors.Controls.CheckedListBoxItem("6", "Sonuncu")});
             this.monthPeriodCheckedComboBoxEdit.Properties.NullText = "Seçiniz...";
             this.monthPeriodCheckedComboBoxEdit.Properties.ShowButtons = false;
             this.monthPeriodCheckedComboBoxEdit.Size = new System.Drawing.Size(73, 20);

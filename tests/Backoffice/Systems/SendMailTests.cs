@@ -114,6 +114,39 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Systems
         }
 
         [Fact]
+        public void TheLastWeekOfAMonthlyScheduleIsSaved()
+        {
+            Add(new REPORT { NAME = "Monthly", SQL = "SELECT 1 AS X", ISACTIVE = true });
+
+            using (var bo = new BackofficeSession(db))
+            {
+                var list = bo.Open<Form>("sendMailNavBarItem");
+                Dialogs(() => Click(list, "newBarButtonItem"), form =>
+                {
+                    Type(form, "roleNameTextEdit", "Last week");
+                    Type(form, "typeComboBoxEdit", 4);
+                    // "Zaman": the week of the month and the week days, as a click on it.
+                    ((RadioGroup)field(form, "radioGroup1")).SelectedIndex = 1;
+                    var weeks = (CheckedComboBoxEdit)field(form, "monthPeriodCheckedComboBoxEdit");
+                    Assert.True(weeks.Enabled);
+                    weeks.Focus();
+                    weeks.ShowPopup();
+                    var items = (CheckedListBox)field(weeks, "list");
+                    items.SetItemChecked(items.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("Sonuncu"), true);
+                    Application.DoEvents();
+                    weeks.ClosePopup();
+                    Check<REPORT>(form, "reportsCheckedListBoxControl", r => r.NAME == "Monthly");
+                    Check<USER>(form, "usersCheckedListBoxControl", u => u.USERNAME == "admin");
+                    ((SendMailSettingForm)form).TimesDataSource.Add(new TIME { Time = DateTime.Today.AddHours(8) });
+                    Click(form, "saveBarButtonItem");
+                });
+            }
+
+            var saved = Read(ctx => ctx.SENDMAIL.Single(m => m.NAME == "Last week"));
+            Assert.Equal("4:6", $"{saved.TYPE}:{saved.MONTHLYPERIODKINDS}");
+        }
+
+        [Fact]
         public void DeletingAScheduleRemovesItWithItsUsersReportsAndLog()
         {
             var report = Add(new REPORT { NAME = "Stock", SQL = "SELECT 1 AS X", ISACTIVE = true });
