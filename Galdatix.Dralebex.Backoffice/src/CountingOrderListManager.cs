@@ -357,9 +357,8 @@ namespace Galdatix.Dralebex.Backoffice
 
                 // Order of steps: first the transition rule, then the BackofficeEsitlendi undo,
                 // then the LogoEsitlendi undo, then the reset for cancelling. Each step can stop
-                // the change. The new status is written only after all of them pass.
+                // the change. The new status and ENDDATE are written only after all of them pass.
                 if (!validateStatus(entity, pStatus)) return;
-                if (pStatus == CntStatuses.Tamamlandi) entity.ENDDATE = DateTime.Now;
 
                 if (!validateUndo(entity, CntStatuses.BackofficeEsitlendi))
                 {
@@ -384,6 +383,7 @@ namespace Galdatix.Dralebex.Backoffice
                 // the cancel procedure refuses, the status is not changed.
                 if (pStatus == CntStatuses.Sifirlandi && !reset(entity)) return;
 
+                if (pStatus == CntStatuses.Tamamlandi) entity.ENDDATE = DateTime.Now;
                 entity.STATUS = (short)pStatus;
 
                 // One SaveChanges stores the new status, ENDDATE and the cleared

@@ -84,6 +84,24 @@ INSERT INTO CNTFICHE_TERMINAL(CNTFICHEREF,TERMINALREF) VALUES(1,1)");
             Assert.False(Read(c => c.CNTFICHE.Any()));
         }
 
+        [Fact]
+        public void AnUndoAnsweredNoLeavesNoEndDateForTheNextSave()
+        {
+            counting(3);
+            db.RunSql("USE PRODEYS\nINSERT INTO CNTFICHE(FICHENO,STARTDATE,STATUS,BRANCH,SOURCEINDEX,LGSETREF) VALUES('S-2',GETDATE(),1,0,0,1)");
+            var list = openList();
+
+            // The back-office undo of S-1 is answered No; pausing S-2 then saves the context.
+            Focus<PRO_CNTFICHE_VIEW>(list, r => r.FICHENO == "S-1");
+            Dialogs(() => Press(list, "undoBackofficeStatusBarButtonItem"), messages: DialogResult.No);
+            Focus<PRO_CNTFICHE_VIEW>(list, r => r.FICHENO == "S-2");
+            Press(list, "pauseBarButtonItem");
+
+            Assert.Equal((short)7, Read(c => c.CNTFICHE.Single(f => f.FICHENO == "S-2").STATUS));
+            var undone = Read(c => c.CNTFICHE.Single(f => f.FICHENO == "S-1"));
+            Assert.Equal(((short)3, (DateTime?)null), (undone.STATUS, undone.ENDDATE));
+        }
+
         private CountingOrderResultForm openResult()
         {
             counting(2);
