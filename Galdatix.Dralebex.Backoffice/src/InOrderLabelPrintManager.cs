@@ -320,7 +320,10 @@ namespace Galdatix.Dralebex.Backoffice
                     {
                         string lastBarcode = null;
                         var itemInfo = this.dbcontext.LG_ITEM_INFO(GlobalVariables.Lgsetref, line.ITEMREF).FirstOrDefault();
-                        var barcodeValue = this.dbcontext.LG_ITEM_LAST_BARCODE(GlobalVariables.Lgsetref, line.ITEMREF, line.VARIANTREF, itemInfo.ITEMTRACKTYPE).FirstOrDefault();
+                        // A line of an item and variant already printed here goes on from its
+                        // last new barcode, as the ERP has not been given those yet.
+                        var barcodeValue = labelList.LastOrDefault(p => p.ITEMREF == line.ITEMREF && p.VARIANTREF == line.VARIANTREF)?.BARCODE
+                            ?? this.dbcontext.LG_ITEM_LAST_BARCODE(GlobalVariables.Lgsetref, line.ITEMREF, line.VARIANTREF, itemInfo.ITEMTRACKTYPE).FirstOrDefault();
                         // Items with no last barcode in the ERP are skipped completely and listed
                         // in the warning shown after printing.
                         if (barcodeValue == null)

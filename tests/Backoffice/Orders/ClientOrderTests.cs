@@ -141,6 +141,36 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantl�
             Assert.Equal((3, 10.0, 1), (offered.ITEMREF, offered.LABELAMOUNT, offered.LABELCOUNT));
             Assert.Equal($"PRO_LABEL_CREATE({DateTime.Now.Year}, 3)", stop);
         }
+
+        [Fact]
+        public void TwoLinesOfOneItemGetConsecutiveErpSerialBarcodes()
+        {
+            order(5);
+            db.RunSql(@"USE PRODEYS
+INSERT INTO ORDERLINE(ORDERFICHEREF,STFICHEREF,TRCODE,IOCODE,ITEMREF,VARIANTREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,BRANCH,SOURCEINDEX,LGSETREF,PROCESSDATE) VALUES(1,1,1,1,3,0,10,1,1,1,1,0,0,1,GETDATE())
+INSERT INTO ORDERLINE(ORDERFICHEREF,STFICHEREF,TRCODE,IOCODE,ITEMREF,VARIANTREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,BRANCH,SOURCEINDEX,LGSETREF,PROCESSDATE) VALUES(1,1,1,1,3,0,4,1,1,1,1,0,0,1,GETDATE())
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Alış',0x01,2,1,1)
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantlı Alış',0x01,4,1,1)");
+            // A serial-tracked item whose last barcode in the ERP is SN-0009.
+            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=2");
+            db.HostProcedure("LG_ITEM_LAST_BARCODE", "", "'SN-0009'");
+            db.HostProcedure("LG_BARCODE_INSERT", "", "CAST(1 AS bit)");
+            db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
+            var list = openList();
+            Focus<PRO_ORDERFICHE_VIEW>(list, r => r.FICHENO == "E-1");
+            Press(list, "modifyBarButtonItem");
+            var detail = backoffice.List<BuyingOrderDetailForm>();
+
+            var calls = OrderForms.ProcedureCalls(() => Dialogs(() => Press(detail, "detailLineLabelPrintBarButtonItem"), form =>
+            {
+                ((DevExpress.XtraEditors.RadioGroup)Field(form, "barcodeKindRadioGroup")).EditValue = (short)Galdatix.Dralebex.Common.Enums.BarcodeKinds.ErpSerial;
+                Application.DoEvents();
+                Press(form, "printBarButtonItem");
+                Press(form, "exitBarButtonItem");
+            }));
+
+            Assert.Equal(new[] { "SN-0010", "SN-0011" }, calls.Where(c => c.StartsWith("LG_BARCODE_INSERT(")).Select(c => c.Split(',')[4].Trim()));
+        }
     }
 
     public class BuyingReturnOrderTests : ClientOrderTests<BuyingReturnOrderListForm, BuyingReturnOrderDetailForm>
