@@ -338,7 +338,10 @@ namespace Galdatix.Dralebex.Backoffice
                     string lastBarcode = null;
                     LG_ITEM_INFO itemInfo = this.dbcontext.LG_ITEM_INFO(GlobalVariables.Lgsetref, selected.ITEMREF)
                         .FirstOrDefault();
-                    string databaseBarcode = this.dbcontext.LG_ITEM_LAST_BARCODE(GlobalVariables.Lgsetref,
+                    // A line of an item and variant already printed here goes on from its last new
+                    // barcode, as the ERP has not been given those yet.
+                    string databaseBarcode = labelInfoList.LastOrDefault(p => p.ITEMREF == selected.ITEMREF && p.VARIANTREF == selected.VARIANTREF)?.BARCODE
+                        ?? this.dbcontext.LG_ITEM_LAST_BARCODE(GlobalVariables.Lgsetref,
                             selected.ITEMREF,
                             selected.VARIANTREF,
                             itemInfo.ITEMTRACKTYPE)
@@ -354,7 +357,7 @@ namespace Galdatix.Dralebex.Backoffice
 
                     for (int i = 1; i <= selected.LABELCOUNT; i++)
                     {
-                        // The first label of a line increments the ERP's last barcode, and each
+                        // The first label of a line increments the base barcode above, and each
                         // further label increments the one before it. This keeps the barcodes of
                         // one line consecutive.
                         string newBarcode = lastBarcode == null

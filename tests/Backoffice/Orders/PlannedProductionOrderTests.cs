@@ -126,6 +126,33 @@ INSERT INTO PPRODORDFICHE(PPRODORDREF,LGPRODORDREF,LGSTFICHEREF,FICHENO,DATE_,TR
         }
 
         [Fact]
+        public void TwoLinesOfOneItemGetConsecutiveErpSerialBarcodes()
+        {
+            // Two lines of the order's serial-tracked item 3, whose last barcode in the ERP is
+            // SN-0009 (the production print's ERP serial kind lists the EAN designs).
+            db.RunSql(@"USE PRODEYS
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('EAN',0x01,3,1,1)
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantlı EAN',0x01,6,1,1)");
+            db.HostProcedure("PRO_PPRODORDLINE_LABELPRINT_VIEW", "FROM (SELECT 1 AS N UNION ALL SELECT 2) X WHERE @PRODORDREF=1",
+                "ITEMREF=3", "ITEMCODE='M-3'", "AMOUNT=5", "CANCONFIGURE=0", "ITEMTRACKTYPE=2");
+            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=2");
+            db.HostProcedure("LG_ITEM_LAST_BARCODE", "", "'SN-0009'");
+            db.HostProcedure("LG_BARCODE_INSERT", "", "CAST(1 AS bit)");
+            db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
+            var detail = openDetail(5, "modifyBarButtonItem");
+
+            var calls = OrderForms.ProcedureCalls(() => Dialogs(() => Press(detail, "detailLineLabelPrintBarButtonItem"), form =>
+            {
+                ((DevExpress.XtraEditors.RadioGroup)Field(form, "barcodeKindRadioGroup")).EditValue = (short)Galdatix.Dralebex.Common.Enums.BarcodeKinds.ErpSerial;
+                Application.DoEvents();
+                Press(form, "printBarButtonItem");
+                Press(form, "exitBarButtonItem");
+            }));
+
+            Assert.Equal(new[] { "SN-0010", "SN-0011" }, calls.Where(c => c.StartsWith("LG_BARCODE_INSERT(")).Select(c => c.Split(',')[4].Trim()));
+        }
+
+        [Fact]
         public void AFichesStopTransactionsAreShown()
         {
             db.RunSql("USE PRODEYS\nINSERT INTO PPSTOPTRANS(PPRODORDREF,LGPRODORDREF,LGDISPLINEREF,OPREF,WSREF,CAUSEREF,STOPDATE,STARTDATE,TRANSEXP,ISTRANSFERED) VALUES(1,5,7,1,1,3,'2024-03-01 10:00','2024-03-01 10:30','Arıza',0)");
