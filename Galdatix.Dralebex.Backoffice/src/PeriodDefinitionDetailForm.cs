@@ -32,9 +32,9 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 _processType = value;
 
-                // Only Update locks the form and hides Save. Setting any other value afterwards
+                // Only View locks the form and hides Save. Setting any other value afterwards
                 // never restores them.
-                if (_processType == ProcessTypes.Modify)
+                if (_processType == ProcessTypes.View)
                 {
                     ApplicationForm.ReadOnlyForm( this, true );
                     saveBarButtonItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;

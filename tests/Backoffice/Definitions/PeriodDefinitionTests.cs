@@ -61,5 +61,26 @@ INSERT INTO ORDERFICHE(FICHENO,DATE_,TRCODE,IOCODE,STATUS,LGSETREF) VALUES('S-1'
                 Assert.Equal(2, Read(ctx => ctx.LG_SETTING.Count()));
             }
         }
+
+        [Fact]
+        public void AnExistingPeriodOpensForEditingAndSavesWhatIsTyped()
+        {
+            using (var bo = new Backoffice(db))
+            {
+                var list = bo.Open<Form>("periodDefinitionsNavBarItem");
+                Focus(list, bo.Period.LOGICALREF);
+                var saved = false;
+                // Company 2, as the other case's new period, so both leave the one DB_SETTING row it expects.
+                var seen = Dialogs(() => Click(list, "modifyBarButtonItem"), form =>
+                {
+                    Type(form, "nameTextEdit", bo.Period.NAME + " Merkez");
+                    Type(form, "companyTextEdit", "2");
+                    saved = Click(form, "saveBarButtonItem");
+                });
+                Assert.True(saved, string.Join(" | ", seen));
+                var period = Read(ctx => ctx.LG_SETTING.Single(p => p.LOGICALREF == bo.Period.LOGICALREF));
+                Assert.Equal((bo.Period.NAME + " Merkez", "2"), (period.NAME, period.COMPANY));
+            }
+        }
     }
 }
