@@ -24,16 +24,16 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
         /// <summary>
-        /// Only a string value yields a row, namely the first row of this location's list. Any
-        /// other value type returns null.
+        /// Only a string value yields a row, namely the first row of this location's list whose
+        /// code (ITM.CODE) or name (ITM.NAME) equals it. Any other value type or column returns null.
         /// </summary>
         protected override PRO_LOCATION_ITEM_LIST_VIEW getData(string pColumn, object pValue)
         {
             PRO_LOCATION_ITEM_LIST_VIEW ret = null;
 
-            if (pValue is string)
+            if (pValue is string value)
             {
-                ret = entityContext.PRO_LOCATION_ITEM_LIST_VIEW (GlobalVariables.Lgsetref, locationRef).FirstOrDefault();
+                ret = entityContext.PRO_LOCATION_ITEM_LIST_VIEW (GlobalVariables.Lgsetref, locationRef).FirstOrDefault(p => pColumn == "ITM.CODE" ? p.ITEMCODE == value : pColumn == "ITM.NAME" && p.ITEMNAME == value);
             }
 
             return ret;
