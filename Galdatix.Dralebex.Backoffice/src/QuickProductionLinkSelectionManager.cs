@@ -27,17 +27,17 @@ namespace Galdatix.Dralebex.Backoffice
 
 
         /// <summary>
-        /// Only a string value triggers a lookup, and the query uses neither pColumn nor pValue, so
-        /// the first row of the view for this order is returned. Any other value, including null,
-        /// gives null.
+        /// Only a string value triggers a lookup, which returns the first row of the view for this
+        /// order whose item code (ITM.CODE) or name (ITM.NAME) equals it. Any other value, including
+        /// null, or another column gives null.
         /// </summary>
         protected override PRO_QPRODORD_LINK_VIEW getData(string pColumn, object pValue)
         {
             PRO_QPRODORD_LINK_VIEW data = null;
 
-            if (pValue is string)
+            if (pValue is string value)
 
-                data = entityContext.PRO_QPRODORD_LINK_VIEW(GlobalVariables.Lgsetref, GlobalVariables.Roleref, qprodref, CultureInfo.DefaultThreadCurrentCulture.Name).FirstOrDefault();
+                data = entityContext.PRO_QPRODORD_LINK_VIEW(GlobalVariables.Lgsetref, GlobalVariables.Roleref, qprodref, CultureInfo.DefaultThreadCurrentCulture.Name).FirstOrDefault(p => pColumn == "ITM.CODE" ? p.ITEMCODE == value : pColumn == "ITM.NAME" && p.ITEMNAME == value);
 
             return data;
         }
