@@ -76,28 +76,38 @@ namespace Galdatix.Dralebex.Backoffice
 
                 if (ApplicationForm.ShowQuestionMessage(string.Format(MessageResources.the_0_barcode_will_be_deleted_1_are_you_sure_you_want_to_continue, barcode, Environment.NewLine), TitleResources.delete))
                 {
-                    if (tempStLine != null)
-                        dbcontext.Entry(tempStLine).State = System.Data.Entity.EntityState.Deleted;
-                    if (tempCntLine != null)
-                        dbcontext.Entry(tempCntLine).State = System.Data.Entity.EntityState.Deleted;
-
-                    // Every location record for the label is marked for deletion along with the
-                    // label card. Nothing reaches the database until the single SaveChanges call,
-                    // which commits all of them together.
-                    foreach (var item in dbcontext.LOCLINE.Where(p => p.BARCODEREF == currBarcodeInfo.BARCODEREF).ToList())
+                    try
                     {
-                        dbcontext.Entry(item).State = System.Data.Entity.EntityState.Deleted;
+                        if (tempStLine != null)
+                            dbcontext.Entry(tempStLine).State = System.Data.Entity.EntityState.Deleted;
+                        if (tempCntLine != null)
+                            dbcontext.Entry(tempCntLine).State = System.Data.Entity.EntityState.Deleted;
+
+                        // Every location record for the label is marked for deletion along with the
+                        // label card. Nothing reaches the database until the single SaveChanges call,
+                        // which commits all of them together.
+                        foreach (var item in dbcontext.LOCLINE.Where(p => p.BARCODEREF == currBarcodeInfo.BARCODEREF).ToList())
+                        {
+                            dbcontext.Entry(item).State = System.Data.Entity.EntityState.Deleted;
+                        }
+
+                        // First throws if no label card has this reference, and then nothing is saved.
+                        var barItem = dbcontext.LABEL_CARD.First(p => p.LOGICALREF == currBarcodeInfo.BARCODEREF);
+                        dbcontext.Entry(barItem).State = System.Data.Entity.EntityState.Deleted;
+
+                        dbcontext.SaveChanges();
+
+                        // Clearing the form after a delete stops a second delete from being run on a
+                        // label that is already gone.
+                        labelCancelForm.DataSource = new PRO_BARCODE_INFO();
                     }
-
-                    // First throws if no label card has this reference, and then nothing is saved.
-                    var barItem = dbcontext.LABEL_CARD.First(p => p.LOGICALREF == currBarcodeInfo.BARCODEREF);
-                    dbcontext.Entry(barItem).State = System.Data.Entity.EntityState.Deleted;
-
-                    dbcontext.SaveChanges();
-
-                    // Clearing the form after a delete stops a second delete from being run on a
-                    // label that is already gone.
-                    labelCancelForm.DataSource = new PRO_BARCODE_INFO();
+                    catch
+                    {
+                        // The marks of the failed delete are undone, so the next delete of this
+                        // dialog does not save them.
+                        dbcontext.UndoDeletes();
+                        ApplicationForm.ShowErrorMessage(MessageResources.the_record_deletion_failed, TitleResources.error);
+                    }
                 }
             }
         }

@@ -80,6 +80,46 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Reports
         }
 
         [Fact]
+        public void ADeleteThatFailsLeavesNothingForTheNextDeleteOfTheDialogToSave()
+        {
+            using (var session = new ReportsSession(db))
+            {
+                int gone = card("LC-GONE"), next = card("LC-NEXT");
+
+                var seen = session.Answer(() => session.Click("labelCancelNavBarItem"), form =>
+                {
+                    if (form is LabelCancelForm dialog)
+                        return session.Drive(dialog, () =>
+                        {
+                            foreach (var barcode in new[] { "LC-GONE", "LC-NEXT" })
+                            {
+                                ReportsSession.Enter(dialog, "serialNoTextEdit", barcode);
+                                ReportsSession.Press(dialog, "findBarButtonItem");
+                                ReportsSession.Press(dialog, "deleteBarButtonItem");
+                            }
+                            dialog.Close();
+                        });
+                    // Another user removes the first label's card while its question is open.
+                    if (ModalDialogs.TextOf(form).Contains("LC-GONE"))
+                        using (var ctx = new EntityModelContainer())
+                        {
+                            ctx.LABEL_CARD.Remove(ctx.LABEL_CARD.Single(c => c.LOGICALREF == gone));
+                            ctx.SaveChanges();
+                        }
+                    return DialogResult.Yes;
+                });
+
+                Assert.Equal(4, seen.Count);
+                Assert.EndsWith("The record deletion failed", seen[2]);
+                using (var ctx = new EntityModelContainer())
+                {
+                    Assert.True(ctx.LOCLINE.Any(l => l.BARCODEREF == gone));
+                    Assert.False(ctx.LABEL_CARD.Any(c => c.LOGICALREF == next) || ctx.LOCLINE.Any(l => l.BARCODEREF == next));
+                }
+            }
+        }
+
+        [Fact]
         public void AMissingBarcodeIsRefusedAndALabelWithStockMovementStays()
         {
             using (var session = new ReportsSession(db))
