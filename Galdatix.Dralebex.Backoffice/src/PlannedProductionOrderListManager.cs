@@ -688,7 +688,7 @@ namespace Galdatix.Dralebex.Backoffice
 
         private void listForm_FormClosed()
         {
-            if (listForm.SelectionTypes == SelectionTypes.None)
+            if (listForm != null && listForm.SelectionTypes == SelectionTypes.None)
             {
                 ApplicationForm.SaveUserLayout(listForm, false);
             }
@@ -777,7 +777,7 @@ namespace Galdatix.Dralebex.Backoffice
         {
             using (new GaldatixSplashScreen<PleaseWaitForm>())
             {
-                if (ApplicationForm.IsFormAlreadyOpen<PlannedProductionOrderListForm>())
+                if (isDisposed || ApplicationForm.IsFormAlreadyOpen<PlannedProductionOrderListForm>())
                 {
                     return;
                 }

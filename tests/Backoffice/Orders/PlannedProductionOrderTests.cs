@@ -34,6 +34,17 @@ INSERT INTO PPRODORD(FICHENO,DATE_,STATUS,FACTORY,ITEMREF,PLNAMOUNT,USETREF,UOMR
 INSERT INTO PPRODORDFICHE(PPRODORDREF,LGPRODORDREF,LGSTFICHEREF,FICHENO,DATE_,TRCODE,IOCODE,STATUS,ITEMREF,PLNAMOUNT,USETREF,UOMREF,CONVFACT1,CONVFACT2,FACTORY,BRANCH,SOURCEINDEX,ISTRANSFERED,LGSETREF,LGDISPLINEREF) VALUES(1,5,0,'PF-1',GETDATE(),13,1,2,1,10,1,1,1,1,0,0,0,0,1,7)");
 
         [Fact]
+        public void AMissingParameterIsReportedAndTheListStaysClosed()
+        {
+            db.RunSql("USE PRODEYS\nDELETE FROM ORDER_PARAMETER WHERE PARAMETERREF=92");
+
+            var seen = Dialogs(() => backoffice.Click("plannedProductionNavBarItem"));
+
+            Assert.Equal(new[] { Box("error", Message("planned_production_parameters_could_not_be_read_or_created")) }, seen);
+            Assert.Empty(backoffice.MainForm.MdiChildren.OfType<PlannedProductionOrderListForm>());
+        }
+
+        [Fact]
         public void AStatusChangeIsLoggedUnderTheRecordLockAndADeleteFollowsItsRule()
         {
             plannedProduction(1);
