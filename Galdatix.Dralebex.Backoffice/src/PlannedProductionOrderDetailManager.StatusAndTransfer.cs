@@ -112,7 +112,7 @@ namespace Galdatix.Dralebex.Backoffice
                             {
                                 foreach (var pprodordfichemul in dbcontext.PPRODORDFICHE.Where(p => p.PPRODORDREF == prodordfiche.PPRODORDREF && p.LGDISPLINEREF == prodordfiche.LGDISPLINEREF && p.STATUS == (short)PProdficheStatuses.Duraklatildi).ToList())
                                 {
-                                    if (!dbcontext.PPRODORDFICHE_TERMINAL.Any(p => p.PPRODORDFICHEREF == pProdordfiche.LOGICALREF))
+                                    if (!dbcontext.PPRODORDFICHE_TERMINAL.Any(p => p.PPRODORDFICHEREF == pprodordfichemul.LOGICALREF))
                                         pprodordfichemul.STATUS = (short)PProdficheStatuses.Otomatik;
                                     else  pprodordfichemul.STATUS = (short)pStatus;
                                 }

@@ -202,6 +202,30 @@ UPDATE ORDER_PARAMETER SET VALUE='1' WHERE PARAMETERREF=277");
         }
 
         [Fact]
+        public void ContinuingAStoppedFicheSetsTheLinesOtherStoppedFichesByTheirOwnTerminals()
+        {
+            // With fiche stopping on (parameter 202), PF-1 (with terminal T1) and PF-2 (with no
+            // terminal) of work order line 7 are stopped; PF-1 is continued.
+            db.RunSql(@"USE PRODEYS
+UPDATE ORDER_PARAMETER SET VALUE='1' WHERE PARAMETERREF=202");
+            plannedProduction(5);
+            db.RunSql(@"USE PRODEYS
+UPDATE PPRODORDFICHE SET STATUS=5
+INSERT INTO PPRODORDFICHE(PPRODORDREF,LGPRODORDREF,LGSTFICHEREF,FICHENO,DATE_,TRCODE,IOCODE,STATUS,ITEMREF,PLNAMOUNT,USETREF,UOMREF,CONVFACT1,CONVFACT2,FACTORY,BRANCH,SOURCEINDEX,ISTRANSFERED,LGSETREF,LGDISPLINEREF) VALUES(1,5,1,'PF-2',GETDATE(),13,1,5,1,10,1,1,1,1,0,0,0,0,1,7)
+INSERT INTO PPRODORDFICHE_TERMINAL(PPRODORDFICHEREF,TERMINALREF,CHECKED) VALUES(1,1,1)");
+            var list = openList();
+            Focus<PRO_PPRODORD_ORDER_VIEW>(list, r => r.FICHENO == "P-1");
+            Press(list, "modifyBarButtonItem");
+            var detail = backoffice.List<PlannedProductionOrderDetailForm>();
+            Focus<PRO_PPRODORDFICHE_VIEW>(detail, r => r.FICHENO == "PF-1");
+
+            var seen = Dialogs(() => Press(detail, "productionContinueBarButtonItem"));
+
+            Assert.Empty(seen);
+            Assert.Equal(new short[] { 1, 10 }, Read(c => c.PPRODORDFICHE.OrderBy(f => f.LOGICALREF).Select(f => f.STATUS).ToList()));
+        }
+
+        [Fact]
         public void AFichesLogoTransferStopsAtTheLogoLogin()
         {
             var detail = openDetail(2, "transferStatusBarButtonItem");
