@@ -85,9 +85,9 @@ namespace Galdatix.Dralebex.Backoffice
 					return;
 
 				// Amount edits are copied back only to the first source entry with the same
-				// LGPOLINEREF. Rows without a matching entry keep their amount in the grid
-				// only.
-				var realItem = _wasteLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF);
+				// LGPOLINEREF, item and variant. Rows without a matching entry keep their amount
+				// in the grid only.
+				var realItem = _wasteLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF);
 				if (realItem != null)
 				{
 					realItem.AMOUNT = row.AMOUNT;
