@@ -485,8 +485,8 @@ namespace Galdatix.Dralebex.Backoffice
 					return;
 
 				// The amount is copied back only to the first source entry with the same
-				// LGPOLINEREF.
-				var realItem = _whouseTransferLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF);
+				// LGPOLINEREF, item and variant.
+				var realItem = _whouseTransferLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF);
 				if (realItem != null)
 				{
 					realItem.AMOUNT = row.AMOUNT;
