@@ -608,9 +608,9 @@ namespace Galdatix.Dralebex.Backoffice
                 var row = (PRO_PPRODLINE_VIEW)productionLinesGridView.GetRow(e.RowHandle);
                 if (row == null)
                     return;
-                // Only the first line with this LGPOLINEREF key gets the new AMOUNT. Any other lines
-                // sharing the key keep their old value.
-                var dataSourceRow = _productionLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF);
+                // Only the first line with this LGPOLINEREF, item and variant gets the new AMOUNT.
+                // Any other lines sharing the key keep their old value.
+                var dataSourceRow = _productionLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF);
                 if (dataSourceRow != null)
                     dataSourceRow.AMOUNT = row.AMOUNT;
             }
