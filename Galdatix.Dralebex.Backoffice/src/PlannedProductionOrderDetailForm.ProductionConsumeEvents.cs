@@ -362,9 +362,10 @@ namespace Galdatix.Dralebex.Backoffice
                 PRO_PPRODLINE_VIEW row = (PRO_PPRODLINE_VIEW)consumeLinesGridView.GetRow(e.RowHandle);
                 if (row == null) return;
 
-                // The edited amount is copied to the list entry with the same LOGICALREF. If no entry
-                // matches, nothing is copied.
-                var consumeLineRow = _consumeLinesDataSource.FirstOrDefault(p => p.LOGICALREF == row.LOGICALREF);
+                // The edited amount is copied to the first list entry with the same LGPOLINEREF, item
+                // and variant (a grid row carries no LOGICALREF). If no entry matches, nothing is
+                // copied.
+                var consumeLineRow = _consumeLinesDataSource.FirstOrDefault(p => p.LGPOLINEREF == row.LGPOLINEREF && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF);
                 if (consumeLineRow != null)
                     consumeLineRow.AMOUNT = row.AMOUNT;
             }
