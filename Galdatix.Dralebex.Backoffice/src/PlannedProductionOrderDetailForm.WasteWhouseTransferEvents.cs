@@ -32,9 +32,9 @@ namespace Galdatix.Dralebex.Backoffice
 					return;
 
 				// A grid row can stand for several entries in _wasteLinesDataSource. Every entry
-				// sharing its LGPOLINEREF gets the new flag, so the Any check below sees the
-				// whole set.
-				foreach (var item in _wasteLinesDataSource.Where(p => p.LGPOLINEREF == row.LGPOLINEREF || (p.LGPOLINEREF == null && row.LGPOLINEREF == null && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF)).ToList())
+				// sharing its LGPOLINEREF (for a row without one, its item and variant) gets the
+				// new flag, so the Any check below sees the whole set.
+				foreach (var item in _wasteLinesDataSource.Where(p => (p.LGPOLINEREF == row.LGPOLINEREF && row.LGPOLINEREF != 0) || (p.LGPOLINEREF == 0 && row.LGPOLINEREF == 0 && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF)).ToList())
 				{
 					item.ISORDERED = (bool)e.Value;
 				}
