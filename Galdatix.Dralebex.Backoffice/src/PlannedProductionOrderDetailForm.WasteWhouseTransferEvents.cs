@@ -436,7 +436,7 @@ namespace Galdatix.Dralebex.Backoffice
 
 				// These are the same ordering rules as the waste lines, applied to
 				// _whouseTransferLinesDataSource and the warehouse transfer orders grid.
-				foreach (var item in _whouseTransferLinesDataSource.Where(p => p.LGPOLINEREF == row.LGPOLINEREF || (p.LGPOLINEREF == null && row.LGPOLINEREF == null && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF)).ToList())
+				foreach (var item in _whouseTransferLinesDataSource.Where(p => (p.LGPOLINEREF == row.LGPOLINEREF && row.LGPOLINEREF != 0) || (p.LGPOLINEREF == 0 && row.LGPOLINEREF == 0 && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF)).ToList())
 				{
 					item.ISORDERED = (bool)e.Value;
 				}
