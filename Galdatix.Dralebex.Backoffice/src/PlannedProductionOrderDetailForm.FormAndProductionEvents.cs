@@ -561,8 +561,8 @@ namespace Galdatix.Dralebex.Backoffice
                         return;
 
                     // ISORDERED is copied to every line in _productionLinesDataSource with the
-                    // same LGPOLINEREF key, not only to the edited grid row.
-                    foreach (var productionLine in _productionLinesDataSource.Where(p => p.LGPOLINEREF == row.LGPOLINEREF).ToList())
+                    // same LGPOLINEREF, item and variant, not only to the edited grid row.
+                    foreach (var productionLine in _productionLinesDataSource.Where(p => p.LGPOLINEREF == row.LGPOLINEREF && p.ITEMREF == row.ITEMREF && p.VARIANTREF == row.VARIANTREF).ToList())
                         productionLine.ISORDERED = (bool)e.Value;
 
                     bool lineIsOrdered = _productionLinesDataSource.Any(p => p.ISORDERED == true);
