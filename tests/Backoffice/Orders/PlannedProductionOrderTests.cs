@@ -228,20 +228,8 @@ INSERT INTO PPRODORDFICHE_TERMINAL(PPRODORDFICHEREF,TERMINALREF,CHECKED) VALUES(
         [Fact]
         public void AWasteLinesAmountIsSavedOnThatLine()
         {
-            // PF-1 is a waste fiche with two items the user added (no Logo line): 3 of item 1 and
-            // 4 of item 2. The amount of item 2 is changed to 9.
-            plannedProduction(5);
-            db.RunSql(@"USE PRODEYS
-UPDATE PPRODORDFICHE SET TRCODE=11,STATUS=0
-INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,TRCODE,IOCODE,FACTORY,BRANCH,SOURCEINDEX,PROCESSDATE,LGSTFICHEREF,LGSTLINEREF,LGPRODORDREF,LGPOLINEREF,ISORDERED,LGSETREF) VALUES(1,1,1,3,1,1,1,1,11,4,0,0,0,GETDATE(),0,0,5,0,1,1)
-INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,TRCODE,IOCODE,FACTORY,BRANCH,SOURCEINDEX,PROCESSDATE,LGSTFICHEREF,LGSTLINEREF,LGPRODORDREF,LGPOLINEREF,ISORDERED,LGSETREF) VALUES(1,1,2,4,1,1,1,1,11,4,0,0,0,GETDATE(),0,0,5,0,1,1)");
-            var list = openList();
-            db.RunSql("USE PRODEYS\nDROP PROCEDURE PRO_PPRODLINE_VIEW");
-            db.HostProcedure("PRO_PPRODLINE_VIEW", "FROM PPRODLINE WHERE PPRODORDREF=@PRODORDREF", "LOGICALREF", "PPRODORDFICHEREF", "ITEMREF", "AMOUNT", "TRCODE", "USREF", "UOMREF", "CONVFACT1", "CONVFACT2", "LGSTFICHEREF", "LGSTLINEREF", "LGPRODORDREF", "LGPOLINEREF", "ISORDERED");
-            Focus<PRO_PPRODORD_ORDER_VIEW>(list, r => r.FICHENO == "P-1");
-            Press(list, "modifyBarButtonItem");
-            var detail = backoffice.List<PlannedProductionOrderDetailForm>();
-            var lines = (DevExpress.XtraGrid.Views.Grid.GridView)Field(detail, "wasteLinesGridView");
+            // The amount of item 2 is changed from 4 to 9.
+            var (detail, lines) = wasteFicheOfTwoUserLines();
             lines.SetRowCellValue(Enumerable.Range(0, lines.RowCount).Single(i => ((PRO_PPRODLINE_VIEW)lines.GetRow(i)).ITEMREF == 2), "AMOUNT", 9.0);
 
             Dialogs(() => Press(detail, "saveBarButtonItem"));
@@ -252,8 +240,19 @@ INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,C
         [Fact]
         public void UnorderingAWasteLineLeavesTheFichesOtherLinesOrdered()
         {
-            // PF-1 is a waste fiche with two ordered items the user added (no Logo line); item 2
-            // is unordered.
+            // Item 2 is unordered.
+            var (detail, lines) = wasteFicheOfTwoUserLines();
+            lines.SetRowCellValue(Enumerable.Range(0, lines.RowCount).Single(i => ((PRO_PPRODLINE_VIEW)lines.GetRow(i)).ITEMREF == 2), "ISORDERED", false);
+
+            Dialogs(() => Press(detail, "saveBarButtonItem"));
+
+            Assert.Equal(new[] { true, false }, Read(c => c.PPRODLINE.OrderBy(l => l.ITEMREF).Select(l => l.ISORDERED).ToList()));
+        }
+
+        // PF-1 as a waste fiche with two ordered items the user added (no Logo line): 3 of item 1
+        // and 4 of item 2, opened in its detail.
+        private (PlannedProductionOrderDetailForm, DevExpress.XtraGrid.Views.Grid.GridView) wasteFicheOfTwoUserLines()
+        {
             plannedProduction(5);
             db.RunSql(@"USE PRODEYS
 UPDATE PPRODORDFICHE SET TRCODE=11,STATUS=0
@@ -266,11 +265,7 @@ INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,C
             Press(list, "modifyBarButtonItem");
             var detail = backoffice.List<PlannedProductionOrderDetailForm>();
             var lines = (DevExpress.XtraGrid.Views.Grid.GridView)Field(detail, "wasteLinesGridView");
-            lines.SetRowCellValue(Enumerable.Range(0, lines.RowCount).Single(i => ((PRO_PPRODLINE_VIEW)lines.GetRow(i)).ITEMREF == 2), "ISORDERED", false);
-
-            Dialogs(() => Press(detail, "saveBarButtonItem"));
-
-            Assert.Equal(new[] { true, false }, Read(c => c.PPRODLINE.OrderBy(l => l.ITEMREF).Select(l => l.ISORDERED).ToList()));
+            return (detail, lines);
         }
 
         [Fact]
