@@ -63,6 +63,19 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Orders
         public static void TickTerminal(Form detail) => ((CheckedListBoxControl)Field(detail, "terminalCheckedListBoxControl")).SetItemChecked(0, true);
 
         /// <summary>
+        /// Prints the detail's line labels as ERP serial barcodes and gives the barcodes sent to the
+        /// host's LG_BARCODE_INSERT, in order.
+        /// </summary>
+        public static List<string> ErpSerialBarcodesPrinted(Form detail) =>
+            ProcedureCalls(() => Dialogs(() => Press(detail, "detailLineLabelPrintBarButtonItem"), form =>
+            {
+                ((RadioGroup)Field(form, "barcodeKindRadioGroup")).EditValue = (short)Galdatix.Dralebex.Common.Enums.BarcodeKinds.ErpSerial;
+                Application.DoEvents();
+                Press(form, "printBarButtonItem");
+                Press(form, "exitBarButtonItem");
+            })).Where(c => c.StartsWith("LG_BARCODE_INSERT(")).Select(c => c.Split(',')[4].Trim()).ToList();
+
+        /// <summary>
         /// The procedures an action calls, each as "NAME(value, value, ...)" with its parameters in
         /// the order sent (null as "null"), as the database receives them.
         /// </summary>

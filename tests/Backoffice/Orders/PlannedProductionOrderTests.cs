@@ -152,15 +152,7 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('VaryantlÄ
             db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
             var detail = openDetail(5, "modifyBarButtonItem");
 
-            var calls = OrderForms.ProcedureCalls(() => Dialogs(() => Press(detail, "detailLineLabelPrintBarButtonItem"), form =>
-            {
-                ((DevExpress.XtraEditors.RadioGroup)Field(form, "barcodeKindRadioGroup")).EditValue = (short)Galdatix.Dralebex.Common.Enums.BarcodeKinds.ErpSerial;
-                Application.DoEvents();
-                Press(form, "printBarButtonItem");
-                Press(form, "exitBarButtonItem");
-            }));
-
-            Assert.Equal(new[] { "SN-0010", "SN-0011" }, calls.Where(c => c.StartsWith("LG_BARCODE_INSERT(")).Select(c => c.Split(',')[4].Trim()));
+            Assert.Equal(new[] { "SN-0010", "SN-0011" }, OrderForms.ErpSerialBarcodesPrinted(detail));
         }
 
         [Fact]
