@@ -443,6 +443,7 @@ namespace Galdatix.Dralebex.Backoffice
                 l.LGSTFICHEREF,
                 l.LGSTLINEREF,
                 l.LGPRODORDREF,
+                l.LGPOLINEREF,
                 l.ISORDERED,
                 l.CONVFACT1,
                 l.CONVFACT2
@@ -463,6 +464,7 @@ namespace Galdatix.Dralebex.Backoffice
                 LGSTFICHEREF = grp.Key.LGSTFICHEREF,
                 LGSTLINEREF = grp.Key.LGSTLINEREF,
                 LGPRODORDREF = grp.Key.LGPRODORDREF,
+                LGPOLINEREF = grp.Key.LGPOLINEREF,
                 ISORDERED = grp.Key.ISORDERED,
                 CONVFACT1 = grp.Key.CONVFACT1,
                 CONVFACT2 = grp.Key.CONVFACT2,

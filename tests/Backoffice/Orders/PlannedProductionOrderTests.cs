@@ -221,7 +221,7 @@ INSERT INTO PPRODORDFICHE_TERMINAL(PPRODORDFICHEREF,TERMINALREF,CHECKED) VALUES(
         public void AWasteLinesAmountIsSavedOnThatLine()
         {
             // The amount of item 2 is changed from 4 to 9.
-            var (detail, lines) = wasteFicheOfTwoUserLines();
+            var (detail, lines) = ficheOfTwoLines();
             lines.SetRowCellValue(Enumerable.Range(0, lines.RowCount).Single(i => ((PRO_PPRODLINE_VIEW)lines.GetRow(i)).ITEMREF == 2), "AMOUNT", 9.0);
 
             Dialogs(() => Press(detail, "saveBarButtonItem"));
@@ -233,7 +233,7 @@ INSERT INTO PPRODORDFICHE_TERMINAL(PPRODORDFICHEREF,TERMINALREF,CHECKED) VALUES(
         public void UnorderingAWasteLineLeavesTheFichesOtherLinesOrdered()
         {
             // Item 2 is unordered.
-            var (detail, lines) = wasteFicheOfTwoUserLines();
+            var (detail, lines) = ficheOfTwoLines();
             lines.SetRowCellValue(Enumerable.Range(0, lines.RowCount).Single(i => ((PRO_PPRODLINE_VIEW)lines.GetRow(i)).ITEMREF == 2), "ISORDERED", false);
 
             Dialogs(() => Press(detail, "saveBarButtonItem"));
@@ -241,22 +241,36 @@ INSERT INTO PPRODORDFICHE_TERMINAL(PPRODORDFICHEREF,TERMINALREF,CHECKED) VALUES(
             Assert.Equal(new[] { true, false }, Read(c => c.PPRODLINE.OrderBy(l => l.ITEMREF).Select(l => l.ISORDERED).ToList()));
         }
 
-        // PF-1 as a waste fiche with two ordered items the user added (no Logo line): 3 of item 1
-        // and 4 of item 2, opened in its detail.
-        private (PlannedProductionOrderDetailForm, DevExpress.XtraGrid.Views.Grid.GridView) wasteFicheOfTwoUserLines()
+        [Fact]
+        public void AWarehouseTransferLinesAmountIsSavedOnItsLogoLine()
+        {
+            // The transfer lines are Logo's work order lines 8 and 9; item 2's amount is changed
+            // from 4 to 9.
+            var (detail, lines) = ficheOfTwoLines(25, 8, 9);
+            lines.SetRowCellValue(Enumerable.Range(0, lines.RowCount).Single(i => ((PRO_PPRODLINE_VIEW)lines.GetRow(i)).ITEMREF == 2), "AMOUNT", 9.0);
+
+            Dialogs(() => Press(detail, "saveBarButtonItem"));
+
+            Assert.Equal(new[] { 3.0, 9.0 }, Read(c => c.PPRODLINE.OrderBy(l => l.ITEMREF).Select(l => l.AMOUNT).ToList()));
+        }
+
+        // PF-1 as a waste (or, with TRCODE 25, warehouse transfer) fiche with two ordered lines, 3
+        // of item 1 and 4 of item 2, of the given Logo work order lines (none: items the user
+        // added), opened in its detail with its tab's lines grid.
+        private (PlannedProductionOrderDetailForm, DevExpress.XtraGrid.Views.Grid.GridView) ficheOfTwoLines(short trcode = 11, int logoLine1 = 0, int logoLine2 = 0)
         {
             plannedProduction(5);
-            db.RunSql(@"USE PRODEYS
-UPDATE PPRODORDFICHE SET TRCODE=11,STATUS=0
-INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,TRCODE,IOCODE,FACTORY,BRANCH,SOURCEINDEX,PROCESSDATE,LGSTFICHEREF,LGSTLINEREF,LGPRODORDREF,LGPOLINEREF,ISORDERED,LGSETREF) VALUES(1,1,1,3,1,1,1,1,11,4,0,0,0,GETDATE(),0,0,5,0,1,1)
-INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,TRCODE,IOCODE,FACTORY,BRANCH,SOURCEINDEX,PROCESSDATE,LGSTFICHEREF,LGSTLINEREF,LGPRODORDREF,LGPOLINEREF,ISORDERED,LGSETREF) VALUES(1,1,2,4,1,1,1,1,11,4,0,0,0,GETDATE(),0,0,5,0,1,1)");
+            db.RunSql($@"USE PRODEYS
+UPDATE PPRODORDFICHE SET TRCODE={trcode},STATUS=0
+INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,TRCODE,IOCODE,FACTORY,BRANCH,SOURCEINDEX,PROCESSDATE,LGSTFICHEREF,LGSTLINEREF,LGPRODORDREF,LGPOLINEREF,ISORDERED,LGSETREF) VALUES(1,1,1,3,1,1,1,1,{trcode},4,0,0,0,GETDATE(),0,0,5,{logoLine1},1,1)
+INSERT INTO PPRODLINE(PPRODORDREF,PPRODORDFICHEREF,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,TRCODE,IOCODE,FACTORY,BRANCH,SOURCEINDEX,PROCESSDATE,LGSTFICHEREF,LGSTLINEREF,LGPRODORDREF,LGPOLINEREF,ISORDERED,LGSETREF) VALUES(1,1,2,4,1,1,1,1,{trcode},4,0,0,0,GETDATE(),0,0,5,{logoLine2},1,1)");
             var list = openList();
             db.RunSql("USE PRODEYS\nDROP PROCEDURE PRO_PPRODLINE_VIEW");
             db.HostProcedure("PRO_PPRODLINE_VIEW", "FROM PPRODLINE WHERE PPRODORDREF=@PRODORDREF", "LOGICALREF", "PPRODORDFICHEREF", "ITEMREF", "AMOUNT", "TRCODE", "USREF", "UOMREF", "CONVFACT1", "CONVFACT2", "LGSTFICHEREF", "LGSTLINEREF", "LGPRODORDREF", "LGPOLINEREF", "ISORDERED");
             Focus<PRO_PPRODORD_ORDER_VIEW>(list, r => r.FICHENO == "P-1");
             Press(list, "modifyBarButtonItem");
             var detail = backoffice.List<PlannedProductionOrderDetailForm>();
-            var lines = (DevExpress.XtraGrid.Views.Grid.GridView)Field(detail, "wasteLinesGridView");
+            var lines = (DevExpress.XtraGrid.Views.Grid.GridView)Field(detail, trcode == 25 ? "whouseTransferLinesGridView" : "wasteLinesGridView");
             return (detail, lines);
         }
 
