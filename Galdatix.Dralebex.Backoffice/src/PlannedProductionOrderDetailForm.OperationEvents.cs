@@ -41,7 +41,7 @@ namespace Galdatix.Dralebex.Backoffice
                     this._processType == ProcessTypes.ChooseBarcode)
                 {
                     bool planned = (bool)e.Value;
-                    var fiche = operationOrdersGridView.GetFocusedRow() as PRO_PPRODORDFICHE_VIEW;
+                    var fiche = operationOrdersGridView.GetRow(e.RowHandle) as PRO_PPRODORDFICHE_VIEW;
                     if (planned && fiche.STATUS == (short)PProdficheStatuses.Otomatik)
                     {
                         // Re-planning an Otomatik slip restores it to Askida if the order itself
@@ -50,16 +50,17 @@ namespace Galdatix.Dralebex.Backoffice
                         fiche.STATUS = (short)status;
                         fiche.STATUSINFO = status.GetEnumDescription();
                         // The grid is refreshed first so that listeners of the event see the
-                        // updated status text.
+                        // updated status text. The event carries the focused slip, which the
+                        // order-all button's rows need not be.
                         operationOrdersGridView.RefreshData();
-                        ApplicationForm.RaiseEvent(OperationListFocusedRowChanged, fiche);
+                        ApplicationForm.RaiseEvent(OperationListFocusedRowChanged, operationOrdersGridView.GetFocusedRow() as PRO_PPRODORDFICHE_VIEW);
                     }
                     else if (!planned && fiche.STATUS != (short)PProdficheStatuses.Otomatik)
                     {
                         fiche.STATUS = (short)PProdficheStatuses.Otomatik;
                         fiche.STATUSINFO = PProdficheStatuses.Otomatik.GetEnumDescription();
                         operationOrdersGridView.RefreshData();
-                        ApplicationForm.RaiseEvent(OperationListFocusedRowChanged, fiche);
+                        ApplicationForm.RaiseEvent(OperationListFocusedRowChanged, operationOrdersGridView.GetFocusedRow() as PRO_PPRODORDFICHE_VIEW);
                     }
 
                     // The terminal group follows the new planned flag, whatever the earlier status

@@ -254,6 +254,26 @@ INSERT INTO PPRODORDFICHE_TERMINAL(PPRODORDFICHEREF,TERMINALREF,CHECKED) VALUES(
             Assert.Equal(new[] { 3.0, 9.0 }, Read(c => c.PPRODLINE.OrderBy(l => l.ITEMREF).Select(l => l.AMOUNT).ToList()));
         }
 
+        [Fact]
+        public void OrderingAllOperationFichesTakesEachOutOfAutomatic()
+        {
+            // PF-1 and PF-2 are operation fiches left to the automatic run (status 10) of a paused
+            // order, so ordered they go on hold (7).
+            plannedProduction(5);
+            db.RunSql(@"USE PRODEYS
+UPDATE PPRODORDFICHE SET TRCODE=0,STATUS=10
+INSERT INTO PPRODORDFICHE(PPRODORDREF,LGPRODORDREF,LGSTFICHEREF,FICHENO,DATE_,TRCODE,IOCODE,STATUS,ITEMREF,PLNAMOUNT,USETREF,UOMREF,CONVFACT1,CONVFACT2,FACTORY,BRANCH,SOURCEINDEX,ISTRANSFERED,LGSETREF,LGDISPLINEREF) VALUES(1,5,1,'PF-2',GETDATE(),0,0,10,1,10,1,1,1,1,0,0,0,0,1,7)");
+            var list = openList();
+            Focus<PRO_PPRODORD_ORDER_VIEW>(list, r => r.FICHENO == "P-1");
+            Press(list, "modifyBarButtonItem");
+            var detail = backoffice.List<PlannedProductionOrderDetailForm>();
+
+            Press(detail, "operationOrderAllBarButtonItem");
+            Dialogs(() => Press(detail, "saveBarButtonItem"));
+
+            Assert.Equal(new short[] { 7, 7 }, Read(c => c.PPRODORDFICHE.OrderBy(f => f.LOGICALREF).Select(f => f.STATUS).ToList()));
+        }
+
         // PF-1 as a waste (or, with TRCODE 25, warehouse transfer) fiche with two ordered lines, 3
         // of item 1 and 4 of item 2, of the given Logo work order lines (none: items the user
         // added), opened in its detail with its tab's lines grid.
