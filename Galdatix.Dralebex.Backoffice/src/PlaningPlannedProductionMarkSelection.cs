@@ -244,13 +244,13 @@ namespace Galdatix.Dralebex.Backoffice
                 selectionList.Remove(selectionList.FirstOrDefault(p => p.LOGICALREF == row.LOGICALREF && p.ITEMCODE == row.ITEMCODE && p.PLNAMOUNT == row.PLNAMOUNT && p.UNITCODE == row.UNITCODE));
 
 
-                // finding row on current gridview having same FICHENO
+                // finding row on current gridview having same FICHENO (read-only rows stay selected)
 
                 for (int i = 0; i < gridView.RowCount; i++)
                 {
                     LG_PPRODORDPLANNING_VIEW row2 = (LG_PPRODORDPLANNING_VIEW)gridView.GetRow(gridView.GetVisibleRowHandle(i));
                     if (row2 == null) continue;
-                    if (selectionList.Any(p => p.LOGICALREF == row2.LOGICALREF && p.ITEMCODE == row2.ITEMCODE && p.PLNAMOUNT == row2.PLNAMOUNT && p.UNITCODE == row2.UNITCODE) && row2.CanSelect.GetValueOrDefault(true) && row.FICHENO == row2.FICHENO)
+                    if (selectionList.Any(p => p.LOGICALREF == row2.LOGICALREF && p.ITEMCODE == row2.ITEMCODE && p.PLNAMOUNT == row2.PLNAMOUNT && p.UNITCODE == row2.UNITCODE) && !row2.Readonly && row2.CanSelect.GetValueOrDefault(true) && row.FICHENO == row2.FICHENO)
                     {
                          selectionList.Remove(selectionList.FirstOrDefault(p => p.LOGICALREF == row2.LOGICALREF && p.ITEMCODE == row2.ITEMCODE && p.PLNAMOUNT == row2.PLNAMOUNT && p.UNITCODE == row2.UNITCODE));
                     }
