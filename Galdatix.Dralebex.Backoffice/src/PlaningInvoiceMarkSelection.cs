@@ -239,7 +239,7 @@ namespace Galdatix.Dralebex.Backoffice
             p.UNITCODE == row.UNITCODE));
 
         // Deselecting mirrors selecting: every visible, selectable line of the same FICHENO that
-        // is still in the list is removed.
+        // is still in the list is removed, except read-only lines, which never toggle.
         for (int i = 0; i < gridView.RowCount; i++)
         {
           LG_INVOICEPLANNING_VIEW rowTemp = gridView.GetRow(gridView.GetVisibleRowHandle(i)) as LG_INVOICEPLANNING_VIEW;
@@ -251,7 +251,7 @@ namespace Galdatix.Dralebex.Backoffice
             p.AMOUNT == rowTemp.AMOUNT &&
             p.UNITCODE == rowTemp.UNITCODE))
           {
-            if ((rowTemp.CanSelect ?? true) && row.FICHENO == rowTemp.FICHENO)
+            if (!rowTemp.Readonly && (rowTemp.CanSelect ?? true) && row.FICHENO == rowTemp.FICHENO)
             {
               this.selectionList.Remove(
                 selectionList.FirstOrDefault(p => p.INVOICEREF == rowTemp.INVOICEREF &&
