@@ -306,7 +306,8 @@ namespace Galdatix.Dralebex.Backoffice
                 if (orderFiche.ORDERLINE.Any() && orderFiche.STFICHE.Any() && orderFiche.ORDERFICHE_TERMINAL.Any())
                     dbcontext.ORDERFICHE.Add(orderFiche);
 
-                if (currInvoicePlanning.SalesPicking)
+                // Only a stored order gets a picking line, whose reference would store a rejected one.
+                if (currInvoicePlanning.SalesPicking && dbcontext.ORDERFICHE.Local.Contains(orderFiche))
                 {
                     SALESPICKINGLINE salesPickingLine = createSalesPickingline(salesPicking, orderFiche);
                     salesPicking.SALESPICKINGLINE.Add(salesPickingLine);

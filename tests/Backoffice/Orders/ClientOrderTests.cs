@@ -237,6 +237,26 @@ INSERT INTO STLINE(STFICHEREF,TRCODE,IOCODE,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT
             Assert.StartsWith("LG_ORFLINEPLANNING_VIEW(1, ", orderCall);
             Assert.StartsWith("LG_INVOICEPLANNING_VIEW(1, ", invoiceCall);
         }
+
+        [Fact]
+        public void AnInvoiceWithoutPositiveLinesPlannedWithSalesPickingStoresNoOrder()
+        {
+            db.RunSql("USE PRODEYS\nUPDATE ORDER_PARAMETER SET VALUE='1' WHERE PARAMETERREF=172\nINSERT INTO TERMINAL_ROLE_MODULE(TERMINALROLEREF,TERMINALMODULEREF) VALUES(1,122)");
+            db.HostProcedure("LG_INVOICEPLANNING_VIEW", "", "INVOICEREF=9", "CLIENTREF=7", "FICHENO='F-9'", "ITEMREF=3", "UOMREF=1", "USREF=1", "AMOUNT=0");
+            var list = openList();
+            Press(list, "invoicePlanningBarButtonItem");
+            var invoices = backoffice.List<SalesInvoicePlaningForm>();
+            // Choosing the warehouse lists the terminals of sales picking (122) there.
+            Type(invoices, "sourceindexLookUpEdit", (short)1);
+            Press(invoices, "getDataBarButtonItem");
+            Mark<LG_INVOICEPLANNING_VIEW>(invoices, r => r.INVOICEREF == 9);
+            OrderForms.TickTerminal(invoices);
+
+            var seen = Dialogs(() => Press(invoices, "saveBarButtonItem"));
+
+            Assert.Empty(seen);
+            Assert.False(Read(c => c.ORDERFICHE.Any() || c.SALESPICKING.Any()));
+        }
     }
 
     public class EscrowShippingOrderTests : ClientOrderTests<ShippingOrderFromEscrowListForm, ShippingOrderFromEscrowDetailForm>
