@@ -396,7 +396,7 @@ namespace Galdatix.Dralebex.Backoffice
                 EAN1 = Convert.ToInt32(dbcontext.ORDER_PARAMETER.Single(p => p.PARAMETERREF == (int)OrderParameter.SalesOrderEANAmount).VALUE) == 1,
                 COMPLETEEXACTLY = short.Parse(dbcontext.ORDER_PARAMETER.Single(p => p.PARAMETERREF == (int)OrderParameter.SalesOrderCompleteExactly).VALUE),
                 AMOUNTSURPASS = short.Parse(dbcontext.ORDER_PARAMETER.Single(p => p.PARAMETERREF == (int)OrderParameter.SalesOrderAmountSurpass).VALUE) == 1,
-                GROUPCODE = isParameterEnabled(OrderParameter.QuickSalesPlanningGroupCodeCreator) ? dbcontext.PRO_GROUPCODE_VIEW().FirstOrDefault() : dbcontext.ORDERFICHE.Any() ? dbcontext.ORDERFICHE.Where(p => p.LGSETREF == GlobalVariables.Lgsetref).OrderByDescending(p => p.LOGICALREF).FirstOrDefault()?.GROUPCODE ?? null : null,
+                GROUPCODE = isParameterEnabled(OrderParameter.QuickSalesPlanningGroupCodeCreator) ? dbcontext.PRO_GROUPCODE_VIEW().FirstOrDefault() : dbcontext.ORDERFICHE.Any() ? dbcontext.ORDERFICHE.AsNoTracking().Where(p => p.LGSETREF == GlobalVariables.Lgsetref).OrderByDescending(p => p.LOGICALREF).FirstOrDefault()?.GROUPCODE ?? null : null,
                 RESERVATIONTYPE = (int)short.Parse(dbcontext.ORDER_PARAMETER.Single(p => p.PARAMETERREF == (int)OrderParameter.QuickSalesOrderReserveInLocationBarcodes).VALUE),
                 PACKINGTYPE = short.Parse(dbcontext.ORDER_PARAMETER.Single(p => p.PARAMETERREF == (int)OrderParameter.SalesOrderPackingType).VALUE),
                 PACKINGSTATUS = 0

@@ -238,11 +238,11 @@ INSERT INTO STLINE(STFICHEREF,TRCODE,IOCODE,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT
             Assert.StartsWith("LG_INVOICEPLANNING_VIEW(1, ", invoiceCall);
         }
 
-        [Fact]
-        public void AnInvoiceWithoutPositiveLinesPlannedWithSalesPickingStoresNoOrder()
+        /// <summary>The invoice planning screen with the host's invoice F-9 (a line of item 3 of the amount) loaded and marked, on terminal T1.</summary>
+        private SalesInvoicePlaningForm plannedInvoice(int amount)
         {
-            db.RunSql("USE PRODEYS\nUPDATE ORDER_PARAMETER SET VALUE='1' WHERE PARAMETERREF=172\nINSERT INTO TERMINAL_ROLE_MODULE(TERMINALROLEREF,TERMINALMODULEREF) VALUES(1,122)");
-            db.HostProcedure("LG_INVOICEPLANNING_VIEW", "", "INVOICEREF=9", "CLIENTREF=7", "FICHENO='F-9'", "ITEMREF=3", "UOMREF=1", "USREF=1", "AMOUNT=0");
+            db.RunSql("USE PRODEYS\nINSERT INTO TERMINAL_ROLE_MODULE(TERMINALROLEREF,TERMINALMODULEREF) VALUES(1,122)");
+            db.HostProcedure("LG_INVOICEPLANNING_VIEW", "", "INVOICEREF=9", "CLIENTREF=7", "FICHENO='F-9'", "ITEMREF=3", "UOMREF=1", "USREF=1", "AMOUNT=" + amount);
             var list = openList();
             Press(list, "invoicePlanningBarButtonItem");
             var invoices = backoffice.List<SalesInvoicePlaningForm>();
@@ -251,11 +251,31 @@ INSERT INTO STLINE(STFICHEREF,TRCODE,IOCODE,ITEMREF,AMOUNT,USREF,UOMREF,CONVFACT
             Press(invoices, "getDataBarButtonItem");
             Mark<LG_INVOICEPLANNING_VIEW>(invoices, r => r.INVOICEREF == 9);
             OrderForms.TickTerminal(invoices);
+            return invoices;
+        }
+
+        [Fact]
+        public void AnInvoiceWithoutPositiveLinesPlannedWithSalesPickingStoresNoOrder()
+        {
+            db.RunSql("USE PRODEYS\nUPDATE ORDER_PARAMETER SET VALUE='1' WHERE PARAMETERREF=172");
+            var invoices = plannedInvoice(0);
 
             var seen = Dialogs(() => Press(invoices, "saveBarButtonItem"));
 
             Assert.Empty(seen);
             Assert.False(Read(c => c.ORDERFICHE.Any() || c.SALESPICKING.Any()));
+        }
+
+        [Fact]
+        public void AnInvoicePlannedWithoutAGroupCodeReservesOnlyItsNewOrder()
+        {
+            order(5);
+            db.HostProcedure("PRO_LTRANSFER_DEFAULTUNIT", "WHERE 1=0", "LOGICALREF=0");
+            var invoices = plannedInvoice(2);
+
+            var calls = OrderForms.ProcedureCalls(() => Dialogs(() => Press(invoices, "saveBarButtonItem")));
+
+            Assert.Equal(new[] { "PRO_BARCODE_RESERVATION(1, 2, 1, null)" }, calls.Where(c => c.StartsWith("PRO_BARCODE_RESERVATION(")));
         }
     }
 
