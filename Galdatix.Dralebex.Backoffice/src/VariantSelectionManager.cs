@@ -716,7 +716,7 @@ namespace Galdatix.Dralebex.Backoffice
 
             setFormProperties();
             subscribeEvents();
-            getData(true);
+            getData(false);
 
             if (variantSelectionForm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -932,11 +932,12 @@ namespace Galdatix.Dralebex.Backoffice
             variantSelectionForm.LabelCount = 1;
             variantSelectionForm.DataSource = printItem;
 
-            // An item lists its own variants. An order uses its order fiche. With no order set,
-            // the production order is used and filtered through searchProdord.
+            // An item, or a Q production order's item, lists its own variants. An order uses its
+            // order fiche. With no order set, the production order is used and filtered through
+            // searchProdord.
             if (!IsOrder)
             {
-                variantViewList = dbcontext.LG_VARIANT_VIEW(GlobalVariables.Lgsetref, string.Format("VRT.ITEMREF = {0}", currItem.LOGICALREF)).ToList();
+                variantViewList = dbcontext.LG_VARIANT_VIEW(GlobalVariables.Lgsetref, string.Format("VRT.ITEMREF = {0}", currItem != null ? currItem.LOGICALREF : currQProdord.ITEMREF)).ToList();
                 search(string.Empty);
             }
             else
