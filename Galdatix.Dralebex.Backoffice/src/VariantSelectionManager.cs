@@ -981,7 +981,7 @@ namespace Galdatix.Dralebex.Backoffice
             else
             {
                 var result = variantViewList
-                    .Where(p => p.ITEMREF == (currItem != null ? currItem.LOGICALREF : currOrder != null ? currOrder.ITEMREF : currProdord.ITEMREF))
+                    .Where(p => p.ITEMREF == (currItem != null ? currItem.LOGICALREF : currOrder != null ? currOrder.ITEMREF : currProdord != null ? currProdord.ITEMREF : currQProdord.ITEMREF))
                     .AsQueryable();
                 foreach (var value in pValue.Split(' '))
                 {
