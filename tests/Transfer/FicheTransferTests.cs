@@ -1,8 +1,11 @@
 using System;
+using System.Configuration;
+using System.IO;
 using System.Linq;
 using Galdatix.Dralebex.Entity;
 using Galdatix.Dralebex.Tests.Support;
 using Galdatix.Dralebex.Transfer.Base;
+using Galdatix.Dralebex.Transfer.Logo;
 using UnityObjects;
 using Xunit;
 using static Galdatix.Dralebex.Tests.Transfer.LogoHost;
@@ -58,6 +61,28 @@ namespace Galdatix.Dralebex.Tests.Transfer
                 Assert.Equal(new object[] { 51, "ITEM-2", 2.0 }, new[] { deficiency.Field("TYPE"), deficiency.Lines("ITEM_CODE").Single(), deficiency.Lines("QUANTITY").Single() });
             }
             Assert.Equal(2, Log("CNTFICHE", cnt.LOGICALREF).Count(l => l.ISTRANSFERED));
+        }
+
+        [Fact]
+        public void ACountingWhoseSurplusSlipFailsLeavesNoDeficiencySlipInLogo()
+        {
+            var cnt = add(new CNTFICHE { FICHENO = "C-2", STARTDATE = new DateTime(2024, 5, 6, 9, 0, 0), STATUS = 3, BRANCH = 0, SOURCEINDEX = 2, LGSETREF = 1 });
+            Procedures(db,
+                Procedure("TRANS_CNTFICHE_VIEW", new { cnt.LOGICALREF, cnt.STARTDATE, SOURCEINDEX = (short)2 }),
+                Procedure("LG_COUNTING_SYNC",
+                    new { CODE = "ITEM-1", AMOUNT = 3.0, IOCODE = 1, _when = "@IOCODE = 1" },
+                    new { CODE = "ITEM-2", AMOUNT = 2.0, IOCODE = 4, _when = "@IOCODE = 4" }));
+            // The host cannot keep the surplus slip: a folder takes the file of the next reference.
+            var folder = ConfigurationManager.AppSettings["UnityObjectsFolder"];
+            var last = Path.Combine(folder, "ref.last");
+            var taken = Directory.CreateDirectory(Path.Combine(folder, $"doMaterialSlip_{(File.Exists(last) ? int.Parse(File.ReadAllText(last)) : 0) + 1}.xml"));
+
+            var result = TransferManager.CountingSync(cnt.LOGICALREF);
+            taken.Delete();
+
+            Assert.True(result.IsError);
+            var deficiency = Log("CNTFICHE", cnt.LOGICALREF).Single(l => l.ISTRANSFERED).LGFICHEREF.Value;
+            Assert.False(LogoObjects.uapp.NewDataObject(DataObjectType.doMaterialSlip).Read(deficiency));
         }
 
         [Fact]

@@ -51,10 +51,12 @@ namespace Galdatix.Dralebex.Transfer.Logo {
                     TransferResult result = countingTransfer(db, cntFicheView, (int)Iocodes.Giris, 50);
                     TransferResult shortageResult = countingTransfer(db, cntFicheView, (int)Iocodes.Cikis, 51);
                     bool isDeleted = false;
-                    // Only the first slip is rolled back, and only when the second failed; if the
-                    // first failed and the second succeeded, the second slip stays in the ERP.
+                    // A slip created while the other one failed is rolled back, so that a retry
+                    // does not post it a second time.
                     if (shortageResult.IsError && result.Internalref > 0)
                         isDeleted = ((IData)uapp.NewDataObject(UnityObjects.DataObjectType.doMaterialSlip)).Delete(result.Internalref);
+                    if (result.IsError && shortageResult.Internalref > 0)
+                        ((IData)uapp.NewDataObject(UnityObjects.DataObjectType.doMaterialSlip)).Delete(shortageResult.Internalref);
                     // A created slip is recorded unless it was deleted, so a failed delete still
                     // leaves its reference linked to the counting fiche.
                     if (result.Internalref > 0 && !isDeleted)
