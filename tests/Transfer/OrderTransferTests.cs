@@ -184,6 +184,31 @@ namespace Galdatix.Dralebex.Tests.Transfer
         }
 
         [Fact]
+        public void AMergedOrdersSlipsAreLinkedToTheLogoSlipOfTheirOwnKind()
+        {
+            int order = slip(1, out int receipt);
+            STFICHE ret, childReceipt, childReturn;
+            using (var ctx = new EntityModelContainer())
+            {
+                ret = ctx.STFICHE.Add(new STFICHE { ORDERFICHEREF = order, TRCODE = 6, IOCODE = 4 });
+                var child = ctx.ORDERFICHE.Add(new ORDERFICHE { FICHENO = "O-1-A", DATE_ = DateTime.Today, TRCODE = 1, IOCODE = 1, STATUS = 2, LGSETREF = 1, PARENTREF = order });
+                ctx.SaveChanges();
+                childReceipt = ctx.STFICHE.Add(new STFICHE { ORDERFICHEREF = child.LOGICALREF, TRCODE = 1, IOCODE = 1 });
+                childReturn = ctx.STFICHE.Add(new STFICHE { ORDERFICHEREF = child.LOGICALREF, TRCODE = 6, IOCODE = 4 });
+                ctx.SaveChanges();
+            }
+            Procedures(db,
+                Procedure("TRANS_STFICHE_VIEW", new { LOGICALREF = receipt, TRCODE = (short)1, LGINVOICEREF = 50 }, new { LOGICALREF = ret.LOGICALREF, TRCODE = (short)6, LGINVOICEREF = 51 }),
+                Procedure("LG_INVOICESETCONTROLED", (short)1),
+                Procedure("TRANS_LGSTFICHE_REFERENCE", new { Value = 77, _when = "@INVOICEREF = 50" }, new { Value = 78, _when = "@INVOICEREF = 51" }));
+
+            Assert.All(TransferManager.OrderTransfer(order), r => Assert.False(r.IsError, r.ErrorMessage));
+
+            using (var ctx = new EntityModelContainer())
+                Assert.Equal(new int?[] { 77, 78 }, new[] { childReceipt, childReturn }.Select(c => ctx.STFICHE.Find(c.LOGICALREF).LGFICHEREF));
+        }
+
+        [Fact]
         public void AWarehouseTransferAlreadyInLogoIsOnlyReopenedThere()
         {
             int logoSlip = Hosted(DataObjectType.doMaterialSlip, d =>

@@ -450,12 +450,12 @@ namespace Galdatix.Dralebex.Transfer.Logo
                                 _stfRef.LGFICHEREF = cResult.Internalref;
                                 _stfRef.ISTRANSFERED = true;
                             }
-                            // This runs for every slip that got a reference, so each child order's
-                            // slips are overwritten each time. They end up holding the reference
-                            // of the last such slip in the loop.
+                            // The child orders' slips of this slip's kind (TRCODE) get its
+                            // reference; a slip of another kind waits for the slip of its own.
                             foreach (var stfiche in _context.ORDERFICHE
                                 .Where(p => p.PARENTREF == pOrderficheref)
                                 .Join(_context.STFICHE, o => (int?)o.LOGICALREF, s => s.ORDERFICHEREF, (o, s) => s)
+                                .Where(s => s.TRCODE == stficheView.TRCODE)
                                 .ToList())
                             {
                                 stfiche.LGFICHEREF = cResult.Internalref;
