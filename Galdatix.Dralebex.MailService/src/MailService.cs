@@ -37,7 +37,12 @@ namespace Galdatix.Dralebex.MailService
            InitializeComponent();
         }
 
-        MemoryStream smStream;
+        /// <summary>
+        /// Each run has a thread of its own (see timer_Elapsed), so a run that overlaps the next
+        /// one keeps its own rendered report.
+        /// </summary>
+        [ThreadStatic]
+        static MemoryStream smStream;
 
         private MailMessage MailMessage { get; set; }
         private SmtpClient SmtpClient { get; set; }
@@ -454,7 +459,7 @@ namespace Galdatix.Dralebex.MailService
                     }
 
                     // Without a rendered stream the mail goes out with no attachment.
-                    if (this.smStream != null)
+                    if (smStream != null)
                         oMsg.Attachments.Add(new Attachment(smStream, pFileName, "application/pdf"));
 
                     oMsg.Subject = pSubject;
