@@ -3,6 +3,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Galdatix.Dralebex.Sys.Properties;
 
 namespace Galdatix.Dralebex.Sys
 {
@@ -338,12 +340,15 @@ namespace Galdatix.Dralebex.Sys
                 command.Parameters.AddWithValue("@YEAR", detailForm.Year);
                 command.Parameters.AddWithValue("@DEYSDATABASE", deysConnection.Database);
 
-                // Errors from the batch are swallowed, so a failed save looks the same as a
-                // successful one.
                 command.ExecuteNonQuery();
+
+                // The dialog closes once the save has gone through, returning control to Show. A
+                // failed save is reported and leaves it open, so the choice can be saved again.
+                detailForm.Close();
             }
             catch
             {
+                XtraMessageBox.Show(FormResources.save_failed, FormResources.warning, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             finally
             {
@@ -352,9 +357,6 @@ namespace Galdatix.Dralebex.Sys
                 {
                     command.Dispose();
                 }
-
-                // The dialog closes after every save attempt, returning control to Show.
-                detailForm.Close();
             }
         }
     }

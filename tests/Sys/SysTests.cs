@@ -203,6 +203,42 @@ INSERT INTO L_CAPIWHOUSE (FIRMNR, NR, NAME, DIVISNR) VALUES (6, 1, 'Eski', 0)");
             }
         }
 
+        [Fact]
+        public void ACompanyAndPeriodThatCannotBeSavedAreReportedAsNotSaved()
+        {
+            db.RunSql("DELETE FROM PRODEYS..LG_SETTING");
+            UnityApplication.SetLicenseValuesForTests(4, 10);
+            var closed = new TcpListener(IPAddress.Loopback, 0);
+            closed.Start();
+            var unreachable = db.Builder("PRODEYS");
+            unreachable.DataSource = "127.0.0.1," + ((IPEndPoint)closed.LocalEndpoint).Port;
+            unreachable.ConnectTimeout = 1;
+            closed.Stop();
+
+            var seen = sys.Start(form =>
+            {
+                if (form is LogoSettingForm setting)
+                {
+                    if (setting.Tag == null)
+                    {
+                        setting.Tag = "saved";
+                        sys.Queue(setting, () =>
+                        {
+                            // The DEYS server is gone when the choice is saved.
+                            var manager = field<Action>(setting, "Save").GetInvocationList().Last().Target;
+                            field<System.Data.SqlClient.SqlConnection>(manager, "deysConnection").ConnectionString = unreachable.ConnectionString;
+                            field<Button>(setting, "saveButton").PerformClick();
+                            setting.DialogResult = DialogResult.Cancel;
+                        });
+                    }
+                    return null;
+                }
+                return DialogResult.OK;
+            });
+
+            Assert.Contains("Warning: Save failed", seen);
+        }
+
         private static string prop(object o, string name) => o.GetType().GetProperty(name).GetValue(o)?.ToString();
 
         [Fact]
