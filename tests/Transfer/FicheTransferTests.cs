@@ -63,6 +63,14 @@ namespace Galdatix.Dralebex.Tests.Transfer
             Assert.Equal(2, Log("CNTFICHE", cnt.LOGICALREF).Count(l => l.ISTRANSFERED));
         }
 
+        /// <summary>The Logo host cannot keep the next slip posted: a folder takes the file of its reference. Delete frees it.</summary>
+        private static DirectoryInfo refuseNextMaterialSlip()
+        {
+            var folder = ConfigurationManager.AppSettings["UnityObjectsFolder"];
+            var last = Path.Combine(folder, "ref.last");
+            return Directory.CreateDirectory(Path.Combine(folder, $"doMaterialSlip_{(File.Exists(last) ? int.Parse(File.ReadAllText(last)) : 0) + 1}.xml"));
+        }
+
         [Fact]
         public void ACountingWhoseSurplusSlipFailsLeavesNoDeficiencySlipInLogo()
         {
@@ -72,10 +80,7 @@ namespace Galdatix.Dralebex.Tests.Transfer
                 Procedure("LG_COUNTING_SYNC",
                     new { CODE = "ITEM-1", AMOUNT = 3.0, IOCODE = 1, _when = "@IOCODE = 1" },
                     new { CODE = "ITEM-2", AMOUNT = 2.0, IOCODE = 4, _when = "@IOCODE = 4" }));
-            // The host cannot keep the surplus slip: a folder takes the file of the next reference.
-            var folder = ConfigurationManager.AppSettings["UnityObjectsFolder"];
-            var last = Path.Combine(folder, "ref.last");
-            var taken = Directory.CreateDirectory(Path.Combine(folder, $"doMaterialSlip_{(File.Exists(last) ? int.Parse(File.ReadAllText(last)) : 0) + 1}.xml"));
+            var taken = refuseNextMaterialSlip();
 
             var result = TransferManager.CountingSync(cnt.LOGICALREF);
             taken.Delete();
@@ -162,6 +167,27 @@ namespace Galdatix.Dralebex.Tests.Transfer
                 Assert.Equal(new object[] { 13, 12 }, posted.Select(p => p.Field("TYPE")));
                 Assert.Equal(new object[] { "VAR-2", "VAR-1" }, posted.Select(p => p.Lines("ITEM_CODE").Single()));
             }
+        }
+
+        [Fact]
+        public void AnItemTransferOrderWhoseReceiptSlipFailsLeavesNoConsumptionSlipInLogo()
+        {
+            var itord = add(new ITORDERFICHE { FICHENO = "V-2", DATE_ = DateTime.Today, TRCODE = 27, STATUS = 2, SOURCEINDEX = 2, DESTINDEX = 3, LGSETREF = 1 });
+            add(new STFICHE { ITORDERFICHEREF = itord.LOGICALREF, TRCODE = 13, IOCODE = 1 });
+            add(new STFICHE { ITORDERFICHEREF = itord.LOGICALREF, TRCODE = 12, IOCODE = 4 });
+            Procedures(db,
+                Procedure("TRANS_ITORDERFICHE_VIEW", new { itord.LOGICALREF, DISPATCHNO = "D-2", SOURCEINDEX = (short)2 }),
+                Procedure("TRANS_ITORDERLINE_VIEW", new { ITEMCODE = "VAR-1", AMOUNT = 4.0 }),
+                Procedure("TRANS_EXTENSION_VIEW"),
+                Procedure("PRO_ITORDERFICHETRANSFER_DATE", new DateTime(2024, 5, 6)));
+            var taken = refuseNextMaterialSlip();
+
+            var result = TransferManager.ItordTransfer(itord.LOGICALREF, 0);
+            taken.Delete();
+
+            Assert.True(result.IsError);
+            var consumption = Log("STFICHE", itord.LOGICALREF).Single(l => l.ISTRANSFERED).LGFICHEREF.Value;
+            Assert.False(LogoObjects.uapp.NewDataObject(DataObjectType.doMaterialSlip).Read(consumption));
         }
 
         [Fact]

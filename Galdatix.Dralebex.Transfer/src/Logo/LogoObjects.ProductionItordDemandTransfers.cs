@@ -386,11 +386,13 @@ namespace Galdatix.Dralebex.Transfer.Logo
                     var idReceiptResult = itordTransfer(context, itord, idReceipt, Trcodes.UretimdenGiris, Iocodes.Giris);
                     var idConsumeResult = itordTransfer(context, itord, idConsume, Trcodes.Sarf, Iocodes.Cikis);
                     var isMaterialSlipDeleted = false;
-                    // When the consume slip fails but the receipt slip was already created in the
-                    // ERP, the receipt is deleted there so the order is not left half transferred.
-                    // The local receipt is then not marked.
+                    // When one slip fails but the other was created in the ERP, the created one is
+                    // deleted there so the order is not left half transferred. The local receipt
+                    // is then not marked.
                     if (idConsumeResult.IsError == true && idReceiptResult.Internalref > 0)
                         isMaterialSlipDeleted = uapp.NewDataObject(UnityObjects.DataObjectType.doMaterialSlip).Delete(idReceiptResult.Internalref);
+                    if (idReceiptResult.IsError == true && idConsumeResult.Internalref > 0)
+                        uapp.NewDataObject(UnityObjects.DataObjectType.doMaterialSlip).Delete(idConsumeResult.Internalref);
 
                     // A receipt that was deleted again in the ERP must not be marked as
                     // transferred.
