@@ -126,8 +126,11 @@ namespace Galdatix.Dralebex.Backoffice
         /// <param name="pRecordId"></param>
         public override void Copy(int pRecordId)
         {
-            // copyData must set currEntity, because its Caption is used for the title.
+            // copyData must set currEntity, because its Caption is used for the title. When it
+            // stays null (the record is gone), nothing opens.
             copyData(pRecordId);
+            if (currEntity == null)
+                return;
 
             using (detailForm = ApplicationForm.CreateModalForm<TDetailView>($"{EnumHelper.GetEnumDescription1(ProcessTypes.Copy)} - {currEntity.Caption}"))
             {

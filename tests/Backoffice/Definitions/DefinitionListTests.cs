@@ -116,6 +116,22 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Definitions
             }
         }
 
+        [Fact]
+        public void ARecordAnotherUserDeletedIsNotCopied()
+        {
+            var tare = Add(new TARE_CARD { NAME = "Kutu", WEIGHT = 1, AMOUNT = 1, ISACTIVE = true });
+            using (var bo = new Backoffice(db))
+            {
+                var list = bo.Open<Form>("tareDefinitionsNavBarItem");
+                Focus(list, tare.LOGICALREF);
+                Read(ctx => { ctx.TARE_CARD.Remove(ctx.TARE_CARD.Find(tare.LOGICALREF)); return ctx.SaveChanges(); });
+
+                // As Modify and View, Copy opens nothing for a record that is gone.
+                var seen = Dialogs(() => Click(list, "copyBarButtonItem"), form => Assert.True(false, "the detail opened"));
+                Assert.Empty(seen);
+            }
+        }
+
         /// <summary>The 14 definition screens: menu item, module.</summary>
         private static readonly Tuple<string, Modules>[] screens =
         {
