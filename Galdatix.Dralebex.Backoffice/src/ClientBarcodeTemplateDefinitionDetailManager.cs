@@ -24,7 +24,9 @@ namespace Galdatix.Dralebex.Backoffice
         {
             copyData(pRecordId);
             // copyData must run first, because the dialog caption reads currEntity.Caption from
-            // the copied template.
+            // the copied template. When it stays null (the template is gone), nothing opens.
+            if (currEntity == null)
+                return;
             using (ClientBarcodeTemplateDefinitionDetailForm clientBarcodeTemplateDefinitionDetailForm = detailForm = ApplicationForm.CreateModalForm<ClientBarcodeTemplateDefinitionDetailForm>(string.Format("{0} - {1}", EnumHelper.GetEnumDescription(ProcessTypes.Copy), currEntity.Caption)))
             {
                 detailForm.ProcessType = ProcessTypes.Copy;
