@@ -96,6 +96,28 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Systems
         }
 
         [Fact]
+        public void OrderListColoursSavedAgainAfterAFailedSaveAreAddedOnce()
+        {
+            const string table = "USE PRODEYS\nDROP TABLE ORDER_GRIDCOLOR\nCREATE TABLE [dbo].[ORDER_GRIDCOLOR]([LOGICALREF] int IDENTITY(1,1) NOT NULL PRIMARY KEY,[LATEDAYS] int NOT NULL,[COLOR] nvarchar(max) NULL";
+            db.RunSql(table + ")");
+            using (var bo = new BackofficeSession(db))
+            {
+                bo.Open<OrderParametersForm>("orderParametersNavBarItem");
+                var form = bo.Open<OrderColoredGridForm>("orderGridColorNavBarItem");
+                form.DataSource.Add(new ORDER_GRIDCOLOR { LATEDAYS = 5, COLOR = "Blue" });
+
+                // For the first save only, the table refuses the insert (a column left empty).
+                db.RunSql(table + ",[REFUSED] int NOT NULL)");
+                var seen = Dialogs(() => Click(form, "saveBarButtonItem"));
+                db.RunSql(table + ")");
+                Assert.Empty(Dialogs(() => Click(form, "saveBarButtonItem")));
+                Assert.EndsWith(Message("the_save_operation_failed"), seen.Single());
+            }
+            Assert.Equal(new[] { "5 Blue" }, Read(ctx => ctx.ORDER_GRIDCOLOR.ToList()).Select(c => c.LATEDAYS + " " + c.COLOR));
+            db.RunSql("USE PRODEYS\nDELETE FROM ORDER_GRIDCOLOR");
+        }
+
+        [Fact]
         public void ARecordLockIsListedAndCancelled()
         {
             var setting = Add(new WEIGHT_BRIDGE_SETTING { COMPORT = "COM1" });

@@ -58,6 +58,10 @@ namespace Galdatix.Dralebex.Backoffice.Forms.Systems.OrderColoredGrid
             }
             catch
             {
+                // The rows prepare added are dropped again; the next save adds each new grid row
+                // anew, and would insert these too.
+                foreach (var entry in this.dbcontext.ChangeTracker.Entries<ORDER_GRIDCOLOR>().Where(p => p.State == System.Data.Entity.EntityState.Added).ToList())
+                    entry.State = System.Data.Entity.EntityState.Detached;
                 ApplicationForm.ShowErrorMessage(Properties.MessageResources.the_save_operation_failed, Properties.TitleResources.error);
             }
         }
