@@ -233,9 +233,8 @@ namespace Galdatix.Dralebex.Backoffice
         private void saveBarButtonItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Save is raised while the form is still open, so handlers can still read the grid.
-            // Close then triggers FormClosed, which raises ClosedView after Save.
+            // The handler closes the form once the transfer has run; a warning leaves it open.
             ApplicationForm.RaiseEvent(Save);
-            this.Close();
         }
 
         /// <summary>

@@ -87,6 +87,8 @@ namespace Galdatix.Dralebex.Backoffice
             {
                 ApplicationForm.ShowInformationMessage(MessageResources.transfer_completed_successfully, TitleResources.save);
             }
+            // Close triggers FormClosed, which raises ClosedView after Save.
+            barcodeListForm.Close();
         }
 
         private void closedView()

@@ -102,6 +102,28 @@ INSERT INTO ORDERFICHE_TERMINAL(ORDERFICHEREF,TERMINALREF) VALUES(1,1)");
         }
 
         [Fact]
+        public void TransferLinesSavedWithoutATargetOrderStayOpenForOne()
+        {
+            order(5);
+            db.HostProcedure("PRO_TRANSFER_LINE_ORDER_ITEM_VIEW", "WHERE 1=0", "LOGICALREF=0");
+            var list = openList();
+            Focus<PRO_ORDERFICHE_VIEW>(list, r => r.FICHENO == "E-1");
+            Press(list, "modifyBarButtonItem");
+            var detail = backoffice.List<TDetail>();
+
+            bool open = false;
+            var seen = Dialogs(() => Press(detail, "transferLineAllBarButtonItem"), form =>
+            {
+                Press(form, "saveBarButtonItem");
+                open = form.Visible;
+                form.Close();
+            });
+
+            Assert.True(open);
+            Assert.Contains(Box("warning", Message("order_number_cannot_be_empty")), seen);
+        }
+
+        [Fact]
         public void StatusChangeAndDeleteFollowTheirRules()
         {
             order(1);
