@@ -137,7 +137,7 @@ namespace Galdatix.Dralebex.Backoffice
                         labelUnitList.Add(new PRO_LABEL_CARD_UNITA_INFO
                         {
                             UNITCODE = mainUnit.CODE,
-                            AMOUNT = po.AMOUNT * (po.CONVFACT2 / po.CONVFACT1),
+                            AMOUNT = po.LABELAMOUNT * (po.CONVFACT2 / po.CONVFACT1),
                             UOMREF = mainUnit.LOGICALREF,
                             MAINUNIT = true,
                             CONVFACT1 = mainUnit.CONVFACT1 != null ? mainUnit.CONVFACT1.GetValueOrDefault() : 1,
@@ -151,7 +151,7 @@ namespace Galdatix.Dralebex.Backoffice
                             labelUnitList.Add(new PRO_LABEL_CARD_UNITA_INFO
                             {
                                 UNITCODE = po.UNITCODE,
-                                AMOUNT = po.AMOUNT,
+                                AMOUNT = po.LABELAMOUNT,
                                 UOMREF = po.UOMREF,
                                 MAINUNIT = false,
                                 CONVFACT1 = po.CONVFACT1,
@@ -159,8 +159,8 @@ namespace Galdatix.Dralebex.Backoffice
                             });
                         }
 
-                        // Every label gets its own new barcode. Each label card holds LABELAMOUNT,
-                        // while its unit rows hold the whole line AMOUNT.
+                        // Every label gets its own new barcode. Each label card and its unit rows
+                        // hold LABELAMOUNT.
                         for (int i = 1; i <= po.LABELCOUNT; i++)
                         {
                             //Yeni karekod olusturur

@@ -143,6 +143,35 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantl�
         }
 
         [Fact]
+        public void ALinePrintedAsTwoLabelsOfFourGivesEachCardsUnitRowFour()
+        {
+            order(5);
+            db.RunSql(@"USE PRODEYS
+INSERT INTO ORDERLINE(ORDERFICHEREF,STFICHEREF,TRCODE,IOCODE,ITEMREF,VARIANTREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,BRANCH,SOURCEINDEX,LGSETREF,PROCESSDATE) VALUES(1,1,1,1,3,0,10,1,1,1,1,0,0,1,GETDATE())
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Alış',0x01,2,1,1)
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantlı Alış',0x01,4,1,1)");
+            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=0");
+            db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
+            db.HostProcedure("LG_UNITS_VIEW", "", "LOGICALREF=1", "CODE='ADET'", "MAINUNIT=1", "CONVFACT1=1", "CONVFACT2=1");
+            db.HostProcedure("PRO_LABEL_CREATE", "", "'L-1'");
+            var list = openList();
+            Focus<PRO_ORDERFICHE_VIEW>(list, r => r.FICHENO == "E-1");
+            Press(list, "modifyBarButtonItem");
+            var detail = backoffice.List<BuyingOrderDetailForm>();
+
+            Dialogs(() => Press(detail, "detailLineLabelPrintBarButtonItem"), form =>
+            {
+                var line = ((InOrderLabelPrintForm)form).Datasource.Single();
+                line.LABELAMOUNT = 4;
+                line.LABELCOUNT = 2;
+                Press(form, "printBarButtonItem");
+                Press(form, "exitBarButtonItem");
+            });
+
+            Assert.Equal(new[] { 4.0, 4.0 }, Read(c => c.LABEL_CARD_UNITA.Select(u => u.AMOUNT).ToList()));
+        }
+
+        [Fact]
         public void TwoLinesOfOneItemGetConsecutiveErpSerialBarcodes()
         {
             order(5);
