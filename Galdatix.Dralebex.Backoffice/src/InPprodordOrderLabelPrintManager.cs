@@ -147,7 +147,7 @@ namespace Galdatix.Dralebex.Backoffice
                     cardUnitaInfos.Add(new PRO_LABEL_CARD_UNITA_INFO
                     {
                         UNITCODE = mainLgUnit.CODE,
-                        AMOUNT = selected.AMOUNT * (selected.CONVFACT2 / selected.CONVFACT1),
+                        AMOUNT = selected.LABELAMOUNT * (selected.CONVFACT2 / selected.CONVFACT1),
                         UOMREF = mainLgUnit.LOGICALREF,
                         MAINUNIT = true,
                         CONVFACT1 = mainLgUnit.CONVFACT1 ?? 1,
@@ -160,7 +160,7 @@ namespace Galdatix.Dralebex.Backoffice
                         cardUnitaInfos.Add(new PRO_LABEL_CARD_UNITA_INFO
                         {
                             UNITCODE = selected.UNITCODE,
-                            AMOUNT = selected.AMOUNT,
+                            AMOUNT = selected.LABELAMOUNT,
                             UOMREF = selected.UOMREF,
                             MAINUNIT = false,
                             CONVFACT1 = selected.CONVFACT1,

@@ -156,6 +156,31 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantl�
         }
 
         [Fact]
+        public void ALinePrintedAsTwoLabelsOfTwoGivesEachCardsUnitRowTwo()
+        {
+            db.RunSql(@"USE PRODEYS
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Satış',0x01,1,1,1)
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantlı Satış',0x01,5,1,1)");
+            db.HostProcedure("PRO_PPRODORDLINE_LABELPRINT_VIEW", "WHERE @PRODORDREF=1", "ITEMREF=3", "ITEMCODE='M-3'", "AMOUNT=5", "UOMREF=1", "CONVFACT1=1", "CONVFACT2=1", "CANCONFIGURE=0");
+            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=0");
+            db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
+            db.HostProcedure("LG_UNITS_VIEW", "", "LOGICALREF=1", "CODE='ADET'", "MAINUNIT=1", "CONVFACT1=1", "CONVFACT2=1");
+            db.HostProcedure("PRO_LABEL_CREATE", "", "'L-1'");
+            var detail = openDetail(5, "modifyBarButtonItem");
+
+            Dialogs(() => Press(detail, "detailLineLabelPrintBarButtonItem"), form =>
+            {
+                var line = ((InPprodordOrderLabelPrintForm)form).Datasource.Single();
+                line.LABELAMOUNT = 2;
+                line.LABELCOUNT = 2;
+                Press(form, "printBarButtonItem");
+                Press(form, "exitBarButtonItem");
+            });
+
+            Assert.Equal(new[] { 2.0, 2.0 }, Read(c => c.LABEL_CARD_UNITA.Select(u => u.AMOUNT).ToList()));
+        }
+
+        [Fact]
         public void AFichesStopTransactionsAreShown()
         {
             db.RunSql("USE PRODEYS\nINSERT INTO PPSTOPTRANS(PPRODORDREF,LGPRODORDREF,LGDISPLINEREF,OPREF,WSREF,CAUSEREF,STOPDATE,STARTDATE,TRANSEXP,ISTRANSFERED) VALUES(1,5,7,1,1,3,'2024-03-01 10:00','2024-03-01 10:30','Arıza',0)");
