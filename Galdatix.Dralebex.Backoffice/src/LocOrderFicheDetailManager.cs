@@ -209,7 +209,7 @@ namespace Galdatix.Dralebex.Backoffice
 
             // The fiche's own LOGICALREF is excluded, so saving an existing fiche again does not
             // count as a duplicate of itself.
-            if (dbcontext.ORFICHE.FirstOrDefault(p => p.TRCODE == currLocOrderFiche.TRCODE && p.FICHENO == currLocOrderFiche.FICHENO && p.LOGICALREF != currLocOrderFiche.LOGICALREF) != null)
+            if (dbcontext.LOCORDERFICHE.FirstOrDefault(p => p.TRCODE == currLocOrderFiche.TRCODE && p.FICHENO == currLocOrderFiche.FICHENO && p.LOGICALREF != currLocOrderFiche.LOGICALREF) != null)
                 messages.AppendLine(MessageResources.order_number_already_exists);
 
             if (detailForm.LineDataSource != null)

@@ -64,6 +64,19 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Orders
         }
 
         [Fact]
+        public void ANewFeedingOrderUnderAnotherOrdersNumberIsRefused()
+        {
+            db.RunSql("USE PRODEYS\nINSERT INTO LOCORDERFICHE(FICHENO,DATE_,TRCODE,STATUS,BRANCH,SOURCEINDEX,SOURCELOCATIONREF,DESTLOCATIONREF,LGSETREF) VALUES('L-122',GETDATE(),26,3,0,0,1,2,1)");
+            var list = openList();
+            Press(list, "newBarButtonItem");
+            var detail = backoffice.List<LocationFeedingOrderDetailForm>();
+
+            var seen = Dialogs(() => Press(detail, "saveBarButtonItem"));
+
+            Assert.Contains(Message("order_number_already_exists"), seen.Single());
+        }
+
+        [Fact]
         public void AnExistingFeedingOrderIsChangedUnderItsRecordLock()
         {
             db.HostProcedure("PRO_BARCODE_RESERVATION_FOR_LOCORDERFICHE", "FROM LOCORDERFICHE WHERE LOGICALREF=@LOCORDERFICHEREF AND @USERREF=1", "0");
