@@ -265,11 +265,10 @@ namespace Galdatix.Dralebex.Backoffice
             detailForm.WhouseDataSource = ApplicationVariables.WhouseList;
 
             detailForm.DataSource = currLocOrderFiche;
-            // BRANCH and SOURCEINDEX must be set. Value throws InvalidOperationException when
-            // either is null, for example for a new fiche whose role has no default source branch
-            // or warehouse.
-            detailForm.SelectedBranch = currLocOrderFiche.BRANCH.Value;
-            detailForm.SelectedSourceindex = currLocOrderFiche.SOURCEINDEX.Value;
+            // A new fiche whose role has no default source branch or warehouse has BRANCH or
+            // SOURCEINDEX null; the form then keeps 0 until the user picks them.
+            detailForm.SelectedBranch = currLocOrderFiche.BRANCH.GetValueOrDefault();
+            detailForm.SelectedSourceindex = currLocOrderFiche.SOURCEINDEX.GetValueOrDefault();
 
             // The same list instance becomes the grid source, and itemSelection edits it.
             orderlines = dbcontext.PRO_LOCORDERLINE_VIEW(GlobalVariables.Lgsetref, currLocOrderFiche.LOGICALREF).ToList();

@@ -77,6 +77,17 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Orders
         }
 
         [Fact]
+        public void ANewFeedingOrderOpensForARoleWithoutADefaultSourceBranch()
+        {
+            db.RunSql("USE PRODEYS\nUPDATE ROLE_BRANCH SET ISSOURCEDEFAULT=0");
+            var list = openList();
+
+            Press(list, "newBarButtonItem");
+
+            Assert.Empty(backoffice.List<LocationFeedingOrderDetailForm>().LineDataSource);
+        }
+
+        [Fact]
         public void AnExistingFeedingOrderIsChangedUnderItsRecordLock()
         {
             db.HostProcedure("PRO_BARCODE_RESERVATION_FOR_LOCORDERFICHE", "FROM LOCORDERFICHE WHERE LOGICALREF=@LOCORDERFICHEREF AND @USERREF=1", "0");
