@@ -21,7 +21,7 @@ namespace Galdatix.Dralebex.Backoffice
         private WEIGHT_BRIDGE_SETTING _weightBridgeSettingDataSource;
 
         private int labelCount;
-        private int labelAmount;
+        private double labelAmount;
         #endregion
 
         #region Constructor
@@ -172,14 +172,13 @@ namespace Galdatix.Dralebex.Backoffice
             set { labelCountTextEdit.EditValue = value; }
         }
 
-        public int LabelAmoount
+        public double LabelAmoount
         {
-            // The amount can be fractional, and int.TryParse fails on "2.5", so such an amount
-            // reads as 0.
+            // The amount can be fractional, such as a weight of 2.5. A failed parse reads as 0.
             get
             {
                 if (amountTextEdit.EditValue != null)
-                    int.TryParse(amountTextEdit.EditValue.ToString(), out labelAmount);
+                    double.TryParse(amountTextEdit.EditValue.ToString(), out labelAmount);
                 return labelAmount;
             }
             set { amountTextEdit.EditValue = value; }

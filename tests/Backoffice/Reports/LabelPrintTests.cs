@@ -197,20 +197,20 @@ GO
                     dialog is EanLabelPrintDialog ean ? session.Drive(ean, () =>
                     {
                         ReportsSession.Enter(ean, "labelCountTextEdit", 2);
-                        ReportsSession.Enter(ean, "amountTextEdit", 3.0);
+                        ReportsSession.Enter(ean, "amountTextEdit", 2.5);
                         ReportsSession.Click(ean, "acceptSimpleButton");
                     }) : DialogResult.OK);
                 var queued = ReportsSession.Rows<PRINT_LABEL_INFO>(ReportsSession.Field(form, "printListGridView")).Select(p => $"{p.BARCODE}:{p.AMOUNT}:{p.LABELDESIGNREF}:{p.PRODUCE}").ToList();
                 var printed = session.Answer(() => ReportsSession.Press(form, "printBarButtonItem"));
 
                 Assert.Single(added);
-                Assert.Equal(new[] { $"8690000000017:3:{design}:True", $"8690000000017:3:{design}:True" }, queued);
+                Assert.Equal(new[] { $"8690000000017:2,5:{design}:True", $"8690000000017:2,5:{design}:True" }, queued);
                 Assert.Empty(printed);
                 using (var ctx = new EntityModelContainer())
                 {
                     var order = ctx.ORDERFICHE.Include("STLINE").Single(o => o.ISSYSTEM == true);
                     Assert.Equal("SYS-000001:109:1:0:2", $"{order.FICHENO}:{order.MODULEREF}:{order.STATUS}:{order.BRANCH}:{order.SOURCEINDEX}");
-                    Assert.Equal(new[] { "7:3:11", "7:3:11" }, order.STLINE.Select(l => $"{l.ITEMREF}:{l.AMOUNT}:{l.UOMREF}"));
+                    Assert.Equal(new[] { "7:2,5:11", "7:2,5:11" }, order.STLINE.Select(l => $"{l.ITEMREF}:{l.AMOUNT}:{l.UOMREF}"));
                 }
             }
         }
