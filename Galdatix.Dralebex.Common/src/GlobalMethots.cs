@@ -49,6 +49,10 @@ namespace Galdatix.Dralebex.Common
         }
         private static double ebobOld(double pAmount1, double pAmount2)
         {
+            // Ten or more decimals need a power of ten beyond int, and counting down from such
+            // scaled amounts would not end, so their GCD is taken by the new method.
+            if (Math.Max(GetDecimalPrecision(pAmount1), GetDecimalPrecision(pAmount2)) > 9)
+                return ebobNew(pAmount1, pAmount2);
             int pow = enlargeOld(ref pAmount1, ref pAmount2);
             double mini = (pAmount1 < pAmount2) ? pAmount1 : pAmount2;
             for (double i = mini; i > 0; i--)

@@ -141,15 +141,17 @@ GO
         }
     
 
-        [Fact]
-        public void ASalesLabelOfAnAmountWithTenDecimalsKeepsItsUnitFactorsUnderTheNewGcdMethod()
+        [Theory]
+        [InlineData("1")]
+        [InlineData("0")]
+        public void ASalesLabelOfAnAmountWithTenDecimalsKeepsItsUnitFactorsUnderEitherGcdMethod(string gcdMethod)
         {
             using (var session = new ReportsSession(db))
             {
                 int design = setUp(LabelTypes.Sales);
                 using (var ctx = new EntityModelContainer())
                 {
-                    ctx.ORDER_PARAMETER.Single(p => p.PARAMETERREF == 312).VALUE = "1";
+                    ctx.ORDER_PARAMETER.Single(p => p.PARAMETERREF == 312).VALUE = gcdMethod;
                     ctx.SaveChanges();
                 }
                 try
