@@ -104,6 +104,21 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Systems
         }
 
         [Fact]
+        public void AClientBarcodeTemplateAnotherUserDeletedIsNotCopied()
+        {
+            templates();
+            var gone = Add(new CLIENT_BARCODE_TEMPLATE { NAME = "Fixed", METHOD = 2, RESULTBARCODETYPE = 1, ACTIVE = true });
+            using (var bo = new BackofficeSession(db))
+            {
+                var list = bo.Open<Form>("clientBarcodeTemplatesNavBarItem");
+                Focus(list, gone.LOGICALREF);
+                Read(ctx => { ctx.CLIENT_BARCODE_TEMPLATE.Remove(ctx.CLIENT_BARCODE_TEMPLATE.Find(gone.LOGICALREF)); return ctx.SaveChanges(); });
+
+                Assert.Empty(Dialogs(() => Click(list, "copyBarButtonItem"), form => Assert.True(false, "the detail opened")));
+            }
+        }
+
+        [Fact]
         public void ASeparatorClientBarcodeTemplateIsSavedWithItsFieldsOnlyWithItsSeparator()
         {
             templates();
