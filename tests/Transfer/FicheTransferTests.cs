@@ -36,16 +36,23 @@ namespace Galdatix.Dralebex.Tests.Transfer
             return entity;
         }
 
-        [Fact]
-        public void ACountingPostsItsSurplusAndDeficiencySlipsAndIsMarkedSynchronized()
+        /// <summary>A completed counting whose host procedures give a surplus of three ITEM-1 and a deficiency of two ITEM-2.</summary>
+        private CNTFICHE countingOfASurplusAndADeficiency(string ficheno)
         {
-            Seed(new CNTFICHE_STATUS { STATUS = 5, DEFINITION = "Logo ile Eşitlendi" }, (short)5);
-            var cnt = add(new CNTFICHE { FICHENO = "C-1", STARTDATE = new DateTime(2024, 5, 6, 9, 0, 0), STATUS = 3, BRANCH = 0, SOURCEINDEX = 2, LGSETREF = 1 });
+            var cnt = add(new CNTFICHE { FICHENO = ficheno, STARTDATE = new DateTime(2024, 5, 6, 9, 0, 0), STATUS = 3, BRANCH = 0, SOURCEINDEX = 2, LGSETREF = 1 });
             Procedures(db,
                 Procedure("TRANS_CNTFICHE_VIEW", new { cnt.LOGICALREF, cnt.STARTDATE, SOURCEINDEX = (short)2 }),
                 Procedure("LG_COUNTING_SYNC",
                     new { CODE = "ITEM-1", AMOUNT = 3.0, IOCODE = 1, _when = "@IOCODE = 1" },
                     new { CODE = "ITEM-2", AMOUNT = 2.0, IOCODE = 4, _when = "@IOCODE = 4" }));
+            return cnt;
+        }
+
+        [Fact]
+        public void ACountingPostsItsSurplusAndDeficiencySlipsAndIsMarkedSynchronized()
+        {
+            Seed(new CNTFICHE_STATUS { STATUS = 5, DEFINITION = "Logo ile Eşitlendi" }, (short)5);
+            var cnt = countingOfASurplusAndADeficiency("C-1");
 
             var result = TransferManager.CountingSync(cnt.LOGICALREF);
 
@@ -74,12 +81,7 @@ namespace Galdatix.Dralebex.Tests.Transfer
         [Fact]
         public void ACountingWhoseSurplusSlipFailsLeavesNoDeficiencySlipInLogo()
         {
-            var cnt = add(new CNTFICHE { FICHENO = "C-2", STARTDATE = new DateTime(2024, 5, 6, 9, 0, 0), STATUS = 3, BRANCH = 0, SOURCEINDEX = 2, LGSETREF = 1 });
-            Procedures(db,
-                Procedure("TRANS_CNTFICHE_VIEW", new { cnt.LOGICALREF, cnt.STARTDATE, SOURCEINDEX = (short)2 }),
-                Procedure("LG_COUNTING_SYNC",
-                    new { CODE = "ITEM-1", AMOUNT = 3.0, IOCODE = 1, _when = "@IOCODE = 1" },
-                    new { CODE = "ITEM-2", AMOUNT = 2.0, IOCODE = 4, _when = "@IOCODE = 4" }));
+            var cnt = countingOfASurplusAndADeficiency("C-2");
             var taken = refuseNextMaterialSlip();
 
             var result = TransferManager.CountingSync(cnt.LOGICALREF);

@@ -115,8 +115,8 @@ INSERT INTO ORDERFICHE_TERMINAL(ORDERFICHEREF,TERMINALREF) SELECT MAX(LOGICALREF
 
         protected override string LineView => "PRO_ORDERLINE_STLINE_VIEW";
 
-        [Fact]
-        public void TheLabelPrintOfAnOrdersLinesOffersTheUnprintedAmountAndStopsAtTheHostsLabelNumber()
+        /// <summary>Order E-1 with a line of ten of item 3 (no tracking, unit ADET) and the buying label designs.</summary>
+        private void orderOfALineOfTenToLabel()
         {
             order(5);
             db.RunSql(@"USE PRODEYS
@@ -126,6 +126,12 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantl�
             db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=0");
             db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
             db.HostProcedure("LG_UNITS_VIEW", "", "LOGICALREF=1", "CODE='ADET'", "MAINUNIT=1", "CONVFACT1=1", "CONVFACT2=1");
+        }
+
+        [Fact]
+        public void TheLabelPrintOfAnOrdersLinesOffersTheUnprintedAmountAndStopsAtTheHostsLabelNumber()
+        {
+            orderOfALineOfTenToLabel();
             var list = openList();
             Focus<PRO_ORDERFICHE_VIEW>(list, r => r.FICHENO == "E-1");
             Press(list, "modifyBarButtonItem");
@@ -145,14 +151,7 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantl�
         [Fact]
         public void ALinePrintedAsTwoLabelsOfFourGivesEachCardsUnitRowFour()
         {
-            order(5);
-            db.RunSql(@"USE PRODEYS
-INSERT INTO ORDERLINE(ORDERFICHEREF,STFICHEREF,TRCODE,IOCODE,ITEMREF,VARIANTREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,BRANCH,SOURCEINDEX,LGSETREF,PROCESSDATE) VALUES(1,1,1,1,3,0,10,1,1,1,1,0,0,1,GETDATE())
-INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Alış',0x01,2,1,1)
-INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantlı Alış',0x01,4,1,1)");
-            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=0");
-            db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
-            db.HostProcedure("LG_UNITS_VIEW", "", "LOGICALREF=1", "CODE='ADET'", "MAINUNIT=1", "CONVFACT1=1", "CONVFACT2=1");
+            orderOfALineOfTenToLabel();
             db.HostProcedure("PRO_LABEL_CREATE", "", "'L-1'");
             var list = openList();
             Focus<PRO_ORDERFICHE_VIEW>(list, r => r.FICHENO == "E-1");
