@@ -235,7 +235,12 @@ namespace Galdatix.Dralebex.Tests.Transfer
             Assert.Equal(0, reopened.Field("DEST_STATUS"));
             Assert.Equal(new object[] { 5.0 }, reopened.Lines("QUANTITY"));
             using (var ctx = new EntityModelContainer())
+            {
                 Assert.Equal(logoSlip, ctx.STFICHE.Single(s => s.LOGICALREF == stfiche).LGFICHEREF);
+                // The reopen is logged under the Logo slip's reference, which a later case's slip may have.
+                ctx.LTRANSFER_LOG.RemoveRange(ctx.LTRANSFER_LOG.Where(l => l.OBJECTNAME == "STFICHE" && l.OBJECTREF == logoSlip));
+                ctx.SaveChanges();
+            }
         }
 
         [Fact]
