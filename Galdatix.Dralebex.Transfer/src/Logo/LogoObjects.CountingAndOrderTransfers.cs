@@ -57,8 +57,8 @@ namespace Galdatix.Dralebex.Transfer.Logo {
                         isDeleted = ((IData)uapp.NewDataObject(UnityObjects.DataObjectType.doMaterialSlip)).Delete(result.Internalref);
                     if (result.IsError && shortageResult.Internalref > 0)
                         ((IData)uapp.NewDataObject(UnityObjects.DataObjectType.doMaterialSlip)).Delete(shortageResult.Internalref);
-                    // A created slip is recorded unless it was deleted, so a failed delete still
-                    // leaves its reference linked to the counting fiche.
+                    // A created slip is recorded unless it was deleted; the links are saved only
+                    // when the whole transfer succeeded (below).
                     if (result.Internalref > 0 && !isDeleted)
                         cntFiche.CNTFICHE_LGFICHE.Add(new CNTFICHE_LGFICHE() { LGFICHEREF = result.Internalref, IOCODE = (short)Iocodes.Giris });
                     if (shortageResult.Internalref > 0)
