@@ -169,8 +169,8 @@ namespace Galdatix.Dralebex.MailService
 
         /// <summary>
         /// Returns true when the schedule is due at pNow, which is a whole minute. TIMES holds
-        /// '|'-separated "HH:mm" entries, each placed on STARTDATE's date. Entries that do not
-        /// parse are logged as warnings and skipped. An unknown TYPE is never due.
+        /// '|'-separated "HH:mm" (or "H:mm") entries, each placed on STARTDATE's date. Entries that
+        /// do not parse are logged as warnings and skipped. An unknown TYPE is never due.
         /// </summary>
         private bool validateTime(SENDMAIL pSendmail, DateTime pNow)
         {
@@ -190,7 +190,7 @@ namespace Galdatix.Dralebex.MailService
                         var sStr = string.Format("{0:dd.MM.yyyy} {1}", pSendmail.STARTDATE, sTim);
                         if (DateTime.TryParseExact(sStr, "dd.MM.yyyy HH:mm", null, System.Globalization.DateTimeStyles.None, out vDate))
                             sTimes.Add(vDate);
-                        else if (DateTime.TryParseExact(sStr, "dd.MM.yyyy HH:mm", null, System.Globalization.DateTimeStyles.None, out vDate))
+                        else if (DateTime.TryParseExact(sStr, "dd.MM.yyyy H:mm", null, System.Globalization.DateTimeStyles.None, out vDate))
                             sTimes.Add(vDate);
                         else
                             writelog("Geçersiz zaman formatı (TIMES): " + sStr, EventLogEntryType.Warning);

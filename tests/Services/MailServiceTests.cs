@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using Galdatix.Dralebex.Common;
@@ -89,6 +90,15 @@ namespace Galdatix.Dralebex.Tests.Services
                     File.Delete(configFile);
                 }
             }
+        }
+
+        [Fact]
+        public void AScheduleTimeWithASingleDigitHourIsDueAtThatTime()
+        {
+            var schedule = new SENDMAIL { TYPE = 2, STARTDATE = new DateTime(2026, 1, 5), PERIOD = 1, TIMES = "9:05" };
+            var validateTime = typeof(MailService.MailService).GetMethod("validateTime", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            Assert.True((bool)validateTime.Invoke(new MailService.MailService(), new object[] { schedule, new DateTime(2026, 1, 6, 9, 5, 0) }));
         }
     }
 }
