@@ -414,8 +414,12 @@ namespace Galdatix.Dralebex.Backoffice
                     lastLineList.Add(detailForm.LineDataSource.FirstOrDefault(p => p.ITEMREF == childLine.ITEMREF && p.VARIANTREF == childLine.VARIANTREF && p.UOMREF == childLine.UOMREF));
             }
 
+            // After the picker the grid holds a copy of orderlines, so the line leaves both lists.
             foreach (var line in lastLineList)
+            {
                 detailForm.LineDataSource.Remove(line);
+                orderlines.Remove(line);
+            }
 
             // The list is assigned back so the setter runs again after the in-place removals.
             detailForm.LineDataSource = detailForm.LineDataSource;

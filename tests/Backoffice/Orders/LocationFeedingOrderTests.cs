@@ -64,6 +64,26 @@ namespace Galdatix.Dralebex.Tests.Backoffice.Orders
         }
 
         [Fact]
+        public void ALineDeletedAfterTheItemPickerStaysDeletedWhenThePickerIsAcceptedAgain()
+        {
+            var list = openList();
+            Press(list, "newBarButtonItem");
+            var detail = backoffice.List<LocationFeedingOrderDetailForm>();
+            pickLocation(detail, "sourceLocationButtonEdit", 1);
+            Dialogs(() => Press(detail, "itemsBarButtonItem"), form =>
+            {
+                ((LocationItemVSelectionForm)form).MarkSelection.InvertRowSelection(0);
+                Press(form, "acceptBarButtonItem");
+            });
+            Focus<PRO_LOCORDERLINE_VIEW>(detail, r => r.ITEMREF == 1);
+            Press(detail, "detailLineDeleteBarButtonItem");
+
+            Dialogs(() => Press(detail, "itemsBarButtonItem"), form => Press(form, "acceptBarButtonItem"));
+
+            Assert.Empty(detail.LineDataSource);
+        }
+
+        [Fact]
         public void ANewFeedingOrderUnderAnotherOrdersNumberIsRefused()
         {
             db.RunSql("USE PRODEYS\nINSERT INTO LOCORDERFICHE(FICHENO,DATE_,TRCODE,STATUS,BRANCH,SOURCEINDEX,SOURCELOCATIONREF,DESTLOCATIONREF,LGSETREF) VALUES('L-122',GETDATE(),26,3,0,0,1,2,1)");
