@@ -759,9 +759,9 @@ namespace Galdatix.Dralebex.Backoffice
             // The trailing digit run must fit in a long, or long.Parse throws. The parsed value
             // drops leading zeros, so the new number can be shorter than the run it replaces.
             var nextBarcode = (long.Parse(intpart) + 1).ToString();
-            var startIndex = pLastBarcode.Length - nextBarcode.Length;
-            // If the new number is longer than the whole barcode, the prefix is dropped and only
-            // the number is returned.
+            // The new number replaces at most the digit run, so a number that gains a digit keeps
+            // the whole prefix: "AB99" gives "AB100", and an all-digit "999" gives "1000".
+            var startIndex = pLastBarcode.Length - Math.Min(nextBarcode.Length, intpart.Length);
             if (startIndex < 0)
                 startIndex = 0;
 

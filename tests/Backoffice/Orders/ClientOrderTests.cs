@@ -115,15 +115,15 @@ INSERT INTO ORDERFICHE_TERMINAL(ORDERFICHEREF,TERMINALREF) SELECT MAX(LOGICALREF
 
         protected override string LineView => "PRO_ORDERLINE_STLINE_VIEW";
 
-        /// <summary>Order E-1 with a line of ten of item 3 (no tracking, unit ADET) and the buying label designs.</summary>
-        private void orderOfALineOfTenToLabel()
+        /// <summary>Order E-1 with a line of ten of item 3 (no tracking unless given, unit ADET) and the buying label designs.</summary>
+        private void orderOfALineOfTenToLabel(short itemTrackType = 0)
         {
             order(5);
             db.RunSql(@"USE PRODEYS
 INSERT INTO ORDERLINE(ORDERFICHEREF,STFICHEREF,TRCODE,IOCODE,ITEMREF,VARIANTREF,AMOUNT,USREF,UOMREF,CONVFACT1,CONVFACT2,BRANCH,SOURCEINDEX,LGSETREF,PROCESSDATE) VALUES(1,1,1,1,3,0,10,1,1,1,1,0,0,1,GETDATE())
 INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Alış',0x01,2,1,1)
 INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantlı Alış',0x01,4,1,1)");
-            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=0");
+            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=" + itemTrackType);
             db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
             db.HostProcedure("LG_UNITS_VIEW", "", "LOGICALREF=1", "CODE='ADET'", "MAINUNIT=1", "CONVFACT1=1", "CONVFACT2=1");
         }
@@ -190,6 +190,20 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('Varyantl�
             var detail = backoffice.List<BuyingOrderDetailForm>();
 
             Assert.Equal(new[] { "SN-0010", "SN-0011" }, OrderForms.ErpSerialBarcodesPrinted(detail));
+        }
+
+        [Fact]
+        public void AnErpSerialBarcodeWhoseNumberGainsADigitKeepsItsPrefix()
+        {
+            // A serial-tracked item whose last barcode in the ERP is AB99.
+            orderOfALineOfTenToLabel(2);
+            db.HostProcedure("LG_ITEM_LAST_BARCODE", "", "'AB99'");
+            db.HostProcedure("LG_BARCODE_INSERT", "", "CAST(1 AS bit)");
+            var list = openList();
+            Focus<PRO_ORDERFICHE_VIEW>(list, r => r.FICHENO == "E-1");
+            Press(list, "modifyBarButtonItem");
+
+            Assert.Equal(new[] { "AB100" }, OrderForms.ErpSerialBarcodesPrinted(backoffice.List<BuyingOrderDetailForm>()));
         }
     }
 
