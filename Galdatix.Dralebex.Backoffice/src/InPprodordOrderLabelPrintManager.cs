@@ -820,12 +820,11 @@ namespace Galdatix.Dralebex.Backoffice
 
             // A digit run longer than a long can hold makes long.Parse throw an OverflowException.
             string numericBarcodeincrement = (long.Parse(numericBarcode) + 1).ToString();
-            // When the incremented number has more characters than the digit run, it overwrites
-            // the last prefix characters: "AB9" gives "A10".
-            int cutIndex = pLastBarcode.Length - numericBarcodeincrement.Length;
+            // The incremented number replaces at most the digit run, so one with more characters
+            // than the run keeps the whole prefix: "AB9" gives "AB10", and an all-digit "999"
+            // becomes "1000".
+            int cutIndex = pLastBarcode.Length - Math.Min(numericBarcodeincrement.Length, numericBarcode.Length);
 
-            // This covers an all-digit barcode that grows: "999" becomes "1000", and the result is
-            // just the new number.
             if (cutIndex < 0) cutIndex = 0;
 
             return pLastBarcode.Substring(0, cutIndex) + numericBarcodeincrement;

@@ -156,6 +156,23 @@ INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('VaryantlÄ
         }
 
         [Fact]
+        public void AnErpSerialBarcodeWhoseNumberGainsADigitKeepsItsPrefix()
+        {
+            // A line of the order's serial-tracked item 3, whose last barcode in the ERP is AB99.
+            db.RunSql(@"USE PRODEYS
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('EAN',0x01,3,1,1)
+INSERT INTO LABEL_DESIGN(NAME,CONTEXT,TYPE,ISDEFAULT,ISACTIVE) VALUES('VaryantlÄ± EAN',0x01,6,1,1)");
+            db.HostProcedure("PRO_PPRODORDLINE_LABELPRINT_VIEW", "WHERE @PRODORDREF=1", "ITEMREF=3", "ITEMCODE='M-3'", "AMOUNT=5", "CANCONFIGURE=0", "ITEMTRACKTYPE=2");
+            db.HostProcedure("LG_ITEM_INFO", "", "LOGICALREF=3", "ITEMCODE='M-3'", "ITEMTRACKTYPE=2");
+            db.HostProcedure("LG_ITEM_LAST_BARCODE", "", "'AB99'");
+            db.HostProcedure("LG_BARCODE_INSERT", "", "CAST(1 AS bit)");
+            db.HostProcedure("EAN_BARCODE_VIEW", "WHERE 1=0", "LOGICALREF=0");
+            var detail = openDetail(5, "modifyBarButtonItem");
+
+            Assert.Equal(new[] { "AB100" }, OrderForms.ErpSerialBarcodesPrinted(detail));
+        }
+
+        [Fact]
         public void ALinePrintedAsTwoLabelsOfTwoGivesEachCardsUnitRowTwo()
         {
             db.RunSql(@"USE PRODEYS
