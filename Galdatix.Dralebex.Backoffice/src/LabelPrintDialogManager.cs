@@ -871,8 +871,8 @@ namespace Galdatix.Dralebex.Backoffice
         }
 
         /// <summary>
-        /// Increments the trailing number of the client lot field by the same rule as
-        /// createNewErpBarcode, and does nothing if the field does not end in a digit.
+        /// Increments the trailing number of the client lot field, and does nothing if the field
+        /// does not end in a digit.
         /// </summary>
         private void newClientLotNo()
         {
@@ -938,13 +938,13 @@ namespace Galdatix.Dralebex.Backoffice
             }
 
             // Only the trailing digit run is incremented, and it overwrites the same number of
-            // characters at the end, so leading zeros are used up first: "AB0099" gives "0100" and
-            // becomes "AB0100". When the new number is as long as the whole string, nothing of the
-            // prefix is kept: "A99" becomes "100". A trailing run past the long range makes
-            // long.Parse throw OverflowException.
+            // characters at the end, but never more than the run, so leading zeros are used up
+            // first: "AB0099" gives "0100" and becomes "AB0100". A new number longer than the run
+            // keeps the whole prefix: "A99" becomes "A100". A trailing run past the long range
+            // makes long.Parse throw OverflowException.
             var newNrAsString = (long.Parse(lastNr) + 1).ToString();
 
-            var firstLength = pLastBarcode.Length - newNrAsString.Length;
+            var firstLength = pLastBarcode.Length - Math.Min(newNrAsString.Length, lastNr.Length);
 
             if (firstLength < 0)
                 firstLength = 0;

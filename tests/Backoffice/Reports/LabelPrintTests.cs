@@ -180,6 +180,50 @@ GO
         }
 
         [Fact]
+        public void AnErpBarcodeWhoseNumberGainsADigitKeepsItsPrefix()
+        {
+            using (var session = new ReportsSession(db))
+            {
+                int design = setUp(LabelTypes.Buying);
+                // Item 7 as serial-tracked, its last barcode in the ERP AB99, increased automatically.
+                Action<short> itemTrackType = type =>
+                {
+                    db.RunSql("USE PRODEYS\nDROP PROCEDURE LG_ITEM_INFO");
+                    ReportsSession.HostProcedure(db, "LG_ITEM_INFO", "@LGSETREF int, @ITEMREF int", typeof(LG_ITEM_INFO),
+                        new { LOGICALREF = 7, ITEMCODE = "ITEM-7", ITEMNAME = "Coffee", USREF = 3, UOMREF = 11, UNITCODE = "ADET", ITEMTRACKTYPE = type });
+                };
+                itemTrackType(2);
+                db.HostProcedure("LG_ITEM_LAST_BARCODE", "", "'AB99'");
+                using (var ctx = new EntityModelContainer())
+                {
+                    ctx.LABEL_PARAMETERS.Single().ERPBARCODEINCREASEAUTOMATICALLY = true;
+                    ctx.SaveChanges();
+                }
+                try
+                {
+                    session.Click("buyingLabelPrintNavBarItem");
+                    var form = ReportsSession.Open<BuyingLabelPrintForm>();
+                    ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
+                    ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+
+                    session.Answer(() => ReportsSession.Press(form, "addItemBarButtonItem"), labelDialog(session, 5, 1));
+
+                    Assert.Equal(new[] { "AB100" }, ReportsSession.Rows<PRINT_LABEL_INFO>(ReportsSession.Field(form, "printListGridView")).Select(p => p.BARCODE));
+                }
+                finally
+                {
+                    itemTrackType(0);
+                    using (var ctx = new EntityModelContainer())
+                    {
+                        ctx.LABEL_PARAMETERS.Single().ERPBARCODEINCREASEAUTOMATICALLY = false;
+                        ctx.LABEL_DESIGN.Find(design).ISACTIVE = false;
+                        ctx.SaveChanges();
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void AnEanLabelIsPrintedForAnItemAndItsProductionIsEnteredOnTodaysSystemOrder()
         {
             using (var session = new ReportsSession(db))
