@@ -1342,10 +1342,10 @@ namespace Galdatix.Dralebex.Backoffice
 
         /// <summary>
         /// Builds the next barcode by adding one to the run of digits at the end and keeping the
-        /// total length. For example, "AB0099" has the digit run "0099", which becomes 100; the
-        /// first 6 - 3 = 3 characters are kept, giving "AB0100". When the number gains a digit, it
-        /// takes the place of the character just before the run, so "A9" becomes "10". Returns null
-        /// when the input has no digits at the end.
+        /// total length while the new number fits in the run. For example, "AB0099" has the digit
+        /// run "0099", which becomes 100; the first 6 - 3 = 3 characters are kept, giving "AB0100".
+        /// When the number outgrows the run, the whole prefix before the run stays, so "A9"
+        /// becomes "A10". Returns null when the input has no digits at the end.
         /// </summary>
         private string createNewErpBarcode(string pLastBarcode)
         {
@@ -1372,9 +1372,9 @@ namespace Galdatix.Dralebex.Backoffice
             var newValue = (long.Parse(suffix) + 1).ToString();
 
             // Keeps the prefix, including any leading zeros of the run, so the result is as long
-            // as the input. The prefix length is clamped at 0 for the case where the new number is
-            // longer than the whole input.
-            var maxSuffixLength = pLastBarcode.Length - newValue.Length;
+            // as the input unless the new number is longer than the run: it then replaces only the
+            // run, and the result is one character longer.
+            var maxSuffixLength = pLastBarcode.Length - Math.Min(newValue.Length, suffix.Length);
             if (maxSuffixLength < 0)
             {
                 maxSuffixLength = 0;
