@@ -895,11 +895,12 @@ namespace Galdatix.Dralebex.Backoffice
             }
 
             // validateErpBarcode guarantees digits here, but a trailing run past the int range
-            // makes int.Parse throw. For example, "LOT-009" becomes "LOT-010".
+            // makes int.Parse throw. For example, "LOT-009" becomes "LOT-010", and a number longer
+            // than the run keeps the whole prefix: "LOT-99" becomes "LOT-100".
             var newNumber = int.Parse(lastNr) + 1;
 
             var newNrAsString = newNumber.ToString();
-            var firstLength = lastClientLotNo.Length - newNrAsString.Length;
+            var firstLength = lastClientLotNo.Length - Math.Min(newNrAsString.Length, lastNr.Length);
 
             if (firstLength < 0)
                 firstLength = 0;

@@ -180,6 +180,40 @@ GO
         }
 
         [Fact]
+        public void ANewClientLotNumberWhoseNumberGainsADigitKeepsItsPrefix()
+        {
+            using (var session = new ReportsSession(db))
+            {
+                int design = setUp(LabelTypes.Buying);
+                try
+                {
+                    session.Click("buyingLabelPrintNavBarItem");
+                    var form = ReportsSession.Open<BuyingLabelPrintForm>();
+                    ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
+                    ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+
+                    session.Answer(() => ReportsSession.Press(form, "addItemBarButtonItem"), dialog => dialog is LabelPrintDialog ? session.Drive(dialog, () =>
+                    {
+                        ReportsSession.Enter(dialog, "clientLotNoButtonEdit", "LOT-99");
+                        RunningBackoffice.ClickButton(dialog, "clientLotNoButtonEdit");
+                        ReportsSession.Enter(dialog, "amountTextEdit", 5);
+                        ReportsSession.Press(dialog, "acceptBarButtonItem");
+                    }) : DialogResult.OK);
+
+                    Assert.Equal(new[] { "LOT-100" }, ReportsSession.Rows<PRINT_LABEL_INFO>(ReportsSession.Field(form, "printListGridView")).Select(p => p.CLIENTLOTNO));
+                }
+                finally
+                {
+                    using (var ctx = new EntityModelContainer())
+                    {
+                        ctx.LABEL_DESIGN.Find(design).ISACTIVE = false;
+                        ctx.SaveChanges();
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void AnErpBarcodeWhoseNumberGainsADigitKeepsItsPrefix()
         {
             using (var session = new ReportsSession(db))
