@@ -98,6 +98,16 @@ GO
             }
         }
 
+        /// <summary>Opens a label screen from its menu item on its item list, with item 7 focused.</summary>
+        private static Form itemSevenOn(ReportsSession session, string menuItem, Type screen)
+        {
+            session.Click(menuItem);
+            var form = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == screen);
+            ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
+            ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+            return form;
+        }
+
         /// <summary>The label dialog's answer: the amount and the label count, then "add to list".</summary>
         private static Func<Form, DialogResult?> labelDialog(ReportsSession session, double amount, int count) => form =>
             form is LabelPrintDialog dialog ? session.Drive(dialog, () =>
@@ -122,11 +132,7 @@ GO
             using (var session = new ReportsSession(db))
             {
                 int design = setUp(type);
-                session.Click(menuItem);
-                var form = Application.OpenForms.Cast<Form>().Single(f => f.GetType() == screen);
-                var tabs = (XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl");
-                tabs.SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
-                ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+                var form = itemSevenOn(session, menuItem, screen);
 
                 var added = session.Answer(() => ReportsSession.Press(form, "addItemBarButtonItem"), labelDialog(session, 5, 2));
                 var queued = ReportsSession.Rows<PRINT_LABEL_INFO>(ReportsSession.Field(form, "printListGridView")).Select(p => $"{p.BARCODE}:{p.AMOUNT}:{p.LABELDESIGNREF}").ToList();
@@ -156,10 +162,7 @@ GO
                 }
                 try
                 {
-                    session.Click("salesLabelPrintNavBarItem");
-                    var form = ReportsSession.Open<SalesLabelPrintForm>();
-                    ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
-                    ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+                    var form = itemSevenOn(session, "salesLabelPrintNavBarItem", typeof(SalesLabelPrintForm));
 
                     session.Answer(() => ReportsSession.Press(form, "addItemBarButtonItem"), labelDialog(session, 1.2345678901, 1));
                     Assert.Empty(session.Answer(() => ReportsSession.Press(form, "printBarButtonItem")));
@@ -187,10 +190,7 @@ GO
                 int design = setUp(LabelTypes.Buying);
                 try
                 {
-                    session.Click("buyingLabelPrintNavBarItem");
-                    var form = ReportsSession.Open<BuyingLabelPrintForm>();
-                    ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
-                    ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+                    var form = itemSevenOn(session, "buyingLabelPrintNavBarItem", typeof(BuyingLabelPrintForm));
 
                     session.Answer(() => ReportsSession.Press(form, "addItemBarButtonItem"), dialog => dialog is LabelPrintDialog ? session.Drive(dialog, () =>
                     {
@@ -235,10 +235,7 @@ GO
                 }
                 try
                 {
-                    session.Click("buyingLabelPrintNavBarItem");
-                    var form = ReportsSession.Open<BuyingLabelPrintForm>();
-                    ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
-                    ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+                    var form = itemSevenOn(session, "buyingLabelPrintNavBarItem", typeof(BuyingLabelPrintForm));
 
                     session.Answer(() => ReportsSession.Press(form, "addItemBarButtonItem"), labelDialog(session, 5, 1));
 
@@ -339,10 +336,7 @@ GO
                     ctx.LABEL_CARD.Add(new LABEL_CARD { BARCODE = "L7-090", ITEMREF = 7, AMOUNT = 2, USREF = 3, UOMREF = 11, CONVFACT1 = 1, CONVFACT2 = 1, PROCESSDATE = DateTime.Now, LGSETREF = Galdatix.Dralebex.Common.GlobalVariables.Lgsetref });
                     ctx.SaveChanges();
                 }
-                session.Click("buyingLabelPrintNavBarItem");
-                var form = ReportsSession.Open<BuyingLabelPrintForm>();
-                ((XtraTabControl)ReportsSession.Field(form, "listsXtraTabControl")).SelectedTabPage = (XtraTabPage)ReportsSession.Field(form, "itemListXtraTabPage");
-                ReportsSession.Focus<LABEL_ITEMS_VIEW>((DevExpress.XtraGrid.Views.Grid.GridView)ReportsSession.Field(form, "itemListGridView"), i => i.LOGICALREF == 7);
+                var form = itemSevenOn(session, "buyingLabelPrintNavBarItem", typeof(BuyingLabelPrintForm));
                 string[] listed = null;
 
                 var seen = session.Answer(() => ReportsSession.Press(form, "ItemBarButtonItem"), dialog =>
